@@ -1,0 +1,93 @@
+using System;
+using System.Linq;
+
+namespace XmlManagedMsg
+{
+    public class XmlCharEntityHandler
+    {
+
+        private static bool isCharEntity(char c)
+        {
+            if ((c <= 128 && c != '&' && c != '<' && c != '>'
+                            && c != '\'' && c != '\"') &&
+                            !(c >= 0 && c <= 0xF))
+            {
+                return false;
+            }
+            else
+            {
+                return true;
+            }
+        }
+
+
+        private static bool isUnicode(char c)
+        {
+            return (c > 128);
+        }
+
+        public static Boolean isUnicodeString(string returnValue)
+        {
+            if (returnValue
+                .Where(c => isUnicode(c))
+                .Select(c => c).Count() > 0)
+            {
+                return true;
+            }
+            return false;
+        }
+
+
+        private static string FormatCharEntity(char c)
+        {
+            string returnValue="";
+            int n = (int)c;
+            if (c == '&')
+            {
+                returnValue = "&amp;";
+            }
+            else if (c == '<')
+            {
+                returnValue = "&lt;";
+            }
+            else if (c == '>')
+            {
+                returnValue = "&gt;";
+            }
+            else if(c =='\'')
+            {
+                returnValue = "&apos;";
+            }
+            else if( c == '\"')
+            {
+                returnValue = "&quot;";
+            }
+            else
+            {
+                returnValue = string.Format("&#x{0};", (n.ToString("X")));
+            }
+
+            return returnValue;
+
+        }
+
+
+        public static string EncodeCharEntity(string returnValue)
+        {
+            returnValue = returnValue.Replace("&", FormatCharEntity('&'));
+            var charBuffer = returnValue
+                .Where(c => isCharEntity(c) && c != '&')
+                .Select(c => c).Distinct();
+
+            if (charBuffer.Count() > 0)
+            {
+                foreach (char c in charBuffer)
+                {
+                    returnValue = returnValue.Replace(c.ToString(),FormatCharEntity(c));
+                }
+            }
+
+            return returnValue;
+        }
+    }
+}
