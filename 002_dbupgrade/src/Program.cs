@@ -203,8 +203,8 @@ th.tableheadwithminwidth {font-family: Arial, Helvetica, sans-serif;font-size: 1
                 string exeLocation = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
                 foreach (String ImageFile in ImageFiles)
                 {
-                    String srcPath = exeLocation + "\\" + ImageFile;
-                    String dstPath = DestinationPath + "\\" + ImageFile;                    
+                    String srcPath = Path.Combine(exeLocation, ImageFile);
+                    String dstPath = Path.Combine(DestinationPath, ImageFile);                    
                     if (File.Exists(srcPath))
                     {
                         File.Copy(srcPath, dstPath, true);

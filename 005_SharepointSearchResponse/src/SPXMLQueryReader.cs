@@ -53,6 +53,8 @@ public class SPXMLQueryReader
             // A null resolver stops the reader from fetching external DTDs or entities named in
             // the input.
             textReader.XmlResolver = null;
+            String currentName = "";
+            SPDocument noDocument = null;
 
             while (textReader.Read())
             {
@@ -60,14 +62,18 @@ public class SPXMLQueryReader
                 {
                     case XmlNodeType.Element: 
                         // Tag names are compared case-insensitively against the qualified name.
-                        // The reader only descends into Document elements, so paging and status
-                        // fields are picked up only when they appear inside one.
+                        // Paging and status fields outside a Document go to ProcessElement with
+                        // no document, which skips the document fields.
+                        currentName = textReader.Name.ToUpper();
                         if (textReader.Name.ToUpper() == "DOCUMENT")
                         {
                             // This consumes the reader up to the matching end tag, so the outer
                             // loop resumes after the Document.
                             ProcessDocument(ref spResults, textReader);
                         }
+                        break;
+                    case XmlNodeType.Text:
+                        ProcessElement(ref spResults, ref noDocument, textReader, currentName);
                         break;
                 }
             }
@@ -100,6 +106,8 @@ public class SPXMLQueryReader
                 {
                     case XmlNodeType.Element:
                         currentName = reader.Name.ToUpper();
+                        // Size rides as an attribute of LinkUrl in a response packet.
+                        ProcessAttributes(ref document, reader);
                         break;
                     case XmlNodeType.Text:
                         ProcessElement(ref results, ref document, reader, currentName);
