@@ -33,7 +33,11 @@ namespace OfficeCustomConifgHelper
 
             Log.WriteLine(string.Format("Redirecting to - {0}", url), LogLevel.DEBUG_HIGH);
 
-            Process.Start(url);
+            // Mono 6.8 opens no URL through the shell, so on Unix the system's opener gets it.
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                Process.Start("xdg-open", url);
+            else
+                Process.Start(url);
             return resp;
         }
 

@@ -10,8 +10,8 @@ namespace OfficeCustomConifgHelper
 
         public static void CreateOutputDirectories(string startPath = "C:")
         {
-            String tempDir = startPath + "\\" + "FenroVio_Log";
-            logFolder = tempDir + @"\Log" + Convert.ToString(DateTime.Now.ToFileTime());
+            String tempDir = startPath + Path.DirectorySeparatorChar + "FenroVio_Log";
+            logFolder = Path.Combine(tempDir, "Log" + Convert.ToString(DateTime.Now.ToFileTime()));
             Directory.CreateDirectory(tempDir);
             Directory.CreateDirectory(logFolder);
 

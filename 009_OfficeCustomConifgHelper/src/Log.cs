@@ -59,7 +59,7 @@ namespace OfficeCustomConifgHelper
 
         public static void WriteToFile(string logLine)
         {
-            string filePathOut = Global.logFolder + "\\log.txt";
+            string filePathOut = System.IO.Path.Combine(Global.logFolder, "log.txt");
 
             if (!System.IO.File.Exists(filePathOut))
             {

@@ -291,7 +291,7 @@ namespace OfficeCustomConifgHelper
             {
 
 
-                errMsg = "Failed to create azure app. Exception excuting script, please check logs.";
+                errMsg = "Failed to create service account. Exception excuting script, please check logs.";
                 return false;
             }
 
