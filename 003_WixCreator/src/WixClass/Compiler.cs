@@ -8,7 +8,6 @@ using System.Linq;
 using System.Runtime.InteropServices;
 
 using WixCreator;
-using decorator;
 
 namespace WixClass
 {

@@ -1,4 +1,3 @@
-using Microsoft.Deployment.Compression;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -6,6 +6,7 @@ using System.Text;
 using System.Xml.Linq;
 using System.Xml;
 using WixClass;
+using File = System.IO.File;
 using System.Linq;
 using Microsoft.Deployment.Compression.Cab;
 
@@ -555,14 +556,14 @@ namespace WixCreator
             try
             {
                 Utils.Log("Creating archives for dvd content ...", true);
-                ret &= createArchive(Path.Combine(destinationPath, @"BinaryPayload.zip"), Path.Combine(sourceDVDPath, @"BinaryPayload") + @"\", "");
-                ret &= createArchive(Path.Combine(destinationPath, @"BinaryPayloadARM64.zip"), Path.Combine(sourceDVDPath, @"BinaryPayloadARM64") + @"\", "");
-                ret &= createArchive(Path.Combine(destinationPath, @"BinaryPayload32.zip"), Path.Combine(sourceDVDPath, @"BinaryPayload32") + @"\", "");
+                ret &= createArchive(Path.Combine(destinationPath, @"BinaryPayload.zip"), Path.Combine(sourceDVDPath, @"BinaryPayload") + Path.DirectorySeparatorChar, "");
+                ret &= createArchive(Path.Combine(destinationPath, @"BinaryPayloadARM64.zip"), Path.Combine(sourceDVDPath, @"BinaryPayloadARM64") + Path.DirectorySeparatorChar, "");
+                ret &= createArchive(Path.Combine(destinationPath, @"BinaryPayload32.zip"), Path.Combine(sourceDVDPath, @"BinaryPayload32") + Path.DirectorySeparatorChar, "");
                 // The -xr! switches tell 7-Zip to exclude matching folders recursively.
                 // Common32.zip additionally leaves out Database.
-                ret &= createArchive(Path.Combine(destinationPath, @"Common.zip"), Path.Combine(sourceDVDPath, @"Common") + @"\", @"-xr!OneTouch");
-                ret &= createArchive(Path.Combine(destinationPath, @"Common32.zip"), Path.Combine(sourceDVDPath, @"Common") + @"\", @"-xr!OneTouch -xr!Database");
-                ret &= createArchive(Path.Combine(destinationPath, @"ThirdParty.zip"), Path.Combine(sourceDVDPath, @"ThirdParty") + @"\", @"-xr!MSSQL");
+                ret &= createArchive(Path.Combine(destinationPath, @"Common.zip"), Path.Combine(sourceDVDPath, @"Common") + Path.DirectorySeparatorChar, @"-xr!OneTouch");
+                ret &= createArchive(Path.Combine(destinationPath, @"Common32.zip"), Path.Combine(sourceDVDPath, @"Common") + Path.DirectorySeparatorChar, @"-xr!OneTouch -xr!Database");
+                ret &= createArchive(Path.Combine(destinationPath, @"ThirdParty.zip"), Path.Combine(sourceDVDPath, @"ThirdParty") + Path.DirectorySeparatorChar, @"-xr!MSSQL");
                 // ThirdParty32.zip is a byte copy of ThirdParty.zip, so it also lacks MSSQL.
                 File.Copy(System.IO.Path.Combine(destinationPath, @"ThirdParty.zip"), System.IO.Path.Combine(destinationPath, @"ThirdParty32.zip"), true);
 
@@ -592,30 +593,30 @@ namespace WixCreator
                     }
                 }
 
-                ret &= createArchive(Path.Combine(destinationPath, @"RootFiles.zip"), sourcePath + @"\*", "");
+                ret &= createArchive(Path.Combine(destinationPath, @"RootFiles.zip"), sourcePath + Path.DirectorySeparatorChar + "*", "");
 
                 //Create MSSQLExpress.zip
                 var localdbSrcPath = Path.Combine(destinationPath, @"MSSQLExpress");
 
-                var localDBSubFolder = @"ThirdParty\MSSQL\Express";
+                var localDBSubFolder = Path.Combine("ThirdParty", "MSSQL", "Express");
                 // Staging under ThirdParty\MSSQL\Express keeps that relative path inside the zip.
                 // The staging folder is deleted once the archive is built.
                 System.IO.Directory.CreateDirectory(System.IO.Path.Combine(localdbSrcPath, localDBSubFolder));
 
                 Creator.CopyDirectory(Path.Combine(destinationPath, localDBSubFolder),
                                       System.IO.Path.Combine(localdbSrcPath, localDBSubFolder), true);
-                ret &= createArchive(Path.Combine(destinationPath, @"MSSQLExpress.zip"), localdbSrcPath + @"\*", "");
+                ret &= createArchive(Path.Combine(destinationPath, @"MSSQLExpress.zip"), localdbSrcPath + Path.DirectorySeparatorChar + "*", "");
 
                 System.IO.Directory.Delete(localdbSrcPath, true);
 
                 //Create MSSQL2008Update.zip
                 var mssql2008UpdateSrcPath = Path.Combine(destinationPath, @"MSSQL2008Update");
-                var mssql2008UpdateSubFolder = @"ThirdParty\MSSQL\MSSQL2008_SP2";
+                var mssql2008UpdateSubFolder = Path.Combine("ThirdParty", "MSSQL", "MSSQL2008_SP2");
                 System.IO.Directory.CreateDirectory(System.IO.Path.Combine(mssql2008UpdateSrcPath, mssql2008UpdateSubFolder));
 
                 Creator.CopyDirectory(Path.Combine(destinationPath, mssql2008UpdateSubFolder),
                                       System.IO.Path.Combine(mssql2008UpdateSrcPath, mssql2008UpdateSubFolder), true);
-                ret &= createArchive(Path.Combine(destinationPath, @"MSSQL2008Update.zip"), mssql2008UpdateSrcPath + @"\*", "");
+                ret &= createArchive(Path.Combine(destinationPath, @"MSSQL2008Update.zip"), mssql2008UpdateSrcPath + Path.DirectorySeparatorChar + "*", "");
 
                 System.IO.Directory.Delete(mssql2008UpdateSrcPath, true);
 

@@ -629,7 +629,7 @@ namespace WixCreator
         public const string symbolCreationArgs_sys = "add /r /t Galaxy /v {0} /f \"{1}\\*.sys\" /s \"{2}";
         #endregion
 
-        public static string DetectApplication = @"vaultcx\Build\{0}\Release\Setup.exe";
+        public static string DetectApplication = System.IO.Path.Combine("vaultcx", "Build", "{0}", "Release", "Setup.exe");
 
         #region "MSI Extraction"
         public const string MSIExec_exe = "msiexec.exe";
@@ -906,7 +906,7 @@ namespace WixCreator
 
         public static string Cmd_7z = "7z.exe";
         public static string Cmd_exe = "cmd.exe";
-        public static string File7z = @"CTE\Modules\Build\Win32\Release\cv7z.exe";
+        public static string File7z = System.IO.Path.Combine("CTE", "Modules", "Build", "Win32", "Release", "cv7z.exe");
 
         /// <summary>
         /// 7-Zip "x" extracts with full paths. The output folder follows -o with no space. -y

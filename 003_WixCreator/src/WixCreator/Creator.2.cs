@@ -532,7 +532,7 @@ namespace WixCreator
 
   private bool parseBuildIni()
   {
-   string iniFilePath = @"..\..\..\Source\Setup\build.ini";
+   string iniFilePath = Path.Combine("..", "..", "..", "Source", "Setup", "build.ini");
    if (System.IO.File.Exists(iniFilePath))
    {
     Dictionary<string, string> iniVariableNameAndValue = System.IO.File.ReadAllLines(iniFilePath).Select(x => x.Split('=')).ToDictionary(x => x[0], x => x[1]);

@@ -526,15 +526,15 @@ Failed:
                     dvdPath = Path.Combine(outputDVDPath, @"AllBrands\DISC1");
                 }
 
-                // dvdPath has no trailing backslash, while sourceTreePath always has one. Code
+                // dvdPath has no trailing backslash, while sourceTreePath always ends in a separator. Code
                 // that joins these by string concatenation relies on this.
                 if (dvdPath.EndsWith(@"\"))
                 {
                     dvdPath = dvdPath.Remove(dvdPath.Length - 1);
                 }
-                if (!sourceTreePath.EndsWith(@"\"))
+                if (!sourceTreePath.EndsWith(Path.DirectorySeparatorChar.ToString()))
                 {
-                    sourceTreePath += @"\";
+                    sourceTreePath += Path.DirectorySeparatorChar;
                 }
 
                 libPath = Path.Combine(buildDir, "Lib");

@@ -7,7 +7,6 @@ using System.Linq;
 using System.Data;
 using System.Threading;
 using WixClass;
-using Compression;
 using System.Collections;
 using File = System.IO.File;
 

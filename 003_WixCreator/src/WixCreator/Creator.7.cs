@@ -10,6 +10,7 @@ using System.ComponentModel;
 using System.Runtime.InteropServices;
 using System.Diagnostics;
 using WixClass;
+using File = System.IO.File;
 
 namespace WixCreator
 {

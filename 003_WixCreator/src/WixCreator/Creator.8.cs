@@ -5,6 +5,7 @@ using System.Text.RegularExpressions;
 using System.IO;
 using System.Xml.Linq;
 using WixClass;
+using File = System.IO.File;
 using System.Data.SqlClient;
 
 namespace WixCreator

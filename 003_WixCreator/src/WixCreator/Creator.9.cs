@@ -398,7 +398,7 @@ namespace WixCreator
         {
             string cmdpath = Path.Combine(libPath, Constants.Cmd_7z);
             string exractedPath = Path.Combine(Path.GetTempPath(), "Hotfix");
-            string args = String.Format(Constants.Args_7z, updatefile, exractedPath) + " Config\\UpdateFileInstallMap.xml";
+            string args = String.Format(Constants.Args_7z, updatefile, exractedPath) + " " + Path.Combine("Config", "UpdateFileInstallMap.xml");
             if (WixClass.Compiler.ExecuteProcess(cmdpath, args, string.Empty, false, false) != 0)
             {
                 WixClass.Utils.Log(String.Format("failed to extractfile {0} to {1}", updatefile, exractedPath), true);

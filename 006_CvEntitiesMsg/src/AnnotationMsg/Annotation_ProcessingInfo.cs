@@ -12,7 +12,7 @@ namespace AnnotationMsg{
   [Serializable()]
   [ProtoContract()]
   [ProtoClass(460579366L)]
-  public class OverrideMethods : AnnotationMsg.ProcessingInfoBase {
+  public class OverrideMethods : ProcessingInfoBase {
     
     private bool overrideCloneField;
     
@@ -332,7 +332,7 @@ namespace AnnotationMsg{
   [Serializable()]
   [ProtoContract()]
   [ProtoClass(459643739L)]
-  public class ProcessingInstruction : AnnotationMsg.ProcessingInfoBase {
+  public class ProcessingInstruction : ProcessingInfoBase {
     
     public override Cdef getClassDef() {
       return new Cdef("ProcessingInstruction", "AnnotationMsg", 459643739);
@@ -425,7 +425,7 @@ namespace AnnotationMsg{
   [Serializable()]
   [ProtoContract()]
   [ProtoClass(461256730L)]
-  public class NoProcessingInstruction : AnnotationMsg.ProcessingInfoBase {
+  public class NoProcessingInstruction : ProcessingInfoBase {
     
     public override Cdef getClassDef() {
       return new Cdef("NoProcessingInstruction", "AnnotationMsg", 461256730);

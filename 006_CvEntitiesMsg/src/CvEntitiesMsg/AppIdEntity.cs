@@ -173,7 +173,7 @@ namespace CvEntitiesMsg
     [ProtoMember(11732214)]
     [CommandParam(name = "c")]
     [Text(text = "Client Name")]
-        [Bookmark(key = "c", type = XmlManagedMsg.ParameterType.STRING)]
+        [Bookmark(key = "c", type = AnnotationMsg.ParameterType.STRING)]
     public string clientName
     {
       get
@@ -200,7 +200,7 @@ namespace CvEntitiesMsg
 
     [System.Xml.Serialization.XmlAttributeAttribute]
     [ProtoMember(340160)]
-        [Bookmark(key = "ins", type = XmlManagedMsg.ParameterType.STRING)]
+        [Bookmark(key = "ins", type = AnnotationMsg.ParameterType.STRING)]
     [CommandParam(name = "i")]
     public string instanceName
     {
@@ -418,7 +418,7 @@ namespace CvEntitiesMsg
     [System.Xml.Serialization.XmlAttributeAttribute]
     [ProtoMember(7028281)]
     [Text(text = "CommServe HostName")]
-        [Bookmark(key = "cc", type = XmlManagedMsg.ParameterType.STRING)]
+        [Bookmark(key = "cc", type = AnnotationMsg.ParameterType.STRING)]
     public string commCellName
     {
       get
@@ -826,7 +826,7 @@ namespace CvEntitiesMsg
     [System.Xml.Serialization.XmlAttributeAttribute]
     [ProtoMember(11169868)]
         [CommandParam(name = "a")]
-        [Bookmark(key = "app", type = XmlManagedMsg.ParameterType.STRING)]
+        [Bookmark(key = "app", type = AnnotationMsg.ParameterType.STRING)]
     public string appName
     {
       get
@@ -1044,7 +1044,7 @@ namespace CvEntitiesMsg
     [System.Xml.Serialization.XmlAttributeAttribute]
     [ProtoMember(11769355)]
     [CommandParam(name = "b")]
-        [Bookmark(key = "bkp", type = XmlManagedMsg.ParameterType.STRING)]
+        [Bookmark(key = "bkp", type = AnnotationMsg.ParameterType.STRING)]
     public string backupsetName
     {
       get
@@ -1153,7 +1153,7 @@ namespace CvEntitiesMsg
 
     [System.Xml.Serialization.XmlAttributeAttribute]
     [ProtoMember(4977462)]
-        [Bookmark(key = "sub", type = XmlManagedMsg.ParameterType.STRING)]
+        [Bookmark(key = "sub", type = AnnotationMsg.ParameterType.STRING)]
     [CommandParam(name = "s")]
     public string subclientName
     {
@@ -2171,7 +2171,7 @@ namespace CvEntitiesMsg
                 case AttributeEnum.CommandParamAttribute:
                   return new CommandParamAttribute() { name = "i"};
                 case AttributeEnum.BookmarkAttribute:
-                  return new BookmarkAttribute() { key = "ins", type = XmlManagedMsg.ParameterType.STRING};
+                  return new BookmarkAttribute() { key = "ins", type = AnnotationMsg.ParameterType.STRING};
                 case AttributeEnum.XmlAttributeAttribute:
                   return new System.Xml.Serialization.XmlAttributeAttribute() {};
                 case AttributeEnum.ProtoMember:
@@ -2262,7 +2262,7 @@ namespace CvEntitiesMsg
                 case AttributeEnum.TextAttribute:
                   return new TextAttribute() { text = "CommServe HostName"};
                 case AttributeEnum.BookmarkAttribute:
-                  return new BookmarkAttribute() { key = "cc", type = XmlManagedMsg.ParameterType.STRING};
+                  return new BookmarkAttribute() { key = "cc", type = AnnotationMsg.ParameterType.STRING};
                 case AttributeEnum.XmlAttributeAttribute:
                   return new System.Xml.Serialization.XmlAttributeAttribute() {};
                 case AttributeEnum.ProtoMember:
@@ -2365,7 +2365,7 @@ namespace CvEntitiesMsg
                 case AttributeEnum.CommandParamAttribute:
                   return new CommandParamAttribute() { name = "s"};
                 case AttributeEnum.BookmarkAttribute:
-                  return new BookmarkAttribute() { key = "sub", type = XmlManagedMsg.ParameterType.STRING};
+                  return new BookmarkAttribute() { key = "sub", type = AnnotationMsg.ParameterType.STRING};
                 case AttributeEnum.XmlAttributeAttribute:
                   return new System.Xml.Serialization.XmlAttributeAttribute() {};
                 case AttributeEnum.ProtoMember:
@@ -2406,7 +2406,7 @@ namespace CvEntitiesMsg
                 case AttributeEnum.CommandParamAttribute:
                   return new CommandParamAttribute() { name = "c"};
                 case AttributeEnum.BookmarkAttribute:
-                  return new BookmarkAttribute() { key = "c", type = XmlManagedMsg.ParameterType.STRING};
+                  return new BookmarkAttribute() { key = "c", type = AnnotationMsg.ParameterType.STRING};
                 case AttributeEnum.TextAttribute:
                   return new TextAttribute() { text = "Client Name"};
                 case AttributeEnum.XmlAttributeAttribute:
@@ -2492,7 +2492,7 @@ namespace CvEntitiesMsg
                 case AttributeEnum.CommandParamAttribute:
                   return new CommandParamAttribute() { name = "b"};
                 case AttributeEnum.BookmarkAttribute:
-                  return new BookmarkAttribute() { key = "bkp", type = XmlManagedMsg.ParameterType.STRING};
+                  return new BookmarkAttribute() { key = "bkp", type = AnnotationMsg.ParameterType.STRING};
                 case AttributeEnum.XmlAttributeAttribute:
                   return new System.Xml.Serialization.XmlAttributeAttribute() {};
                 case AttributeEnum.ProtoMember:
@@ -2686,7 +2686,7 @@ namespace CvEntitiesMsg
                 case AttributeEnum.CommandParamAttribute:
                   return new CommandParamAttribute() { name = "a"};
                 case AttributeEnum.BookmarkAttribute:
-                  return new BookmarkAttribute() { key = "app", type = XmlManagedMsg.ParameterType.STRING};
+                  return new BookmarkAttribute() { key = "app", type = AnnotationMsg.ParameterType.STRING};
                 case AttributeEnum.XmlAttributeAttribute:
                   return new System.Xml.Serialization.XmlAttributeAttribute() {};
                 case AttributeEnum.ProtoMember:

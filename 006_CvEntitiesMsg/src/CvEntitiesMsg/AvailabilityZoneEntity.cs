@@ -707,61 +707,61 @@ namespace CvEntitiesMsg
                 case 1:
                     if (fieldId == 3552281)
                     {
-                        return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.class_, 3552281u, repeatable: true, mapped: false);
+                        return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.class_, 3552281u, true, false);
                     }
                     break;
                 case 2:
                     if (fieldId == 14146502)
                     {
-                        return new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.int_, 14146502u, repeatable: false, mapped: false);
+                        return new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.int_, 14146502u, false, false);
                     }
                     if (fieldId == 12041062)
                     {
                         // _type_ is the only field marked mapped: true, in this method and in
                         // getAllFields. Keep that consistent if it changes.
-                        return new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.enum_, 12041062u, repeatable: false, mapped: true);
+                        return new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.enum_, 12041062u, false, true);
                     }
                     break;
                 case 3:
                     if (fieldId == 16304203)
                     {
-                        return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.string_, 16304203u, repeatable: false, mapped: false);
+                        return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.string_, 16304203u, false, false);
                     }
                     if (fieldId == 9835313)
                     {
-                        return new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.class_, 9835313u, repeatable: false, mapped: false);
+                        return new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.class_, 9835313u, false, false);
                     }
                     break;
                 case 5:
                     if (fieldId == 13627015)
                     {
-                        return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.class_, 13627015u, repeatable: false, mapped: false);
+                        return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.class_, 13627015u, false, false);
                     }
                     if (fieldId == 12311315)
                     {
-                        return new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.class_, 12311315u, repeatable: false, mapped: false);
+                        return new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.class_, 12311315u, false, false);
                     }
                     break;
                 case 6:
                     if (fieldId == 4872226)
                     {
-                        return new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.string_, 4872226u, repeatable: false, mapped: false);
+                        return new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.string_, 4872226u, false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 2199177)
                     {
-                        return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.string_, 2199177u, repeatable: false, mapped: false);
+                        return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.string_, 2199177u, false, false);
                     }
                     break;
                 case 8:
                     if (fieldId == 10961698)
                     {
-                        return new XmlManagedMsg.Fdef("availabilityZoneId", XmlManagedMsg.PrimitiveType.int_, 10961698u, repeatable: false, mapped: false);
+                        return new XmlManagedMsg.Fdef("availabilityZoneId", XmlManagedMsg.PrimitiveType.int_, 10961698u, false, false);
                     }
                     if (fieldId == 15026898)
                     {
-                        return new XmlManagedMsg.Fdef("availabilityZoneName", XmlManagedMsg.PrimitiveType.string_, 15026898u, repeatable: false, mapped: false);
+                        return new XmlManagedMsg.Fdef("availabilityZoneName", XmlManagedMsg.PrimitiveType.string_, 15026898u, false, false);
                     }
                     break;
             }
@@ -775,18 +775,18 @@ namespace CvEntitiesMsg
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             var list = base.getAllFields();
-            list.Add(new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.int_, 14146502u, repeatable: false, mapped: false));
-            list.Add(new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.enum_, 12041062u, repeatable: false, mapped: true));
-            list.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.string_, 16304203u, repeatable: false, mapped: false));
-            list.Add(new XmlManagedMsg.Fdef("availabilityZoneId", XmlManagedMsg.PrimitiveType.int_, 10961698u, repeatable: false, mapped: false));
-            list.Add(new XmlManagedMsg.Fdef("availabilityZoneName", XmlManagedMsg.PrimitiveType.string_, 15026898u, repeatable: false, mapped: false));
-            list.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.string_, 2199177u, repeatable: false, mapped: false));
-            list.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.string_, 4872226u, repeatable: false, mapped: false));
-            list.Add(new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.class_, 9835313u, repeatable: false, mapped: false));
-            list.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.class_, 13627015u, repeatable: false, mapped: false));
-            list.Add(new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.class_, 12311315u, repeatable: false, mapped: false));
+            list.Add(new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.int_, 14146502u, false, false));
+            list.Add(new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.enum_, 12041062u, false, true));
+            list.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.string_, 16304203u, false, false));
+            list.Add(new XmlManagedMsg.Fdef("availabilityZoneId", XmlManagedMsg.PrimitiveType.int_, 10961698u, false, false));
+            list.Add(new XmlManagedMsg.Fdef("availabilityZoneName", XmlManagedMsg.PrimitiveType.string_, 15026898u, false, false));
+            list.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.string_, 2199177u, false, false));
+            list.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.string_, 4872226u, false, false));
+            list.Add(new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.class_, 9835313u, false, false));
+            list.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.class_, 13627015u, false, false));
+            list.Add(new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.class_, 12311315u, false, false));
             // tags is the only repeatable field. Its element type comes from getElementInstance.
-            list.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.class_, 3552281u, repeatable: true, mapped: false));
+            list.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.class_, 3552281u, true, false));
             return list;
         }
 

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using XmlManagedMsg;
+using AnnotationMsg;
 
 namespace CvEntitiesMsg
 {
@@ -16,7 +17,7 @@ namespace CvEntitiesMsg
 [Serializable()]
 [ProtoContract()]
 [ProtoClass(311031587)]
-public class BackupSetEntity : CvEntitiesMsg.ProcessingInfoBase
+public class BackupSetEntity : ProcessingInfoBase
 {
 	
 	/// <summary>

@@ -7,7 +7,6 @@ using System.Security;
 using System.Security.Permissions;
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using CvInfraMsgXml;
 using CvEntitiesMsg;
 using XmlManagedMsg;
 
@@ -20,7 +19,7 @@ namespace CvEntitiesMsg
     [ProtoClass(313050544L)]
     [System.Xml.Serialization.XmlRootAttribute("CvEntities_StoragePolicyEntity", Namespace="", IsNullable=false)]
     #pragma warning disable 28040
-    public class StoragePolicyEntity : CvEntitiesMsg.ProcessingInfoBase
+    public class StoragePolicyEntity : ProcessingInfoBase
     {
 
 

@@ -11,7 +11,7 @@ namespace CvEntitiesMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(305124270L)]
     [System.Xml.Serialization.XmlRootAttribute("CvEntities_ClientEntity", Namespace="", IsNullable=false)]
-    public class ClientEntity : CvEntitiesMsg.ProcessingInfoBase {
+    public class ClientEntity : ProcessingInfoBase {
 
         private int serviceTypeField;
 
@@ -178,7 +178,7 @@ namespace CvEntitiesMsg {
         /// must return the same values.
         /// </summary>
         [XmlManagedMsg.CommandParam(name="c")]
-        [XmlManagedMsg.Bookmark(key="c", type=XmlManagedMsg.ParameterType.STRING)]
+        [XmlManagedMsg.Bookmark(key="c", type=AnnotationMsg.ParameterType.STRING)]
         [XmlManagedMsg.Text(text="Client Name")]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId=1761607778L)]
@@ -349,7 +349,7 @@ namespace CvEntitiesMsg {
         /// Bookmark key "cc" must match the key returned by getFieldAttribute.
         /// </summary>
         [XmlManagedMsg.Text(text="CommServe HostName")]
-        [XmlManagedMsg.Bookmark(key="cc", type=XmlManagedMsg.ParameterType.STRING)]
+        [XmlManagedMsg.Bookmark(key="cc", type=AnnotationMsg.ParameterType.STRING)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.ProtoMember(7028281L)]
         public string commCellName {
@@ -1369,7 +1369,7 @@ namespace CvEntitiesMsg {
                             case XmlManagedMsg.AttributeEnum.BookmarkAttribute:
                                 return new XmlManagedMsg.BookmarkAttribute() {
                                     key="cc", 
-                                    type=XmlManagedMsg.ParameterType.STRING
+                                    type=AnnotationMsg.ParameterType.STRING
                                 };
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1483,7 +1483,7 @@ namespace CvEntitiesMsg {
                             case XmlManagedMsg.AttributeEnum.BookmarkAttribute:
                                 return new XmlManagedMsg.BookmarkAttribute() {
                                     key="c", 
-                                    type=XmlManagedMsg.ParameterType.STRING
+                                    type=AnnotationMsg.ParameterType.STRING
                                 };
                             case XmlManagedMsg.AttributeEnum.CommandParamAttribute:
                                 return new XmlManagedMsg.CommandParamAttribute() {

@@ -5,7 +5,6 @@ namespace CvEntitiesMsg
     using XmlManagedMsg;
     using System.Collections.Generic;
     using System.Xml;
-    using XmlObjectDumpUtility;
 
 
     [System.SerializableAttribute()]

@@ -14,7 +14,7 @@ namespace CvEntitiesMsg {
     [System.Xml.Serialization.XmlRootAttribute("CvEntities_CredentialEntity", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(314253114L)]
-    public class CredentialEntity : CvEntitiesMsg.ProcessingInfoBase {
+    public class CredentialEntity : ProcessingInfoBase {
         
         /// <summary>
         /// Each value field is followed by a "Specified" flag. The flag starts false and is set

@@ -12,7 +12,7 @@ namespace CvEntitiesMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(314007519L)]
     [System.Xml.Serialization.XmlRootAttribute("CvEntities_DM2CdPolicyEntity", Namespace="", IsNullable=false)]
-    public partial class DM2CdPolicyEntity : XmlManagedMsg.ProcessingInfoBase {
+    public partial class DM2CdPolicyEntity : ProcessingInfoBase {
         private int workloadRegionIdField;
         
         private bool workloadRegionIdFieldSpecified;

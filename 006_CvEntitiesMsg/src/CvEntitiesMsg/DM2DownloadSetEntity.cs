@@ -1,3 +1,4 @@
+using System;
 namespace CvEntitiesMsg {
 	/// <summary>
 	/// Message for a download set. Every field records whether it was set, and field lookup is by

@@ -14,7 +14,7 @@ namespace CvEntitiesMsg
     [System.Serializable()]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(303425659L)]
-    public class DistributedStorageEntity : CvEntitiesMsg.ProcessingInfoBase
+    public class DistributedStorageEntity : ProcessingInfoBase
     {
         /// <summary>
         /// Each value field is paired with a Specified flag that only its property setter turns on.

@@ -1,6 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using XmlManagedMsg;
+using AnnotationMsg;
 namespace CvEntitiesMsg {
 	/// <summary>
 	/// The ProtoClass id here must match the id in getClassDef and getClassAttribute. All three

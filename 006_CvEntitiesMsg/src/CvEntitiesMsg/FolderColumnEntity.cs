@@ -14,7 +14,7 @@ namespace CvEntitiesMsg
     [ProtoClass(308167303L)]
     [ProtoContract()]
     [System.Xml.Serialization.XmlRootAttribute("CvEntities_FolderColumnEntity", Namespace="", IsNullable=false)]
-    public class FolderColumnEntity : CvEntitiesMsg.ProcessingInfoBase
+    public class FolderColumnEntity : ProcessingInfoBase
     {
         
         /// <summary>

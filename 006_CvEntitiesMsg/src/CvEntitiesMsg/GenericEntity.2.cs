@@ -1,9 +1,8 @@
-using CvEnuminSwagger;
 using System;
 using System.Xml.Serialization;
 using XmlManagedMsg;
+using AnnotationMsg;
 
-using CvEntitiesMsgEnums;
 
 using System.Runtime.Serialization.Json;
 

@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 
 using XmlManagedMsg;
+using AnnotationMsg;
 
 namespace CvEntitiesMsg {
   [ProtoContract]
@@ -532,108 +533,108 @@ namespace CvEntitiesMsg {
       case 0:
         if (fieldId == 3575610) {
           // type and _type_ are the only fields marked isRequired:true, and both are enums.
-          return new Fdef(name:"type", type:PrimitiveType.enum_, id:3575610, isRepeated:false, isRequired:true);
+          return new Fdef("type", PrimitiveType.enum_, 3575610, false, true);
         }
         if (fieldId == 3823340) {
-          return new Fdef(name:"providerId", type:PrimitiveType.int_, id:3823340, isRepeated:false, isRequired:false);
+          return new Fdef("providerId", PrimitiveType.int_, 3823340, false, false);
         }
         if (fieldId == 16675810) {
-          return new Fdef(name:"clientSkewTime", type:PrimitiveType.int_, id:16675810, isRepeated:false, isRequired:false);
+          return new Fdef("clientSkewTime", PrimitiveType.int_, 16675810, false, false);
         }
         if (fieldId == 4137570) {
-          return new Fdef(name:"mgalviVanmCellId", type:PrimitiveType.int_, id:4137570, isRepeated:false, isRequired:false);
+          return new Fdef("mgalviVanmCellId", PrimitiveType.int_, 4137570, false, false);
         }
         break;
       case 1:
         if (fieldId == 1009551) {
-          return new Fdef(name:"serviceType", type:PrimitiveType.int_, id:1009551, isRepeated:false, isRequired:false);
+          return new Fdef("serviceType", PrimitiveType.int_, 1009551, false, false);
         }
         if (fieldId == 2872941) {
-          return new Fdef(name:"displayName", type:PrimitiveType.string_, id:2872941, isRepeated:false, isRequired:false);
+          return new Fdef("displayName", PrimitiveType.string_, 2872941, false, false);
         }
         if (fieldId == 7028281) {
-          return new Fdef(name:"commCellName", type:PrimitiveType.string_, id:7028281, isRepeated:false, isRequired:false);
+          return new Fdef("commCellName", PrimitiveType.string_, 7028281, false, false);
         }
         if (fieldId == 6677241) {
-          return new Fdef(name:"csGUID", type:PrimitiveType.string_, id:6677241, isRepeated:false, isRequired:false);
+          return new Fdef("csGUID", PrimitiveType.string_, 6677241, false, false);
         }
         if (fieldId == 3552281) {
-          return new Fdef(name:"tags", type:PrimitiveType.class_, id:3552281, isRepeated:true, isRequired:false);
+          return new Fdef("tags", PrimitiveType.class_, 3552281, true, false);
         }
         if (fieldId == 10644441) {
-          return new Fdef(name:"applicationGUID", type:PrimitiveType.string_, id:10644441, isRepeated:false, isRequired:false);
+          return new Fdef("applicationGUID", PrimitiveType.string_, 10644441, false, false);
         }
         break;
       case 2:
         if (fieldId == 14146502) {
-          return new Fdef(name:"workloadRegionId", type:PrimitiveType.int_, id:14146502, isRepeated:false, isRequired:false);
+          return new Fdef("workloadRegionId", PrimitiveType.int_, 14146502, false, false);
         }
         if (fieldId == 12041062) {
-          return new Fdef(name:"_type_", type:PrimitiveType.enum_, id:12041062, isRepeated:false, isRequired:true);
+          return new Fdef("_type_", PrimitiveType.enum_, 12041062, false, true);
         }
         break;
       case 3:
         if (fieldId == 9835313) {
-          return new Fdef(name:"entityInfo", type:PrimitiveType.class_, id:9835313, isRepeated:false, isRequired:false);
+          return new Fdef("entityInfo", PrimitiveType.class_, 9835313, false, false);
         }
         if (fieldId == 16304203) {
-          return new Fdef(name:"newName", type:PrimitiveType.string_, id:16304203, isRepeated:false, isRequired:false);
+          return new Fdef("newName", PrimitiveType.string_, 16304203, false, false);
         }
         break;
       case 4:
         if (fieldId == 11732214) {
-          return new Fdef(name:"clientName", type:PrimitiveType.string_, id:11732214, isRepeated:false, isRequired:false);
+          return new Fdef("clientName", PrimitiveType.string_, 11732214, false, false);
         }
         break;
       case 5:
         if (fieldId == 13627015) {
-          return new Fdef(name:"flags", type:PrimitiveType.class_, id:13627015, isRepeated:false, isRequired:false);
+          return new Fdef("flags", PrimitiveType.class_, 13627015, false, false);
         }
         if (fieldId == 11430775) {
-          return new Fdef(name:"commCellNumber", type:PrimitiveType.int_, id:11430775, isRepeated:false, isRequired:false);
+          return new Fdef("commCellNumber", PrimitiveType.int_, 11430775, false, false);
         }
         if (fieldId == 12311315) {
-          return new Fdef(name:"globalConfigInfo", type:PrimitiveType.class_, id:12311315, isRepeated:false, isRequired:false);
+          return new Fdef("globalConfigInfo", PrimitiveType.class_, 12311315, false, false);
         }
         break;
       case 6:
         if (fieldId == 10005056) {
           // providerDomainName is declared wstring_ while every other text field uses string_, so
           // it may encode differently from its neighbours.
-          return new Fdef(name:"providerDomainName", type:PrimitiveType.wstring_, id:10005056, isRepeated:false, isRequired:false);
+          return new Fdef("providerDomainName", PrimitiveType.wstring_, 10005056, false, false);
         }
         if (fieldId == 2438726) {
-          return new Fdef(name:"clientId", type:PrimitiveType.int_, id:2438726, isRepeated:false, isRequired:false);
+          return new Fdef("clientId", PrimitiveType.int_, 2438726, false, false);
         }
         if (fieldId == 4872226) {
-          return new Fdef(name:"workloadRegionDisplayName", type:PrimitiveType.string_, id:4872226, isRepeated:false, isRequired:false);
+          return new Fdef("workloadRegionDisplayName", PrimitiveType.string_, 4872226, false, false);
         }
         if (fieldId == 11510996) {
-          return new Fdef(name:"clientGUID", type:PrimitiveType.string_, id:11510996, isRepeated:false, isRequired:false);
+          return new Fdef("clientGUID", PrimitiveType.string_, 11510996, false, false);
         }
         break;
       case 7:
         if (fieldId == 1107017) {
-          return new Fdef(name:"commCellId", type:PrimitiveType.int_, id:1107017, isRepeated:false, isRequired:false);
+          return new Fdef("commCellId", PrimitiveType.int_, 1107017, false, false);
         }
         if (fieldId == 2199177) {
-          return new Fdef(name:"GUID", type:PrimitiveType.string_, id:2199177, isRepeated:false, isRequired:false);
+          return new Fdef("GUID", PrimitiveType.string_, 2199177, false, false);
         }
         if (fieldId == 12057227) {
-          return new Fdef(name:"applicationId", type:PrimitiveType.int_, id:12057227, isRepeated:false, isRequired:false);
+          return new Fdef("applicationId", PrimitiveType.int_, 12057227, false, false);
         }
         break;
       case 8:
         if (fieldId == 11057508) {
-          return new Fdef(name:"providerHostName", type:PrimitiveType.string_, id:11057508, isRepeated:false, isRequired:false);
+          return new Fdef("providerHostName", PrimitiveType.string_, 11057508, false, false);
         }
         if (fieldId == 11169868) {
-          return new Fdef(name:"appName", type:PrimitiveType.string_, id:11169868, isRepeated:false, isRequired:false);
+          return new Fdef("appName", PrimitiveType.string_, 11169868, false, false);
         }
         break;
       case 9:
         if (fieldId == 1232979) {
-          return new Fdef(name:"hostName", type:PrimitiveType.string_, id:1232979, isRepeated:false, isRequired:false);
+          return new Fdef("hostName", PrimitiveType.string_, 1232979, false, false);
         }
         break;
       }
@@ -651,62 +652,62 @@ namespace CvEntitiesMsg {
       // call builds a new list.
       List<Fdef> fields = base.getAllFields();
       
-      fields.Add(new Fdef(name:"serviceType", type:PrimitiveType.int_, id:1009551, isRepeated:false, isRequired:false));
+      fields.Add(new Fdef("serviceType", PrimitiveType.int_, 1009551, false, false));
       
-      fields.Add(new Fdef(name:"hostName", type:PrimitiveType.string_, id:1232979, isRepeated:false, isRequired:false));
+      fields.Add(new Fdef("hostName", PrimitiveType.string_, 1232979, false, false));
       
-      fields.Add(new Fdef(name:"clientName", type:PrimitiveType.string_, id:11732214, isRepeated:false, isRequired:false));
+      fields.Add(new Fdef("clientName", PrimitiveType.string_, 11732214, false, false));
       
-      fields.Add(new Fdef(name:"displayName", type:PrimitiveType.string_, id:2872941, isRepeated:false, isRequired:false));
+      fields.Add(new Fdef("displayName", PrimitiveType.string_, 2872941, false, false));
       
-      fields.Add(new Fdef(name:"type", type:PrimitiveType.enum_, id:3575610, isRepeated:false, isRequired:true));
+      fields.Add(new Fdef("type", PrimitiveType.enum_, 3575610, false, true));
       
-      fields.Add(new Fdef(name:"providerHostName", type:PrimitiveType.string_, id:11057508, isRepeated:false, isRequired:false));
+      fields.Add(new Fdef("providerHostName", PrimitiveType.string_, 11057508, false, false));
       
-      fields.Add(new Fdef(name:"workloadRegionId", type:PrimitiveType.int_, id:14146502, isRepeated:false, isRequired:false));
+      fields.Add(new Fdef("workloadRegionId", PrimitiveType.int_, 14146502, false, false));
       
-      fields.Add(new Fdef(name:"_type_", type:PrimitiveType.enum_, id:12041062, isRepeated:false, isRequired:true));
+      fields.Add(new Fdef("_type_", PrimitiveType.enum_, 12041062, false, true));
       
-      fields.Add(new Fdef(name:"commCellName", type:PrimitiveType.string_, id:7028281, isRepeated:false, isRequired:false));
+      fields.Add(new Fdef("commCellName", PrimitiveType.string_, 7028281, false, false));
       
-      fields.Add(new Fdef(name:"providerId", type:PrimitiveType.int_, id:3823340, isRepeated:false, isRequired:false));
+      fields.Add(new Fdef("providerId", PrimitiveType.int_, 3823340, false, false));
       
-      fields.Add(new Fdef(name:"providerDomainName", type:PrimitiveType.wstring_, id:10005056, isRepeated:false, isRequired:false));
+      fields.Add(new Fdef("providerDomainName", PrimitiveType.wstring_, 10005056, false, false));
       
-      fields.Add(new Fdef(name:"commCellId", type:PrimitiveType.int_, id:1107017, isRepeated:false, isRequired:false));
+      fields.Add(new Fdef("commCellId", PrimitiveType.int_, 1107017, false, false));
       
-      fields.Add(new Fdef(name:"commCellNumber", type:PrimitiveType.int_, id:11430775, isRepeated:false, isRequired:false));
+      fields.Add(new Fdef("commCellNumber", PrimitiveType.int_, 11430775, false, false));
       
-      fields.Add(new Fdef(name:"csGUID", type:PrimitiveType.string_, id:6677241, isRepeated:false, isRequired:false));
+      fields.Add(new Fdef("csGUID", PrimitiveType.string_, 6677241, false, false));
       
-      fields.Add(new Fdef(name:"clientSkewTime", type:PrimitiveType.int_, id:16675810, isRepeated:false, isRequired:false));
+      fields.Add(new Fdef("clientSkewTime", PrimitiveType.int_, 16675810, false, false));
       
-      fields.Add(new Fdef(name:"mgalviVanmCellId", type:PrimitiveType.int_, id:4137570, isRepeated:false, isRequired:false));
+      fields.Add(new Fdef("mgalviVanmCellId", PrimitiveType.int_, 4137570, false, false));
       
-      fields.Add(new Fdef(name:"clientId", type:PrimitiveType.int_, id:2438726, isRepeated:false, isRequired:false));
+      fields.Add(new Fdef("clientId", PrimitiveType.int_, 2438726, false, false));
       
-      fields.Add(new Fdef(name:"appName", type:PrimitiveType.string_, id:11169868, isRepeated:false, isRequired:false));
+      fields.Add(new Fdef("appName", PrimitiveType.string_, 11169868, false, false));
       
-      fields.Add(new Fdef(name:"GUID", type:PrimitiveType.string_, id:2199177, isRepeated:false, isRequired:false));
+      fields.Add(new Fdef("GUID", PrimitiveType.string_, 2199177, false, false));
       
-      fields.Add(new Fdef(name:"workloadRegionDisplayName", type:PrimitiveType.string_, id:4872226, isRepeated:false, isRequired:false));
+      fields.Add(new Fdef("workloadRegionDisplayName", PrimitiveType.string_, 4872226, false, false));
       
-      fields.Add(new Fdef(name:"newName", type:PrimitiveType.string_, id:16304203, isRepeated:false, isRequired:false));
+      fields.Add(new Fdef("newName", PrimitiveType.string_, 16304203, false, false));
       
-      fields.Add(new Fdef(name:"clientGUID", type:PrimitiveType.string_, id:11510996, isRepeated:false, isRequired:false));
+      fields.Add(new Fdef("clientGUID", PrimitiveType.string_, 11510996, false, false));
       
-      fields.Add(new Fdef(name:"applicationGUID", type:PrimitiveType.string_, id:10644441, isRepeated:false, isRequired:false));
+      fields.Add(new Fdef("applicationGUID", PrimitiveType.string_, 10644441, false, false));
       
-      fields.Add(new Fdef(name:"applicationId", type:PrimitiveType.int_, id:12057227, isRepeated:false, isRequired:false));
+      fields.Add(new Fdef("applicationId", PrimitiveType.int_, 12057227, false, false));
       
-      fields.Add(new Fdef(name:"flags", type:PrimitiveType.class_, id:13627015, isRepeated:false, isRequired:false));
+      fields.Add(new Fdef("flags", PrimitiveType.class_, 13627015, false, false));
       
-      fields.Add(new Fdef(name:"entityInfo", type:PrimitiveType.class_, id:9835313, isRepeated:false, isRequired:false));
+      fields.Add(new Fdef("entityInfo", PrimitiveType.class_, 9835313, false, false));
       
-      fields.Add(new Fdef(name:"globalConfigInfo", type:PrimitiveType.class_, id:12311315, isRepeated:false, isRequired:false));
+      fields.Add(new Fdef("globalConfigInfo", PrimitiveType.class_, 12311315, false, false));
       
       // tags is the only entry with isRepeated:true; getElementInstance supplies its element type.
-      fields.Add(new Fdef(name:"tags", type:PrimitiveType.class_, id:3552281, isRepeated:true, isRequired:false));
+      fields.Add(new Fdef("tags", PrimitiveType.class_, 3552281, true, false));
       return fields;
     }
 

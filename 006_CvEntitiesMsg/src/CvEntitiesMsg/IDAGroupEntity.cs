@@ -14,7 +14,7 @@ namespace CvEntitiesMsg {
 [ProtoContract]
 [ProtoClass(312183004)]
 [DescriptionField(functionName="GetIdForIDAGroupEntity")]
-public class IDAGroupEntity : CvEntitiesMsg.ProcessingInfoBase {
+public class IDAGroupEntity : ProcessingInfoBase {
     
     private int workloadRegionIdField;
     

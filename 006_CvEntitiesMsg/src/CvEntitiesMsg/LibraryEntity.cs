@@ -9,7 +9,7 @@ namespace CvEntitiesMsg
     [System.Xml.Serialization.XmlRootAttribute("CvEntities_LibraryEntity", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(302804062L)]
-    public class LibraryEntity : CvEntitiesMsg.ProcessingInfoBase
+    public class LibraryEntity : ProcessingInfoBase
     {
         private string libraryNameField;
         

@@ -586,7 +586,7 @@ namespace CvEntitiesMsg
               switch (fieldId)
               {
                 case 3552281:
-                  return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.class_, 3552281, multiple : true);
+                  return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.class_, 3552281, isList: true);
 
               }
               break;
@@ -596,7 +596,7 @@ namespace CvEntitiesMsg
                 case 14146502:
                   return new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.int_, 14146502);
                 case 12041062:
-                  return new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.enum_, 12041062, hasDefault : true);
+                  return new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.enum_, 12041062, isEnum: true);
 
               }
               break;
@@ -661,7 +661,7 @@ namespace CvEntitiesMsg
           // than by position.
           System.Collections.Generic.List<XmlManagedMsg.Fdef> fdl = base.getAllFields();
           fdl.Add(new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.int_, 14146502));
-          fdl.Add(new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.enum_, 12041062, hasDefault : true));
+          fdl.Add(new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.enum_, 12041062, isEnum: true));
           fdl.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.string_, 16304203));
           fdl.Add(new XmlManagedMsg.Fdef("locationName", XmlManagedMsg.PrimitiveType.wstring_, 8629216));
           fdl.Add(new XmlManagedMsg.Fdef("locationId", XmlManagedMsg.PrimitiveType.int_, 15110064));
@@ -670,7 +670,7 @@ namespace CvEntitiesMsg
           fdl.Add(new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.class_, 9835313));
           fdl.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.class_, 13627015));
           fdl.Add(new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.class_, 12311315));
-          fdl.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.class_, 3552281, multiple : true));
+          fdl.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.class_, 3552281, isList: true));
           return fdl;
         }
 

@@ -10,7 +10,7 @@ namespace CvEntitiesMsg
     [XmlManagedMsg.ProtoClass((long)303656135L)]
     [System.Xml.Serialization.XmlRootAttribute("CvEntities_MediaEntity", Namespace="", IsNullable=false)]
     public class MediaEntity
-        : CvEntitiesMsg.ProcessingInfoBase
+        : ProcessingInfoBase
     {
         
         private int workloadRegionIdField;

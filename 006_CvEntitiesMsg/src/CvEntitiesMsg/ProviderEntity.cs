@@ -9,7 +9,7 @@ namespace CvEntitiesMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass((System.Int32)307472724)]
     [System.Xml.Serialization.XmlRootAttribute("CvEntities_ProviderEntity", Namespace="", IsNullable=false)]
-    public class ProviderEntity : CvEntitiesMsg.ProcessingInfoBase {
+    public class ProviderEntity : ProcessingInfoBase {
         
         /// <summary>
         /// Starts as PROVIDER_ENTITY, but the matching Specified flag stays false until the setter
@@ -342,7 +342,7 @@ namespace CvEntitiesMsg {
         /// The Text and Bookmark values are repeated in getFieldAttribute for id 7028281.
         /// </summary>
         [XmlManagedMsg.Text(text="CommServe HostName")]
-        [XmlManagedMsg.Bookmark(key="cc", type=XmlManagedMsg.ParameterType.STRING)]
+        [XmlManagedMsg.Bookmark(key="cc", type=AnnotationMsg.ParameterType.STRING)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.ProtoMember((System.UInt32)7028281)]
         public string commCellName {
@@ -1060,7 +1060,7 @@ namespace CvEntitiesMsg {
                                 // Bookmark key "cc" of type STRING, copied from the commCellName
                                 // property.
                                 attr5.key = "cc";
-                                attr5.type = XmlManagedMsg.ParameterType.STRING;
+                                attr5.type = AnnotationMsg.ParameterType.STRING;
                                 return attr5;
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();

@@ -7,7 +7,7 @@ namespace CvEntitiesMsg {
     [ProtoClass(307381271)]
     [XmlRootAttribute("CvEntities_RegionEntity", Namespace = "", IsNullable = false)]
     [Serializable()]
-    public class RegionEntity:CvEntitiesMsg.ProcessingInfoBase {
+    public class RegionEntity:ProcessingInfoBase {
         private string displayNameField;
         private bool displayNameFieldSpecified;
         private CvEntitiesMsg.EntityBaseInfo entityInfoField;

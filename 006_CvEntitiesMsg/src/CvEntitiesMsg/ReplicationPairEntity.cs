@@ -9,8 +9,8 @@ namespace CvEntitiesMsg {
     /// </summary>
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("CvEntities_ReplicationPairEntity", Namespace = "", IsNullable = false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(309660713L)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(309660713L)]
     public class ReplicationPairEntity : ProcessingInfoBase {
         
         private int workloadRegionIdField;
@@ -63,7 +63,7 @@ namespace CvEntitiesMsg {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(14146502L)]
+        [XmlManagedMsg.ProtoMember(14146502L)]
         public int workloadRegionId {
             get {
                 return this.workloadRegionIdField;
@@ -90,7 +90,7 @@ namespace CvEntitiesMsg {
         [XmlManagedMsg.SuppressAttribute()]
         [XmlManagedMsg.CommandParamAttribute(useDefault = true)]
         [XmlManagedMsg.DefaultValueAttribute(defaultValue = EntityType.REPLICATION_PAIR_ENTITY)]
-        [XmlManagedMsg.ProtoMemberAttribute(12041062L)]
+        [XmlManagedMsg.ProtoMember(12041062L)]
         public EntityType _type_ {
             get {
                 return this._type_Field;
@@ -110,7 +110,7 @@ namespace CvEntitiesMsg {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(16304203L)]
+        [XmlManagedMsg.ProtoMember(16304203L)]
         public string newName {
             get {
                 return this.newNameField;
@@ -130,7 +130,7 @@ namespace CvEntitiesMsg {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(9835313L)]
+        [XmlManagedMsg.ProtoMember(9835313L)]
         public EntityBaseInfo entityInfo {
             get {
                 return this.entityInfoField;
@@ -150,7 +150,7 @@ namespace CvEntitiesMsg {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(13627015L)]
+        [XmlManagedMsg.ProtoMember(13627015L)]
         public EntityFlags flags {
             get {
                 return this.flagsField;
@@ -172,7 +172,7 @@ namespace CvEntitiesMsg {
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.SensitiveAttribute()]
         [XmlManagedMsg.SuppressAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(2199177L)]
+        [XmlManagedMsg.ProtoMember(2199177L)]
         public string GUID {
             get {
                 return this.GUIDField;
@@ -192,7 +192,7 @@ namespace CvEntitiesMsg {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(12311315L)]
+        [XmlManagedMsg.ProtoMember(12311315L)]
         public GlobalConfigInfo globalConfigInfo {
             get {
                 return this.globalConfigInfoField;
@@ -212,7 +212,7 @@ namespace CvEntitiesMsg {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(4872226L)]
+        [XmlManagedMsg.ProtoMember(4872226L)]
         public string workloadRegionDisplayName {
             get {
                 return this.workloadRegionDisplayNameField;
@@ -232,7 +232,7 @@ namespace CvEntitiesMsg {
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.CommandParamAttribute(name="reppair")]
-        [XmlManagedMsg.ProtoMemberAttribute(7746078L)]
+        [XmlManagedMsg.ProtoMember(7746078L)]
         public string sourceDestinationName {
             get {
                 return this.sourceDestinationNameField;
@@ -253,7 +253,7 @@ namespace CvEntitiesMsg {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("tags", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("CvEntitiesMsg.Tag")]
-        [XmlManagedMsg.ProtoMemberAttribute(3552281L)]
+        [XmlManagedMsg.ProtoMember(3552281L)]
         public System.Collections.Generic.List<CvEntitiesMsg.Tag> tags {
             get {
                 return this.tagsField;
@@ -274,7 +274,7 @@ namespace CvEntitiesMsg {
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.SuppressAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(13502593L)]
+        [XmlManagedMsg.ProtoMember(13502593L)]
         public int replicationPairId {
             get {
                 return this.replicationPairIdField;

@@ -1,15 +1,6 @@
 using System;
 
-using CvConfigMsg;
-using CvCloudMsg;
-using DaldaLioMsg;
-using CvCplApiMsg;
 using CvEntitiesMsg;
-using CvExtMsg;
-using CvTaskMsg;
-using Simpana_FTSMsg;
-using mediaagent;
-using mmconfig;
 
 namespace CvEntitiesMsg {
 	/// <summary>

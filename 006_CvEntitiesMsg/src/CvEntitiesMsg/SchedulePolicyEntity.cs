@@ -3,7 +3,6 @@ namespace CvEntitiesMsg {
     using System.Collections.Generic;
     using System.Xml.Serialization;
 
-    using BinaryOperation;
 
 
     /// <remarks/>

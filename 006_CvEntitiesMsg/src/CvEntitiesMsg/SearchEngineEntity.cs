@@ -13,7 +13,7 @@ namespace CvEntitiesMsg
     [ProtoContract]
     [ProtoClass(313051821)]
     [System.Xml.Serialization.XmlRootAttribute("CvEntities_SearchEngineEntity", Namespace = "", IsNullable = false)]
-    public class SearchEngineEntity : CvEntitiesMsg.ProcessingInfoBase
+    public class SearchEngineEntity : ProcessingInfoBase
     {
         /// <summary>
         /// Each value field has a paired Specified flag. The flag is raised only by the matching

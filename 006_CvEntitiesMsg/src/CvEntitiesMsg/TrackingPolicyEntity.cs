@@ -14,7 +14,7 @@ namespace CvEntitiesMsg
     [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass(311399468)]
     [global::System.Xml.Serialization.XmlRootAttribute("CvEntities_TrackingPolicyEntity", Namespace = "", IsNullable = false)]
-    public class TrackingPolicyEntity : global::CvEntitiesMsg.ProcessingInfoBase
+    public class TrackingPolicyEntity : global::ProcessingInfoBase
     {
 
         private int workloadRegionIdField;

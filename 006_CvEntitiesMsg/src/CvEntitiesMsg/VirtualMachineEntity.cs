@@ -14,7 +14,7 @@ namespace CvEntitiesMsg {
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass((long)305713631)]
     [System.Xml.Serialization.XmlRootAttribute("CvEntities_VirtualMachineEntity", Namespace = "", IsNullable = false)]
-    public class VirtualMachineEntity : global::CvEntitiesMsg.ProcessingInfoBase {
+    public class VirtualMachineEntity : global::ProcessingInfoBase {
 
         /// <summary>
         /// The value fields below start at their CLR defaults: 0, null or false. Only the paired
@@ -195,7 +195,7 @@ namespace CvEntitiesMsg {
         /// getFieldAttribute repeats both values, so change them in both places.
         /// </summary>
         [global::XmlManagedMsg.CommandParamAttribute(name = "c")]
-        [global::XmlManagedMsg.BookmarkAttribute(key = "c", type = XmlManagedMsg.ParameterType.STRING)]
+        [global::XmlManagedMsg.BookmarkAttribute(key = "c", type = AnnotationMsg.ParameterType.STRING)]
         [global::XmlManagedMsg.TextAttribute(text = "Client Name")]
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
         [global::XmlManagedMsg.ProtoMember(11732214)]
@@ -355,7 +355,7 @@ namespace CvEntitiesMsg {
         }
 
         [global::XmlManagedMsg.TextAttribute(text = "CommServe HostName")]
-        [global::XmlManagedMsg.BookmarkAttribute(key = "cc", type = XmlManagedMsg.ParameterType.STRING)]
+        [global::XmlManagedMsg.BookmarkAttribute(key = "cc", type = AnnotationMsg.ParameterType.STRING)]
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
         [global::XmlManagedMsg.ProtoMember(7028281)]
         public string commCellName {
@@ -1470,7 +1470,7 @@ namespace CvEntitiesMsg {
                                 };
                             case AttributeEnum.BookmarkAttribute:
                                 return new XmlManagedMsg.BookmarkAttribute {
-                                    key = "cc", type = XmlManagedMsg.ParameterType.STRING
+                                    key = "cc", type = AnnotationMsg.ParameterType.STRING
                                 };
                             case AttributeEnum.XmlAttributeAttribute:
                                 return new global::System.Xml.Serialization.XmlAttributeAttribute();
@@ -1583,7 +1583,7 @@ namespace CvEntitiesMsg {
                                 return new XmlManagedMsg.CommandParamAttribute {name = "c"};
                             case AttributeEnum.BookmarkAttribute:
                                 return new XmlManagedMsg.BookmarkAttribute {
-                                    key = "c", type = XmlManagedMsg.ParameterType.STRING
+                                    key = "c", type = AnnotationMsg.ParameterType.STRING
                                 };
                             case AttributeEnum.TextAttribute:
                                 return new XmlManagedMsg.TextAttribute {text = "Client Name"};

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-namespace DorreTo
+namespace CvEntitiesMsg
 {
 	[XmlManagedMsg.ProtoClass(317105517L)]
 	[Serializable()]
@@ -360,7 +360,7 @@ namespace DorreTo
 		
 		/// <remarks/>
 		[XmlElement("tags", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		[List("DorreTo.Tag")]
+		[List("CvEntitiesMsg.Tag")]
 		[ProtoMember(3552281L)]
 		public List<Tag> tags
 		{
@@ -394,7 +394,7 @@ namespace DorreTo
 			// getClassAttribute.
 			return new Cdef(
 				"AmazonVMInstanceTypeEntity",
-				"DorreTo",
+				"CvEntitiesMsg",
 				317105517);
 		}
 		
@@ -875,7 +875,7 @@ namespace DorreTo
 						switch (attributeName)
 						{
 							case AttributeEnum.ListAttribute:
-								return new ListAttribute("DorreTo.Tag");
+								return new ListAttribute("CvEntitiesMsg.Tag");
 							case AttributeEnum.ProtoMember:
 								return new ProtoMember(3552281L);
 							case AttributeEnum.XmlElementAttribute:

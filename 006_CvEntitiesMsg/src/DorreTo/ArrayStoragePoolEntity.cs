@@ -1,4 +1,4 @@
-namespace DorreTo
+namespace CvEntitiesMsg
 {
     using System.Xml.Serialization;
     using System.Xml.Schema;
@@ -114,7 +114,7 @@ namespace DorreTo
         /// </summary>
         [XmlManagedMsg.CommandParamAttribute(useDefault=true)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.DefaultValueAttribute(defaultValue=DorreTo.EntityType.ARRAY_STORAGEPOOL_ENTITY)]
+        [XmlManagedMsg.DefaultValueAttribute(defaultValue=CvEntitiesMsg.EntityType.ARRAY_STORAGEPOOL_ENTITY)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1761608310)]
         [XmlManagedMsg.ProtoMember(12041062)]
         public EntityType _type_
@@ -341,7 +341,7 @@ namespace DorreTo
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("tags", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ProtoMember(3552281)]
-        [XmlManagedMsg.List("DorreTo.Tag")]
+        [XmlManagedMsg.List("CvEntitiesMsg.Tag")]
         public System.Collections.Generic.List<Tag> tags
         {
             get
@@ -371,7 +371,7 @@ namespace DorreTo
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("ArrayStoragePoolEntity","DorreTo",309836481);
+            return new XmlManagedMsg.Cdef("ArrayStoragePoolEntity","CvEntitiesMsg",309836481);
         }
         
         /// <summary>
@@ -419,7 +419,7 @@ namespace DorreTo
                     if ((fieldId == 9835313)) {
                         // Same rule as for tags: null yields a fresh empty instance and false.
                         if ((this.entityInfo == null)) {
-                            fieldValue = new DorreTo.EntityBaseInfo();
+                            fieldValue = new CvEntitiesMsg.EntityBaseInfo();
                             return false;
                         }
                         fieldValue = this.entityInfo;
@@ -435,7 +435,7 @@ namespace DorreTo
                 case 5:
                     if ((fieldId == 13627015)) {
                         if ((this.flags == null)) {
-                            fieldValue = new DorreTo.EntityFlags();
+                            fieldValue = new CvEntitiesMsg.EntityFlags();
                             return false;
                         }
                         fieldValue = this.flags;
@@ -443,7 +443,7 @@ namespace DorreTo
                     }
                     if ((fieldId == 12311315)) {
                         if ((this.globalConfigInfo == null)) {
-                            fieldValue = new DorreTo.GlobalConfigInfo();
+                            fieldValue = new CvEntitiesMsg.GlobalConfigInfo();
                             return false;
                         }
                         fieldValue = this.globalConfigInfo;
@@ -721,7 +721,7 @@ namespace DorreTo
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember(3552281);
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
-                                return new XmlManagedMsg.ListAttribute("DorreTo.Tag");
+                                return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.Tag");
                         }
                         return null;
                     }
@@ -755,7 +755,7 @@ namespace DorreTo
                                 tmp2 = new XmlManagedMsg.DefaultValueAttribute();
                                 // Must match both the property attribute and the field
                                 // initializer.
-                                tmp2.defaultValue = DorreTo.EntityType.ARRAY_STORAGEPOOL_ENTITY;
+                                tmp2.defaultValue = CvEntitiesMsg.EntityType.ARRAY_STORAGEPOOL_ENTITY;
                                 return (tmp2);
                             case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
                                 XmlManagedMsg.LocaleMsgAttribute tmp3;

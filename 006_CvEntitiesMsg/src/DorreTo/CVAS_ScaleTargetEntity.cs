@@ -9,7 +9,7 @@ using System.Xml.Serialization;
  *Generated using MsgGen.xsl and *Msg.xsd (WebConsoleMessages) - please do not edit 
 */
 
-namespace DorreTo
+namespace CvEntitiesMsg
 {
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(303524164)]
@@ -20,7 +20,7 @@ namespace DorreTo
 
         public override Cdef getClassDef()
         {
-            return new Cdef("CVAS_ScaleTargetEntity", "DorreTo", 303524164);
+            return new Cdef("CVAS_ScaleTargetEntity", "CvEntitiesMsg", 303524164);
         }
         private string scaleTargetNameField;
 

@@ -4,7 +4,8 @@ using System.Xml.Serialization;
 using System.Text.Json.Serialization;
 using Microsoft.Win32;
 using XmlManagedMsg;
-namespace DorreTo
+using AnnotationMsg;
+namespace CvEntitiesMsg
 {
     /// <summary>
     /// The root element name, the ProtoClass number 314434135 and the name and namespace in
@@ -407,7 +408,7 @@ namespace DorreTo
         /// The element type named here has to match what getElementInstance creates for field
         /// 3552281, which is Tag.
         /// </summary>
-        [List("DorreTo.Tag")]
+        [List("CvEntitiesMsg.Tag")]
         [XmlElementAttribute("tags", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [ProtoMember(3552281)]
         public List<Tag> tags
@@ -442,7 +443,7 @@ namespace DorreTo
         /// </summary>
         public override Cdef getClassDef()
         {
-            return new Cdef("ClientGroupEntity", "DorreTo", 314434135);
+            return new Cdef("ClientGroupEntity", "CvEntitiesMsg", 314434135);
         }
 
         /// <summary>
@@ -949,7 +950,7 @@ namespace DorreTo
                                 // The type name has to match the List attribute on the tags
                                 // property.
                                 case AttributeEnum.ListAttribute:
-                                    return new ListAttribute("DorreTo.Tag");
+                                    return new ListAttribute("CvEntitiesMsg.Tag");
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(3552281);
                                 case AttributeEnum.XmlElementAttribute:

@@ -9,7 +9,7 @@ using System.Xml.Serialization;
  *Generated using MsgGen.xsl and *Msg.xsd (WebConsoleMessages) - please do not edit 
 */
 
-namespace DorreTo
+namespace CvEntitiesMsg
 {
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(316788660)]
@@ -20,7 +20,7 @@ namespace DorreTo
 
         public override Cdef getClassDef()
         {
-            return new Cdef("CommCellGroupEntity", "DorreTo", 316788660);
+            return new Cdef("CommCellGroupEntity", "CvEntitiesMsg", 316788660);
         }
         private int workloadRegionIdField;
 
@@ -350,7 +350,7 @@ namespace DorreTo
             }
         }
 
-        [XmlManagedMsg.List("DorreTo.Tag")]
+        [XmlManagedMsg.List("CvEntitiesMsg.Tag")]
         [System.Xml.Serialization.XmlElement("tags", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 
         [XmlManagedMsg.ProtoMember(3552281)]
@@ -782,7 +782,7 @@ namespace DorreTo
                             switch(attributeName)
                             {
                                 case AttributeEnum.ListAttribute:
-                                    return new  ListAttribute("DorreTo.Tag");
+                                    return new  ListAttribute("CvEntitiesMsg.Tag");
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(3552281);
                                 case AttributeEnum.XmlElementAttribute:

@@ -1,4 +1,4 @@
-namespace DorreTo {
+namespace CvEntitiesMsg {
     using System.Xml.Serialization;
 
     [System.SerializableAttribute()]
@@ -297,7 +297,7 @@ namespace DorreTo {
         /// getElementInstance builds Tag items for it.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("tags", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.List("DorreTo.Tag")]
+        [XmlManagedMsg.List("CvEntitiesMsg.Tag")]
         [XmlManagedMsg.ProtoMember((System.UInt32)3552281)]
         public System.Collections.Generic.List<Tag> tags {
             get {
@@ -322,7 +322,7 @@ namespace DorreTo {
         /// by getClassAttribute.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("ContainerEntity", "DorreTo", 317829028);
+            return new XmlManagedMsg.Cdef("ContainerEntity", "CvEntitiesMsg", 317829028);
         }
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
@@ -657,7 +657,7 @@ namespace DorreTo {
                 if (fieldId == 3552281) {
                     switch(attributeName) {
                         case XmlManagedMsg.AttributeEnum.ListAttribute:
-                            return new XmlManagedMsg.ListAttribute("DorreTo.Tag");
+                            return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.Tag");
                         case XmlManagedMsg.AttributeEnum.ProtoMember:
                             return new XmlManagedMsg.ProtoMember(3552281);
                         case XmlManagedMsg.AttributeEnum.XmlElementAttribute:

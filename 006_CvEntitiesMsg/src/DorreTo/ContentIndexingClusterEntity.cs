@@ -1,7 +1,7 @@
 using System.Xml.Serialization;
 using XmlManagedMsg;
 
-namespace DorreTo
+namespace CvEntitiesMsg
 {
     /// <summary>
     /// The XML root name differs from the class name, so documents are read and written under the
@@ -11,7 +11,7 @@ namespace DorreTo
     [ProtoContract()]
     [ProtoClass(302260148)]
     [System.SerializableAttribute()]
-    public class ContentIndexingClusterEntity : DorreTo.ProcessingInfoBase
+    public class ContentIndexingClusterEntity : ProcessingInfoBase
     {
         /// <summary>
         /// Each field has a companion specified flag. The flag becomes true only through the
@@ -61,7 +61,7 @@ namespace DorreTo
 
         private bool contentIndexingClusterNameFieldSpecified;
 
-        private System.Collections.Generic.List<DorreTo.Tag> tagsField;
+        private System.Collections.Generic.List<CvEntitiesMsg.Tag> tagsField;
 
         private bool tagsFieldSpecified;
 
@@ -104,7 +104,7 @@ namespace DorreTo
         [DefaultValue(defaultValue = EntityType.CONTENT_INDEXING_CLUSTER_ENTITY)]
         [LocaleMsg(messageId = 1761607834)]
         [ProtoMember(12041062)]
-        public DorreTo.EntityType _type_
+        public CvEntitiesMsg.EntityType _type_
         {
             get
             {
@@ -190,7 +190,7 @@ namespace DorreTo
 
         [XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [ProtoMember(9835313)]
-        public DorreTo.EntityBaseInfo entityInfo
+        public CvEntitiesMsg.EntityBaseInfo entityInfo
         {
             get
             {
@@ -216,7 +216,7 @@ namespace DorreTo
 
         [XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [ProtoMember(13627015)]
-        public DorreTo.EntityFlags flags
+        public CvEntitiesMsg.EntityFlags flags
         {
             get
             {
@@ -270,7 +270,7 @@ namespace DorreTo
 
         [XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [ProtoMember(12311315)]
-        public DorreTo.GlobalConfigInfo globalConfigInfo
+        public CvEntitiesMsg.GlobalConfigInfo globalConfigInfo
         {
             get
             {
@@ -351,9 +351,9 @@ namespace DorreTo
         /// The list is serialized as repeated tags elements with no wrapping element.
         /// </summary>
         [XmlElement("tags", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [List("DorreTo.Tag")]
+        [List("CvEntitiesMsg.Tag")]
         [ProtoMember(3552281)]
-        public System.Collections.Generic.List<DorreTo.Tag> tags
+        public System.Collections.Generic.List<CvEntitiesMsg.Tag> tags
         {
             get
             {
@@ -382,7 +382,7 @@ namespace DorreTo
         public override XmlManagedMsg.Cdef getClassDef()
         {
             // The class id here must match ProtoClass(302260148).
-            return new XmlManagedMsg.Cdef("ContentIndexingClusterEntity", "DorreTo", 302260148);
+            return new XmlManagedMsg.Cdef("ContentIndexingClusterEntity", "CvEntitiesMsg", 302260148);
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue)
@@ -413,7 +413,7 @@ namespace DorreTo
                             // property   : tags
                             if (this.tags == null)
                             {
-                                fieldValue = new System.Collections.Generic.List<DorreTo.Tag>();
+                                fieldValue = new System.Collections.Generic.List<CvEntitiesMsg.Tag>();
                                 return false;
                             }
 
@@ -457,7 +457,7 @@ namespace DorreTo
                             // property   : entityInfo
                             if (this.entityInfo == null)
                             {
-                                fieldValue = new DorreTo.EntityBaseInfo();
+                                fieldValue = new CvEntitiesMsg.EntityBaseInfo();
                                 return false;
                             }
 
@@ -475,7 +475,7 @@ namespace DorreTo
                             // property   : flags
                             if (this.flags == null)
                             {
-                                fieldValue = new DorreTo.EntityFlags();
+                                fieldValue = new CvEntitiesMsg.EntityFlags();
                                 return false;
                             }
 
@@ -488,7 +488,7 @@ namespace DorreTo
                             // property   : globalConfigInfo
                             if (this.globalConfigInfo == null)
                             {
-                                fieldValue = new DorreTo.GlobalConfigInfo();
+                                fieldValue = new CvEntitiesMsg.GlobalConfigInfo();
                                 return false;
                             }
 
@@ -561,7 +561,7 @@ namespace DorreTo
                         if (fieldId == 3552281)
                         {
                             // property   : tags
-                            this.tags = (System.Collections.Generic.List<DorreTo.Tag>)fieldValue;
+                            this.tags = (System.Collections.Generic.List<CvEntitiesMsg.Tag>)fieldValue;
                             return;
                         }
 
@@ -580,7 +580,7 @@ namespace DorreTo
                         if (fieldId == 12041062)
                         {
                             // property   : _type_
-                            this._type_ = (DorreTo.EntityType)fieldValue;
+                            this._type_ = (CvEntitiesMsg.EntityType)fieldValue;
                             return;
                         }
 
@@ -599,7 +599,7 @@ namespace DorreTo
                         if (fieldId == 9835313)
                         {
                             // property   : entityInfo
-                            this.entityInfo = (DorreTo.EntityBaseInfo)fieldValue;
+                            this.entityInfo = (CvEntitiesMsg.EntityBaseInfo)fieldValue;
                             return;
                         }
 
@@ -611,14 +611,14 @@ namespace DorreTo
                         if (fieldId == 13627015)
                         {
                             // property   : flags
-                            this.flags = (DorreTo.EntityFlags)fieldValue;
+                            this.flags = (CvEntitiesMsg.EntityFlags)fieldValue;
                             return;
                         }
 
                         if (fieldId == 12311315)
                         {
                             // property   : globalConfigInfo
-                            this.globalConfigInfo = (DorreTo.GlobalConfigInfo)fieldValue;
+                            this.globalConfigInfo = (CvEntitiesMsg.GlobalConfigInfo)fieldValue;
                             return;
                         }
 
@@ -684,7 +684,7 @@ namespace DorreTo
                         if (fieldId == 3552281)
                         {
                             // property   : tags
-                            return new DorreTo.Tag();
+                            return new CvEntitiesMsg.Tag();
                         }
 
                         break;
@@ -985,7 +985,7 @@ namespace DorreTo
                             {
                                 case XmlManagedMsg.AttributeEnum.ListAttribute:
                                     {
-                                        return new XmlManagedMsg.ListAttribute("DorreTo.Tag");
+                                        return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.Tag");
                                     }
 
                                 case XmlManagedMsg.AttributeEnum.ProtoMember:

@@ -10,7 +10,7 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-namespace DorreTo {
+namespace CvEntitiesMsg {
     /// <summary>
     /// Message that carries sign-in data: a password, a domain name and a user. The ProtoClass id
     /// here must stay equal to the id returned by getClassDef and getClassAttribute, because
@@ -139,7 +139,7 @@ namespace DorreTo {
         }
         
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new Cdef("Credentials", "DorreTo", 312658652);
+            return new Cdef("Credentials", "CvEntitiesMsg", 312658652);
         }
         
         /// <summary>

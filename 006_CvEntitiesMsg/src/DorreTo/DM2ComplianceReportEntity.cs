@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Xml.Schema;
 
-namespace DorreTo {
+namespace CvEntitiesMsg {
     [Serializable]
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(310848027)]
@@ -280,7 +280,7 @@ namespace DorreTo {
         }
         
         [XmlElement("tags", Form=XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.List("DorreTo.Tag")]
+        [XmlManagedMsg.List("CvEntitiesMsg.Tag")]
         [XmlManagedMsg.ProtoMember(3552281)]
         public List<Tag> tags {
             get {
@@ -304,7 +304,7 @@ namespace DorreTo {
         {
             // The name, namespace and id here have to match the class name, namespace and the
             // ProtoClass attribute value.
-            return new XmlManagedMsg.Cdef("DM2ComplianceReportEntity", "DorreTo", 310848027);
+            return new XmlManagedMsg.Cdef("DM2ComplianceReportEntity", "CvEntitiesMsg", 310848027);
         }
 
 
@@ -682,7 +682,7 @@ namespace DorreTo {
                         case 3552281: switch (attributeName)
                             {
 #pragma warning disable 618
-                                case XmlManagedMsg.AttributeEnum.ListAttribute: return new XmlManagedMsg.ListAttribute("DorreTo.Tag");
+                                case XmlManagedMsg.AttributeEnum.ListAttribute: return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.Tag");
 #pragma warning restore 618
 #pragma warning disable 618
                                 case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(3552281);

@@ -1,4 +1,4 @@
-namespace DorreTo {
+namespace CvEntitiesMsg {
     using System;
     using XmlManagedMsg;
     using System.Collections.Generic;
@@ -20,19 +20,19 @@ namespace DorreTo {
         private bool _type_FieldSpecified;
         private string newNameField;
         private bool newNameFieldSpecified;
-        private DorreTo.EntityBaseInfo entityInfoField;
+        private CvEntitiesMsg.EntityBaseInfo entityInfoField;
         private bool entityInfoFieldSpecified;
-        private DorreTo.EntityFlags flagsField;
+        private CvEntitiesMsg.EntityFlags flagsField;
         private bool flagsFieldSpecified;
         private string GUIDField;
         private bool GUIDFieldSpecified;
-        private DorreTo.GlobalConfigInfo globalConfigInfoField;
+        private CvEntitiesMsg.GlobalConfigInfo globalConfigInfoField;
         private bool globalConfigInfoFieldSpecified;
         private string workloadRegionDisplayNameField;
         private bool workloadRegionDisplayNameFieldSpecified;
         private string ermConnectorNameField;
         private bool ermConnectorNameFieldSpecified;
-        private List<DorreTo.Tag> tagsField;
+        private List<CvEntitiesMsg.Tag> tagsField;
         private bool tagsFieldSpecified;
         private int ermIdField;
         private bool ermIdFieldSpecified;
@@ -109,7 +109,7 @@ namespace DorreTo {
 
         [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [ProtoMember(9835313)]
-        public DorreTo.EntityBaseInfo entityInfo {
+        public CvEntitiesMsg.EntityBaseInfo entityInfo {
             get {
                 return this.entityInfoField;
             }
@@ -129,7 +129,7 @@ namespace DorreTo {
 
         [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [ProtoMember(13627015)]
-        public DorreTo.EntityFlags flags {
+        public CvEntitiesMsg.EntityFlags flags {
             get {
                 return this.flagsField;
             }
@@ -175,7 +175,7 @@ namespace DorreTo {
 
         [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [ProtoMember(12311315)]
-        public DorreTo.GlobalConfigInfo globalConfigInfo {
+        public CvEntitiesMsg.GlobalConfigInfo globalConfigInfo {
             get {
                 return this.globalConfigInfoField;
             }
@@ -234,10 +234,10 @@ namespace DorreTo {
             }
         }
 
-        [ListAttribute("DorreTo.Tag")]
+        [ListAttribute("CvEntitiesMsg.Tag")]
         [XmlElementAttribute("tags",Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [ProtoMember(3552281)]
-        public List<DorreTo.Tag> tags {
+        public List<CvEntitiesMsg.Tag> tags {
             get {
                 return this.tagsField;
             }
@@ -279,7 +279,7 @@ namespace DorreTo {
 
         public override Cdef getClassDef() {
             // The id 313548217 must match the ProtoClass attribute and getClassAttribute.
-            return new Cdef("DM2ErmConnectorEntity", "DorreTo", 313548217);
+            return new Cdef("DM2ErmConnectorEntity", "CvEntitiesMsg", 313548217);
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
@@ -324,7 +324,7 @@ namespace DorreTo {
                         // A null entityInfo yields a new empty EntityBaseInfo with false, in the
                         // same way as tags.
                         if ((entityInfo == null)) {
-                            fieldValue = new DorreTo.EntityBaseInfo();
+                            fieldValue = new CvEntitiesMsg.EntityBaseInfo();
                             return false;
                         }
                         else {
@@ -346,7 +346,7 @@ namespace DorreTo {
                         // A null flags object yields a new EntityFlags with false, so callers
                         // never receive null for this field.
                         if ((flags == null)) {
-                            fieldValue = new DorreTo.EntityFlags();
+                            fieldValue = new CvEntitiesMsg.EntityFlags();
                             return false;
                         }
                         else {
@@ -358,7 +358,7 @@ namespace DorreTo {
                         // A null globalConfigInfo yields a new GlobalConfigInfo with false, in the
                         // same way as flags.
                         if ((globalConfigInfo == null)) {
-                            fieldValue = new DorreTo.GlobalConfigInfo();
+                            fieldValue = new CvEntitiesMsg.GlobalConfigInfo();
                             return false;
                         }
                         else {
@@ -427,7 +427,7 @@ namespace DorreTo {
                         return ;
                     }
                     if ((fieldId == 9835313)) {
-                        entityInfo = ((DorreTo.EntityBaseInfo)(fieldValue));
+                        entityInfo = ((CvEntitiesMsg.EntityBaseInfo)(fieldValue));
                         return ;
                     }
                     break;
@@ -441,11 +441,11 @@ namespace DorreTo {
                 }
                 case 5: {
                     if ((fieldId == 13627015)) {
-                        flags = ((DorreTo.EntityFlags)(fieldValue));
+                        flags = ((CvEntitiesMsg.EntityFlags)(fieldValue));
                         return ;
                     }
                     if ((fieldId == 12311315)) {
-                        globalConfigInfo = ((DorreTo.GlobalConfigInfo)(fieldValue));
+                        globalConfigInfo = ((CvEntitiesMsg.GlobalConfigInfo)(fieldValue));
                         return ;
                     }
                     break;
@@ -487,7 +487,7 @@ namespace DorreTo {
 			switch(fieldId % 10) {
                case 1: {
                     if ((fieldId == 3552281)) {
-                        return new DorreTo.Tag();
+                        return new CvEntitiesMsg.Tag();
                     }
                     break;
                 }
@@ -649,7 +649,7 @@ namespace DorreTo {
                     if ((fieldId == 3552281)) {
                         switch(attributeName) {
                             case AttributeEnum.ListAttribute: {
-                                return new ListAttribute("DorreTo.Tag");
+                                return new ListAttribute("CvEntitiesMsg.Tag");
                             }
                             case AttributeEnum.ProtoMember: {
                                 return new ProtoMember(3552281);

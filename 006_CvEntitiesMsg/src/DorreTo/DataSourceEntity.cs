@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 
-namespace DorreTo
+namespace CvEntitiesMsg
 {
     /// <summary>
     /// The ProtoContract and ProtoClass ids here are repeated in getClassDef and getClassAttribute.
@@ -290,7 +290,7 @@ namespace DorreTo
         /// reflects only assignment of the list itself.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("tags", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.List("DorreTo.Tag")]
+        [XmlManagedMsg.List("CvEntitiesMsg.Tag")]
         [XmlManagedMsg.ProtoMember(3552281L)]
         public System.Collections.Generic.List<Tag> tags
         {
@@ -312,7 +312,7 @@ namespace DorreTo
         {
             // The id here must equal the ProtoClass id 314560712 on the class; the name and
             // namespace identify the type in the message registry.
-            return new XmlManagedMsg.Cdef("DataSourceEntity", "DorreTo", 314560712);
+            return new XmlManagedMsg.Cdef("DataSourceEntity", "CvEntitiesMsg", 314560712);
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue)
@@ -920,7 +920,7 @@ namespace DorreTo
                                 }
                                 case XmlManagedMsg.AttributeEnum.ListAttribute:
                                 {
-                                    return new XmlManagedMsg.ListAttribute("DorreTo.Tag");
+                                    return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.Tag");
                                 }
                                 case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 {

@@ -1,4 +1,4 @@
-namespace DorreTo {
+namespace CvEntitiesMsg {
     
     
     /// <summary>
@@ -240,7 +240,7 @@ namespace DorreTo {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("tags", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.List("DorreTo.Tag")]
+        [XmlManagedMsg.List("CvEntitiesMsg.Tag")]
         [XmlManagedMsg.ProtoMember(3552281L)]
         public System.Collections.Generic.List<Tag> tags {
             get {
@@ -404,7 +404,7 @@ namespace DorreTo {
         /// The id 305643002 must match the ProtoClass attribute and getClassAttribute.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("DataStoreEntity", "DorreTo", 305643002);
+            return new XmlManagedMsg.Cdef("DataStoreEntity", "CvEntitiesMsg", 305643002);
         }
 
         /// <summary>
@@ -820,7 +820,7 @@ namespace DorreTo {
             fieldDefs.Add(new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.class_, 9835313u, false, false));
             fieldDefs.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.class_, 13627015u, false, false));
             fieldDefs.Add(new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.class_, 12311315u, false, false));
-            // tags is the only entry with the list flag set, matching its List("DorreTo.Tag")
+            // tags is the only entry with the list flag set, matching its List("CvEntitiesMsg.Tag")
             // attribute.
             fieldDefs.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.class_, 3552281u, true, false));
             return fieldDefs;
@@ -839,7 +839,7 @@ namespace DorreTo {
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute("tags") {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
-                                return new XmlManagedMsg.ListAttribute("DorreTo.Tag");
+                                return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.Tag");
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember(3552281);
                         }

@@ -4,7 +4,7 @@ using XmlManagedMsg;
 using System.Xml.XPath;
 using System.Xml.Schema;
 
-namespace DorreTo
+namespace CvEntitiesMsg
 {
 	/// <summary>
 	/// Values are explicit and not in ascending order (34 follows 43), so inserting a member shifts

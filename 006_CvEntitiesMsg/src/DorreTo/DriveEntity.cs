@@ -1,4 +1,4 @@
-namespace DorreTo
+namespace CvEntitiesMsg
 {
     using XmlManagedMsg;
     using System;
@@ -336,7 +336,7 @@ namespace DorreTo
 
         
         [System.Xml.Serialization.XmlElementAttribute("tags", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [List("DorreTo.Tag")]
+        [List("CvEntitiesMsg.Tag")]
         [ProtoMember(3552281)]
         public System.Collections.Generic.List<Tag> tags {
             get { 
@@ -362,7 +362,7 @@ namespace DorreTo
         public override XmlManagedMsg.Cdef getClassDef() {
             // The numeric id here is the same value used in ProtoClass on the class. The two must
             // stay equal.
-            return new XmlManagedMsg.Cdef("DriveEntity", "DorreTo", 304628205);
+            return new XmlManagedMsg.Cdef("DriveEntity", "CvEntitiesMsg", 304628205);
         }
         
         /// <summary>
@@ -816,7 +816,7 @@ namespace DorreTo
                     if (fieldId == 3552281) {
                         switch(attributeName) {
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
-                                return new XmlManagedMsg.ListAttribute("DorreTo.Tag");
+                                return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.Tag");
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember(3552281);
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:

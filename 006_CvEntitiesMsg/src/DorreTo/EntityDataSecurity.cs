@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace DorreTo
+namespace CvEntitiesMsg
 {
     using System.Xml.Serialization;
     using global::System.Collections.Generic;
@@ -79,7 +79,7 @@ namespace DorreTo
         ///</summary>
         public override global::XmlManagedMsg.Cdef getClassDef()
         {
-            return new global::XmlManagedMsg.Cdef("EntityDataSecurity","DorreTo",307083437);
+            return new global::XmlManagedMsg.Cdef("EntityDataSecurity","CvEntitiesMsg",307083437);
         }
         
         ///<summary>

@@ -1,4 +1,4 @@
-namespace DorreTo {
+namespace CvEntitiesMsg {
     using System.Collections.Generic;
     using XmlManagedMsg;
     
@@ -215,7 +215,7 @@ namespace DorreTo {
         }
         
         [ProtoMember(3552281)]
-        [List("DorreTo.Tag")]
+        [List("CvEntitiesMsg.Tag")]
         [System.Xml.Serialization.XmlElementAttribute("tags", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public System.Collections.Generic.List<Tag> tags {
             get {
@@ -235,7 +235,7 @@ namespace DorreTo {
         }
         
         public override Cdef getClassDef() {
-            return new Cdef("EntityLevel","DorreTo",314336577);
+            return new Cdef("EntityLevel","CvEntitiesMsg",314336577);
         }
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
@@ -540,7 +540,7 @@ namespace DorreTo {
                     if ((fieldId == 3552281)) {
                         switch (attributeName) {
                             case AttributeEnum.ListAttribute:
-                                return new ListAttribute("DorreTo.Tag");
+                                return new ListAttribute("CvEntitiesMsg.Tag");
                             case AttributeEnum.ProtoMember:
                                 return new ProtoMember(3552281);
                             case AttributeEnum.XmlElementAttribute:

@@ -1,4 +1,4 @@
-namespace DorreTo {
+namespace CvEntitiesMsg {
 /// <remarks/>
 [global::System.SerializableAttribute()]
 [global::System.Xml.Serialization.XmlRootAttribute("NorroFen_FolderEntity", Namespace="", IsNullable=false)]
@@ -271,7 +271,7 @@ public class FolderEntity : ProcessingInfoBase
     /// <remarks/>
     [global::System.Xml.Serialization.XmlElementAttribute("tags", Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [global::XmlManagedMsg.ProtoMember(3552281L)]
-    [global::XmlManagedMsg.List("DorreTo.Tag")]
+    [global::XmlManagedMsg.List("CvEntitiesMsg.Tag")]
     public System.Collections.Generic.List<Tag> tags {
         get {
             return this.tagsField;
@@ -295,7 +295,7 @@ public class FolderEntity : ProcessingInfoBase
     /// and in getClassAttribute, or lookups by class id will disagree.
     /// </summary>
     public override XmlManagedMsg.Cdef getClassDef() {
-        return new XmlManagedMsg.Cdef("FolderEntity", "DorreTo" , 315864593);
+        return new XmlManagedMsg.Cdef("FolderEntity", "CvEntitiesMsg" , 315864593);
     }
     
     /// <summary>
@@ -648,7 +648,7 @@ public class FolderEntity : ProcessingInfoBase
                     switch (attributeName) 
                     {
                         case XmlManagedMsg.AttributeEnum.ListAttribute:
-                            return new XmlManagedMsg.ListAttribute("DorreTo.Tag");
+                            return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.Tag");
                         case XmlManagedMsg.AttributeEnum.ProtoMember:
                             return new XmlManagedMsg.ProtoMember(3552281L);
                         case XmlManagedMsg.AttributeEnum.XmlElementAttribute:

@@ -1,4 +1,4 @@
-namespace DorreTo
+namespace CvEntitiesMsg
 {
     [System.Serializable()]
     [XmlManagedMsg.ProtoContract()]
@@ -290,7 +290,7 @@ namespace DorreTo
         /// that getElementInstance creates.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("tags", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.List("DorreTo.Tag")]
+        [XmlManagedMsg.List("CvEntitiesMsg.Tag")]
         [XmlManagedMsg.ProtoMember(3552281L)]
         public System.Collections.Generic.List<Tag> tags {
             // This returns the stored list itself, so changes made through it affect this object
@@ -315,7 +315,7 @@ namespace DorreTo
         /// The third Cdef argument is the same class id as ProtoClass (312037102).
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("GalaxyReleaseEnity", "DorreTo", 312037102);
+            return new XmlManagedMsg.Cdef("GalaxyReleaseEnity", "CvEntitiesMsg", 312037102);
         }
 
         /// <summary>
@@ -674,7 +674,7 @@ namespace DorreTo
                     if ((fieldId == 3552281)) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
-                                return new XmlManagedMsg.ListAttribute("DorreTo.Tag");
+                                return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.Tag");
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute("tags") {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified

@@ -4,7 +4,7 @@ using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-namespace DorreTo {
+namespace CvEntitiesMsg {
     /// <summary>
     /// Message class for a time zone entity. Every field has a Specified flag so an unset value can
     /// be told apart from a default one. Each field also has a numeric id shared by the proto
@@ -12,8 +12,8 @@ namespace DorreTo {
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("CvEntities_GardaRex", Namespace="", IsNullable=false)]
     [System.Serializable()]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(306251180L)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(306251180L)]
     public class GardaRex : ProcessingInfoBase {
 
         private int workloadRegionIdField;
@@ -65,7 +65,7 @@ namespace DorreTo {
         private bool tagsFieldSpecified;
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(14146502L)]
+        [XmlManagedMsg.ProtoMember(14146502L)]
         public int workloadRegionId {
             get {
                 // Returns 0 when unset; check isworkloadRegionIdSet to tell unset from an explicit
@@ -98,11 +98,11 @@ namespace DorreTo {
         /// </summary>
         [XmlManagedMsg.SuppressAttribute()]
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.DefaultValueAttribute(defaultValue=DorreTo.EntityType.TIME_ZONE)]
+        [XmlManagedMsg.DefaultValueAttribute(defaultValue=CvEntitiesMsg.EntityType.TIME_ZONE)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1761607987L)]
         [XmlManagedMsg.CommandParamAttribute(useDefault=true)]
-        [XmlManagedMsg.ProtoMemberAttribute(12041062L)]
-        public DorreTo.EntityType _type_ {
+        [XmlManagedMsg.ProtoMember(12041062L)]
+        public CvEntitiesMsg.EntityType _type_ {
             get {
                 return this._type_Field;
             }
@@ -121,7 +121,7 @@ namespace DorreTo {
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(16304203L)]
+        [XmlManagedMsg.ProtoMember(16304203L)]
         public string newName {
             get {
                 return this.newNameField;
@@ -141,8 +141,8 @@ namespace DorreTo {
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(9835313L)]
-        public DorreTo.EntityBaseInfo entityInfo {
+        [XmlManagedMsg.ProtoMember(9835313L)]
+        public CvEntitiesMsg.EntityBaseInfo entityInfo {
             get {
                 return this.entityInfoField;
             }
@@ -167,7 +167,7 @@ namespace DorreTo {
         [XmlManagedMsg.SuppressAttribute()]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1761607985L)]
-        [XmlManagedMsg.ProtoMemberAttribute(12844820L)]
+        [XmlManagedMsg.ProtoMember(12844820L)]
         public uint TimeZoneID {
             get {
                 return this.TimeZoneIDField;
@@ -193,7 +193,7 @@ namespace DorreTo {
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1761607986L)]
         [XmlManagedMsg.CommandParamAttribute(ignoreReplace=true)]
-        [XmlManagedMsg.ProtoMemberAttribute(12798564L)]
+        [XmlManagedMsg.ProtoMember(12798564L)]
         public string TimeZoneName {
             get {
                 return this.TimeZoneNameField;
@@ -213,8 +213,8 @@ namespace DorreTo {
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(13627015L)]
-        public DorreTo.EntityFlags flags {
+        [XmlManagedMsg.ProtoMember(13627015L)]
+        public CvEntitiesMsg.EntityFlags flags {
             get {
                 return this.flagsField;
             }
@@ -238,7 +238,7 @@ namespace DorreTo {
         [XmlManagedMsg.SensitiveAttribute()]
         [XmlManagedMsg.SuppressAttribute()]
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(2199177L)]
+        [XmlManagedMsg.ProtoMember(2199177L)]
         public string GUID {
             get {
                 return this.GUIDField;
@@ -258,8 +258,8 @@ namespace DorreTo {
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(12311315L)]
-        public DorreTo.GlobalConfigInfo globalConfigInfo {
+        [XmlManagedMsg.ProtoMember(12311315L)]
+        public CvEntitiesMsg.GlobalConfigInfo globalConfigInfo {
             get {
                 return this.globalConfigInfoField;
             }
@@ -278,7 +278,7 @@ namespace DorreTo {
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(4872226L)]
+        [XmlManagedMsg.ProtoMember(4872226L)]
         public string workloadRegionDisplayName {
             get {
                 return this.workloadRegionDisplayNameField;
@@ -302,8 +302,8 @@ namespace DorreTo {
         /// istagsSet is true.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("tags", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ListAttribute("DorreTo.Tag")]
-        [XmlManagedMsg.ProtoMemberAttribute(3552281L)]
+        [XmlManagedMsg.ListAttribute("CvEntitiesMsg.Tag")]
+        [XmlManagedMsg.ProtoMember(3552281L)]
         public  List<Tag> tags {
             get {
                 return this.tagsField;
@@ -326,7 +326,7 @@ namespace DorreTo {
         /// The id must equal the ProtoClassAttribute value on the class.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef () {
-            return new XmlManagedMsg.Cdef ("GardaRex", "DorreTo" , 306251180L );
+            return new XmlManagedMsg.Cdef ("GardaRex", "CvEntitiesMsg" , 306251180L );
         }
 
         public override bool getFieldValue (int fieldId, ref object fieldValue) {
@@ -371,7 +371,7 @@ namespace DorreTo {
                     // A null reference yields a default instance and false, even if the setter was
                     // called with null. The caller gets an object but must read it as not set.
                     if (entityInfo == null) {
-                        fieldValue = new DorreTo.EntityBaseInfo();
+                        fieldValue = new CvEntitiesMsg.EntityBaseInfo();
                         return false;
                     }
                     fieldValue = entityInfo;
@@ -389,7 +389,7 @@ namespace DorreTo {
                     // Same null rule as entityInfo: an empty EntityFlags is handed back and false
                     // is returned, whatever the specified flag says.
                     if (flags == null) {
-                        fieldValue = new DorreTo.EntityFlags();
+                        fieldValue = new CvEntitiesMsg.EntityFlags();
                         return false;
                     }
                     fieldValue = flags;
@@ -399,7 +399,7 @@ namespace DorreTo {
                     // Same null rule: an empty GlobalConfigInfo is handed back with false when the
                     // field holds null.
                     if (globalConfigInfo == null) {
-                        fieldValue = new DorreTo.GlobalConfigInfo();
+                        fieldValue = new CvEntitiesMsg.GlobalConfigInfo();
                         return false;
                     }
                     fieldValue = globalConfigInfo;
@@ -513,7 +513,7 @@ namespace DorreTo {
             switch (fieldId % 10) {
             case 1:
                 if (fieldId == 3552281) {
-                    // The type must match the ListAttribute name "DorreTo.Tag" given on the tags
+                    // The type must match the ListAttribute name "CvEntitiesMsg.Tag" given on the tags
                     // property.
                     return new Tag();
                 }
@@ -683,7 +683,7 @@ namespace DorreTo {
                 if (fieldId == 3552281) {
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.ListAttribute:
-                        return new XmlManagedMsg.ListAttribute ("DorreTo.Tag");
+                        return new XmlManagedMsg.ListAttribute ("CvEntitiesMsg.Tag");
                     case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                         return new System.Xml.Serialization.XmlElementAttribute ("tags") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                     case XmlManagedMsg.AttributeEnum.ProtoMember:
@@ -709,7 +709,7 @@ namespace DorreTo {
                     case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute ();
                     case XmlManagedMsg.AttributeEnum.DefaultValueAttribute:
-                        return new XmlManagedMsg.DefaultValueAttribute () {defaultValue=DorreTo.EntityType.TIME_ZONE};
+                        return new XmlManagedMsg.DefaultValueAttribute () {defaultValue=CvEntitiesMsg.EntityType.TIME_ZONE};
                     case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
                         return new XmlManagedMsg.LocaleMsgAttribute () {messageId=1761607987};
                     case XmlManagedMsg.AttributeEnum.CommandParamAttribute:

@@ -1,6 +1,6 @@
-namespace DorreTo {
+namespace CvEntitiesMsg {
     using XmlManagedMsg;
-    using XmlManagedMsg.Xml;
+    using AnnotationMsg;
     
     
     public partial class GenericEntity : ProcessingInfoBase {
@@ -860,7 +860,7 @@ namespace DorreTo {
         [DefaultValue(defaultValue = EntityType.ROOT_ENTITY)]
         [LocaleMsg(messageId=1761607954)]
         [ProtoMember(12041062)]
-        public DorreTo.EntityType _type_ {
+        public CvEntitiesMsg.EntityType _type_ {
             get {
                 return this._type_Field;
             }
@@ -1200,7 +1200,7 @@ namespace DorreTo {
             // The class name and namespace strings must match the declared type. The number is a
             // fixed class identifier. Changing any of these makes the descriptor disagree with
             // data already written under the old values.
-            return new XmlManagedMsg.Cdef("GenericEntity", "DorreTo", 311168122);
+            return new XmlManagedMsg.Cdef("GenericEntity", "CvEntitiesMsg", 311168122);
         
         }
 

@@ -1,4 +1,4 @@
-namespace DorreTo {
+namespace CvEntitiesMsg {
     
     
     /// <summary>
@@ -324,7 +324,7 @@ namespace DorreTo {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("tags", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.List("DorreTo.Tag")]
+        [XmlManagedMsg.List("CvEntitiesMsg.Tag")]
         [XmlManagedMsg.ProtoMember(3552281)]
         public System.Collections.Generic.List<Tag> tags
         {
@@ -352,7 +352,7 @@ namespace DorreTo {
         
         public override XmlManagedMsg.Cdef getClassDef() {
             // The id must equal the ProtoClass id on the class.
-            return new XmlManagedMsg.Cdef("KeyManagementServerEntity", "DorreTo", 318622216);
+            return new XmlManagedMsg.Cdef("KeyManagementServerEntity", "CvEntitiesMsg", 318622216);
         }
         
         /// <summary>
@@ -762,7 +762,7 @@ namespace DorreTo {
                     case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                         return new System.Xml.Serialization.XmlElementAttribute("tags") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                     case XmlManagedMsg.AttributeEnum.ListAttribute:
-                        return new XmlManagedMsg.ListAttribute("DorreTo.Tag");
+                        return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.Tag");
                 }
                 return null;
             }

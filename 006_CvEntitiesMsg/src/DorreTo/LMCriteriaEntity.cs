@@ -7,7 +7,7 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 
 
-namespace DorreTo {
+namespace CvEntitiesMsg {
     /// <summary>
     /// 
     ///        LM Criteria Entity 
@@ -350,7 +350,7 @@ namespace DorreTo {
         ///      
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("tags", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.List("DorreTo.Tag")]
+        [XmlManagedMsg.List("CvEntitiesMsg.Tag")]
         [XmlManagedMsg.ProtoMember(3552281L)]
         public System.Collections.Generic.List<Tag> tags {
             get {
@@ -375,7 +375,7 @@ namespace DorreTo {
         /// The name, namespace and ID must stay in step with the ProtoClass attribute on the class.
         /// </summary>
         public override Cdef getClassDef() {
-            return new Cdef("LMCriteriaEntity", "DorreTo", 305990659);
+            return new Cdef("LMCriteriaEntity", "CvEntitiesMsg", 305990659);
         }
     
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
@@ -752,7 +752,7 @@ namespace DorreTo {
                 case 1:
                     if ((fieldId == 3552281)) {
                         switch (attributeName) {
-                            case AttributeEnum.ListAttribute: return new XmlManagedMsg.ListAttribute("DorreTo.Tag");
+                            case AttributeEnum.ListAttribute: return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.Tag");
                             case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(3552281L);
                             case AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute("tags") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                         }

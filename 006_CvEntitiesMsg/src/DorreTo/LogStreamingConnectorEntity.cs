@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 
-namespace DorreTo
+namespace CvEntitiesMsg
 {
     /// <summary>
     /// The ProtoClass id 302336274 must stay equal to the id passed to Cdef in getClassDef and
@@ -256,7 +256,7 @@ namespace DorreTo
         }
 
         [XmlElement("tags", Form = XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.List("DorreTo.Tag")]
+        [XmlManagedMsg.List("CvEntitiesMsg.Tag")]
         [XmlManagedMsg.ProtoMember(3552281L)]
         public List<Tag> tags
         {
@@ -282,7 +282,7 @@ namespace DorreTo
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("LogStreamingConnectorEntity", "DorreTo", 302336274);
+            return new XmlManagedMsg.Cdef("LogStreamingConnectorEntity", "CvEntitiesMsg", 302336274);
         }
 
         /// <summary>
@@ -547,7 +547,7 @@ namespace DorreTo
                     switch (attributeName)
                     {
                         case XmlManagedMsg.AttributeEnum.ListAttribute:
-                            return new XmlManagedMsg.ListAttribute("DorreTo.Tag");
+                            return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.Tag");
                         case XmlManagedMsg.AttributeEnum.ProtoMember:
                             return new XmlManagedMsg.ProtoMember(3552281L);
                         case XmlManagedMsg.AttributeEnum.XmlElementAttribute:

@@ -1,4 +1,4 @@
-namespace DorreTo {
+namespace CvEntitiesMsg {
     
     
     /// <summary>
@@ -280,7 +280,7 @@ namespace DorreTo {
         /// element.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("tags", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.List("DorreTo.Tag")]
+        [XmlManagedMsg.List("CvEntitiesMsg.Tag")]
         [XmlManagedMsg.ProtoMember(3552281L)]
         public System.Collections.Generic.List<Tag> tags {
             get {
@@ -305,7 +305,7 @@ namespace DorreTo {
         #region getClassDef
         public override XmlManagedMsg.Cdef getClassDef() {
             // The id passed here must equal the ProtoClass id on the class, 309286816.
-            XmlManagedMsg.Cdef c = new XmlManagedMsg.Cdef("MCPServerEntity", "DorreTo", 309286816);
+            XmlManagedMsg.Cdef c = new XmlManagedMsg.Cdef("MCPServerEntity", "CvEntitiesMsg", 309286816);
             return c;
         }
         #endregion
@@ -612,53 +612,53 @@ namespace DorreTo {
                 case 1:
                     if (fieldId == 3552281L) {
                         // tags is the only repeated field here. Its element type is given by the
-                        // List attribute as DorreTo.Tag.
-                        return new XmlManagedMsg.Fdef(name:"tags",t:XmlManagedMsg.PrimitiveType.class_,id:3552281,repeated:true,required:false);
+                        // List attribute as CvEntitiesMsg.Tag.
+                        return new XmlManagedMsg.Fdef("tags",XmlManagedMsg.PrimitiveType.class_,3552281,true,false);
                     }
                             break;
                 case 2:
                     if (fieldId == 14146502L) {
-                        return new XmlManagedMsg.Fdef(name:"workloadRegionId",t:XmlManagedMsg.PrimitiveType.int_,id:14146502,repeated:false,required:false);
+                        return new XmlManagedMsg.Fdef("workloadRegionId",XmlManagedMsg.PrimitiveType.int_,14146502,false,false);
                     }
                 if (fieldId == 12041062L) {
                     // _type_ is the only field of this class marked required. It always holds a
                     // value because of its initial value, but its Specified flag is false until it
                     // is assigned.
-                    return new XmlManagedMsg.Fdef(name:"_type_",t:XmlManagedMsg.PrimitiveType.enum_,id:12041062,repeated:false,required:true);
+                    return new XmlManagedMsg.Fdef("_type_",XmlManagedMsg.PrimitiveType.enum_,12041062,false,true);
                 }
                             break;
                 case 3:
                     if (fieldId == 16304203L) {
-                        return new XmlManagedMsg.Fdef(name:"newName",t:XmlManagedMsg.PrimitiveType.string_,id:16304203,repeated:false,required:false);
+                        return new XmlManagedMsg.Fdef("newName",XmlManagedMsg.PrimitiveType.string_,16304203,false,false);
                     }
                     if (fieldId == 9835313L) {
-                        return new XmlManagedMsg.Fdef(name:"entityInfo",t:XmlManagedMsg.PrimitiveType.class_,id:9835313,repeated:false,required:false);
+                        return new XmlManagedMsg.Fdef("entityInfo",XmlManagedMsg.PrimitiveType.class_,9835313,false,false);
                     }
                             break;
                 case 4:
                     if (fieldId == 12927864L) {
-                        return new XmlManagedMsg.Fdef(name:"mcpServerId",t:XmlManagedMsg.PrimitiveType.int_,id:12927864,repeated:false,required:false);
+                        return new XmlManagedMsg.Fdef("mcpServerId",XmlManagedMsg.PrimitiveType.int_,12927864,false,false);
                     }
                             break;
                 case 5:
                     if (fieldId == 13627015L) {
-                        return new XmlManagedMsg.Fdef(name:"flags",t:XmlManagedMsg.PrimitiveType.class_,id:13627015,repeated:false,required:false);
+                        return new XmlManagedMsg.Fdef("flags",XmlManagedMsg.PrimitiveType.class_,13627015,false,false);
                     }
                     if (fieldId == 12311315L) {
-                        return new XmlManagedMsg.Fdef(name:"globalConfigInfo",t:XmlManagedMsg.PrimitiveType.class_,id:12311315,repeated:false,required:false);
+                        return new XmlManagedMsg.Fdef("globalConfigInfo",XmlManagedMsg.PrimitiveType.class_,12311315,false,false);
                     }
                             break;
                 case 6:
                             if (fieldId == 4872226L) {
-                                return new XmlManagedMsg.Fdef(name:"workloadRegionDisplayName",t:XmlManagedMsg.PrimitiveType.string_,id:4872226,repeated:false,required:false);
+                                return new XmlManagedMsg.Fdef("workloadRegionDisplayName",XmlManagedMsg.PrimitiveType.string_,4872226,false,false);
                             }
                     if (fieldId == 8687016L) {
-                        return new XmlManagedMsg.Fdef(name:"mcpServerName",t:XmlManagedMsg.PrimitiveType.string_,id:8687016,repeated:false,required:false);
+                        return new XmlManagedMsg.Fdef("mcpServerName",XmlManagedMsg.PrimitiveType.string_,8687016,false,false);
                     }
                             break;
                 case 7:
                     if (fieldId == 2199177L) {
-                        return new XmlManagedMsg.Fdef(name:"GUID",t:XmlManagedMsg.PrimitiveType.string_,id:2199177,repeated:false,required:false);
+                        return new XmlManagedMsg.Fdef("GUID",XmlManagedMsg.PrimitiveType.string_,2199177,false,false);
                     }
                             break;
             }
@@ -673,17 +673,17 @@ namespace DorreTo {
             // from the switch order, so callers should not rely on list position to find a field.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> c = base.getAllFields();
             
-                c.Add(new XmlManagedMsg.Fdef(name:"workloadRegionId",t:XmlManagedMsg.PrimitiveType.int_,id:14146502,repeated:false,required:false));                
-                c.Add(new XmlManagedMsg.Fdef(name:"_type_",t:XmlManagedMsg.PrimitiveType.enum_,id:12041062,repeated:false,required:true));                
-                c.Add(new XmlManagedMsg.Fdef(name:"newName",t:XmlManagedMsg.PrimitiveType.string_,id:16304203,repeated:false,required:false));                
-                c.Add(new XmlManagedMsg.Fdef(name:"GUID",t:XmlManagedMsg.PrimitiveType.string_,id:2199177,repeated:false,required:false));                
-                c.Add(new XmlManagedMsg.Fdef(name:"workloadRegionDisplayName",t:XmlManagedMsg.PrimitiveType.string_,id:4872226,repeated:false,required:false));                
-                c.Add(new XmlManagedMsg.Fdef(name:"mcpServerName",t:XmlManagedMsg.PrimitiveType.string_,id:8687016,repeated:false,required:false));                
-                c.Add(new XmlManagedMsg.Fdef(name:"mcpServerId",t:XmlManagedMsg.PrimitiveType.int_,id:12927864,repeated:false,required:false));                
-                c.Add(new XmlManagedMsg.Fdef(name:"entityInfo",t:XmlManagedMsg.PrimitiveType.class_,id:9835313,repeated:false,required:false));                
-                c.Add(new XmlManagedMsg.Fdef(name:"flags",t:XmlManagedMsg.PrimitiveType.class_,id:13627015,repeated:false,required:false));                
-                c.Add(new XmlManagedMsg.Fdef(name:"globalConfigInfo",t:XmlManagedMsg.PrimitiveType.class_,id:12311315,repeated:false,required:false));                
-                c.Add(new XmlManagedMsg.Fdef(name:"tags",t:XmlManagedMsg.PrimitiveType.class_,id:3552281,repeated:true,required:false));                
+                c.Add(new XmlManagedMsg.Fdef("workloadRegionId",XmlManagedMsg.PrimitiveType.int_,14146502,false,false));                
+                c.Add(new XmlManagedMsg.Fdef("_type_",XmlManagedMsg.PrimitiveType.enum_,12041062,false,true));                
+                c.Add(new XmlManagedMsg.Fdef("newName",XmlManagedMsg.PrimitiveType.string_,16304203,false,false));                
+                c.Add(new XmlManagedMsg.Fdef("GUID",XmlManagedMsg.PrimitiveType.string_,2199177,false,false));                
+                c.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName",XmlManagedMsg.PrimitiveType.string_,4872226,false,false));                
+                c.Add(new XmlManagedMsg.Fdef("mcpServerName",XmlManagedMsg.PrimitiveType.string_,8687016,false,false));                
+                c.Add(new XmlManagedMsg.Fdef("mcpServerId",XmlManagedMsg.PrimitiveType.int_,12927864,false,false));                
+                c.Add(new XmlManagedMsg.Fdef("entityInfo",XmlManagedMsg.PrimitiveType.class_,9835313,false,false));                
+                c.Add(new XmlManagedMsg.Fdef("flags",XmlManagedMsg.PrimitiveType.class_,13627015,false,false));                
+                c.Add(new XmlManagedMsg.Fdef("globalConfigInfo",XmlManagedMsg.PrimitiveType.class_,12311315,false,false));                
+                c.Add(new XmlManagedMsg.Fdef("tags",XmlManagedMsg.PrimitiveType.class_,3552281,true,false));                
             return c;
         }
         #endregion
@@ -702,13 +702,13 @@ namespace DorreTo {
                         // XmlAttributeAttribute, for example, gives null.
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.ListAttribute: {
-                                return new XmlManagedMsg.ListAttribute(msgType: "DorreTo.Tag");  
+                                return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.Tag");  
                             }
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute: {
                                     return new System.Xml.Serialization.XmlElementAttribute("tags") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             }
                             case XmlManagedMsg.AttributeEnum.ProtoMember: {
-                                    return new XmlManagedMsg.ProtoMember(fcId:3552281);
+                                    return new XmlManagedMsg.ProtoMember(3552281);
                             }
                         }
                         return null; 
@@ -723,7 +723,7 @@ namespace DorreTo {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
                              case XmlManagedMsg.AttributeEnum.ProtoMember: {
-                                    return new XmlManagedMsg.ProtoMember(fcId:14146502);
+                                    return new XmlManagedMsg.ProtoMember(14146502);
                             }
                         }
                         return null; 
@@ -742,7 +742,7 @@ namespace DorreTo {
                                 return new XmlManagedMsg.DefaultValueAttribute() { defaultValue=EntityType.MCP_SERVER_ENTITY };
                             }
                             case XmlManagedMsg.AttributeEnum.ProtoMember: {
-                                    return new XmlManagedMsg.ProtoMember(fcId:12041062);
+                                    return new XmlManagedMsg.ProtoMember(12041062);
                             }
                         }
                         return null; 
@@ -757,7 +757,7 @@ namespace DorreTo {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
                              case XmlManagedMsg.AttributeEnum.ProtoMember: {
-                                    return new XmlManagedMsg.ProtoMember(fcId:16304203);
+                                    return new XmlManagedMsg.ProtoMember(16304203);
                             }
                         }
                         return null; 
@@ -770,7 +770,7 @@ namespace DorreTo {
                                     return new System.Xml.Serialization.XmlElementAttribute(){ Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             }
                             case XmlManagedMsg.AttributeEnum.ProtoMember: {
-                                    return new XmlManagedMsg.ProtoMember(fcId:9835313);
+                                    return new XmlManagedMsg.ProtoMember(9835313);
                             }
                         }
                         return null; 
@@ -785,7 +785,7 @@ namespace DorreTo {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
                              case XmlManagedMsg.AttributeEnum.ProtoMember: {
-                                    return new XmlManagedMsg.ProtoMember(fcId:12927864);
+                                    return new XmlManagedMsg.ProtoMember(12927864);
                             }
                         }
                         return null; 
@@ -800,7 +800,7 @@ namespace DorreTo {
                                     return new System.Xml.Serialization.XmlElementAttribute(){ Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             }
                             case XmlManagedMsg.AttributeEnum.ProtoMember: {
-                                    return new XmlManagedMsg.ProtoMember(fcId:13627015);
+                                    return new XmlManagedMsg.ProtoMember(13627015);
                             }
                         }
                         return null; 
@@ -813,7 +813,7 @@ namespace DorreTo {
                                     return new System.Xml.Serialization.XmlElementAttribute(){ Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             }
                             case XmlManagedMsg.AttributeEnum.ProtoMember: {
-                                    return new XmlManagedMsg.ProtoMember(fcId:12311315);
+                                    return new XmlManagedMsg.ProtoMember(12311315);
                             }
                         }
                         return null; 
@@ -828,7 +828,7 @@ namespace DorreTo {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
                              case XmlManagedMsg.AttributeEnum.ProtoMember: {
-                                    return new XmlManagedMsg.ProtoMember(fcId:4872226);
+                                    return new XmlManagedMsg.ProtoMember(4872226);
                             }
                         }
                         return null; 
@@ -840,7 +840,7 @@ namespace DorreTo {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
                              case XmlManagedMsg.AttributeEnum.ProtoMember: {
-                                    return new XmlManagedMsg.ProtoMember(fcId:8687016);
+                                    return new XmlManagedMsg.ProtoMember(8687016);
                             }
                         }
                         return null; 
@@ -863,7 +863,7 @@ namespace DorreTo {
                                 return new XmlManagedMsg.SuppressAttribute(); 
                             }
                             case XmlManagedMsg.AttributeEnum.ProtoMember: {
-                                    return new XmlManagedMsg.ProtoMember(fcId:2199177);
+                                    return new XmlManagedMsg.ProtoMember(2199177);
                             }
                             default: return null;
                         }
@@ -884,7 +884,7 @@ namespace DorreTo {
                 return new XmlManagedMsg.ProtoContract();
                }
                case XmlManagedMsg.AttributeEnum.ProtoClass: {
-                return new XmlManagedMsg.ProtoClass(fcId:309286816);
+                return new XmlManagedMsg.ProtoClass(309286816);
                }
                case XmlManagedMsg.AttributeEnum.SerializableAttribute: {
                     return new System.SerializableAttribute();

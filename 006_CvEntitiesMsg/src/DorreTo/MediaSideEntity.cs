@@ -1,4 +1,4 @@
-namespace DorreTo {
+namespace CvEntitiesMsg {
     using XmlManagedMsg;
     /// <summary>
     /// A message for one media side. Every field pairs its value with a Specified flag, so that
@@ -314,7 +314,7 @@ namespace DorreTo {
         /// instance created in getElementInstance. The XmlElement name "tags" means each Tag is
         /// written as a repeated element, with no wrapper around the list.
         /// </summary>
-        [List("DorreTo.Tag")]
+        [List("CvEntitiesMsg.Tag")]
         [ProtoMember(3552281)]
         [System.Xml.Serialization.XmlElementAttribute("tags", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public System.Collections.Generic.List<Tag> tags {
@@ -344,7 +344,7 @@ namespace DorreTo {
         /// this is.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("MediaSideEntity", "DorreTo", 316770046);
+            return new XmlManagedMsg.Cdef("MediaSideEntity", "CvEntitiesMsg", 316770046);
         }
 
         override public bool getFieldValue(int fieldId, ref object fieldValue) {
@@ -673,7 +673,7 @@ namespace DorreTo {
                         // together.
                         switch(attributeName) {
                             case AttributeEnum.ListAttribute:
-                                return new ListAttribute("DorreTo.Tag");
+                                return new ListAttribute("CvEntitiesMsg.Tag");
                             case AttributeEnum.XmlElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute("tags"){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                             case AttributeEnum.ProtoMember:

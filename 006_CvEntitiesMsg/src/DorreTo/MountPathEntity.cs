@@ -1,4 +1,4 @@
-namespace DorreTo
+namespace CvEntitiesMsg
 {
     using System;
     using System.Xml.Serialization;
@@ -347,7 +347,7 @@ namespace DorreTo
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("tags", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.List("DorreTo.Tag")]
+        [XmlManagedMsg.List("CvEntitiesMsg.Tag")]
         [XmlManagedMsg.ProtoMember(3552281L)]
         public System.Collections.Generic.List<Tag> tags
         {
@@ -378,7 +378,7 @@ namespace DorreTo
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("MountPathEntity", "DorreTo", 309725505);
+            return new XmlManagedMsg.Cdef("MountPathEntity", "CvEntitiesMsg", 309725505);
         }
 
         /// <summary>
@@ -608,7 +608,7 @@ namespace DorreTo
             switch ((fieldId % 10))
             {
                 case 1:
-                    // The instance type must agree with the List attribute "DorreTo.Tag" and with
+                    // The instance type must agree with the List attribute "CvEntitiesMsg.Tag" and with
                     // List<Tag>.
                     if ((fieldId == 3552281))
                     {
@@ -801,7 +801,7 @@ namespace DorreTo
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
-                                return new XmlManagedMsg.ListAttribute("DorreTo.Tag");
+                                return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.Tag");
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute("tags") { Form = XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.ProtoMember:

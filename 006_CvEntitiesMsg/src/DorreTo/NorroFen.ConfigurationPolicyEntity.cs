@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 
-namespace DorreTo
+namespace CvEntitiesMsg
 {
     /// <summary>
     ///Information on a configuration policy entity, also referred to broadly as a "rule" or "protection policy".Identifies by name
@@ -332,9 +332,9 @@ namespace DorreTo
         ///Assigns Tags to the configuration
         ///</summary>
         [XmlElementAttribute("tags",Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [List("DorreTo.Tag")]
+        [List("CvEntitiesMsg.Tag")]
         [ProtoMember(3552281L)]
-        public List<DorreTo.Tag > tags
+        public List<CvEntitiesMsg.Tag > tags
         {
             get
             {
@@ -349,7 +349,7 @@ namespace DorreTo
             }
         }
         [XmlIgnore]
-        private List<DorreTo.Tag > tagsField;
+        private List<CvEntitiesMsg.Tag > tagsField;
 
         [XmlIgnore]
         bool tagsFieldSpecified;
@@ -365,7 +365,7 @@ namespace DorreTo
         /// </summary>
         public override Cdef getClassDef()
         {
-            Cdef c = new Cdef("ConfigurationPolicyEntity", "DorreTo", 304590763);
+            Cdef c = new Cdef("ConfigurationPolicyEntity", "CvEntitiesMsg", 304590763);
             return c;
         }
         /// <summary>
@@ -808,7 +808,7 @@ namespace DorreTo
                             switch (attributeName)
                             {
                                 case AttributeEnum.ListAttribute:
-                                    return new ListAttribute("DorreTo.Tag");
+                                    return new ListAttribute("CvEntitiesMsg.Tag");
 
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(3552281L);

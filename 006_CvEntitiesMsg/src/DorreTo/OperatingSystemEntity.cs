@@ -1,4 +1,4 @@
-namespace DorreTo {
+namespace CvEntitiesMsg {
     using XmlManagedMsg;
     using System.Xml;
     using System.Collections.Generic;
@@ -282,7 +282,7 @@ namespace DorreTo {
         /// Each Tag is written as a repeated tags element, with no wrapping container element.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("tags", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [ListAttribute("DorreTo.Tag")]
+        [ListAttribute("CvEntitiesMsg.Tag")]
         [XmlManagedMsg.ProtoMember(3552281)]
         public System.Collections.Generic.List<Tag> tags {
             get {
@@ -306,7 +306,7 @@ namespace DorreTo {
         /// The class id must equal the ProtoClass value on the class and in getClassAttribute.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return (new XmlManagedMsg.Cdef("OperatingSystemEntity","DorreTo",305873587));
+            return (new XmlManagedMsg.Cdef("OperatingSystemEntity","CvEntitiesMsg",305873587));
         }
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
@@ -638,7 +638,7 @@ namespace DorreTo {
                     }
                     if ((fieldId == 3552281)) {
                         switch (attributeName) {
-                            case AttributeEnum.ListAttribute : return new ListAttribute("DorreTo.Tag");
+                            case AttributeEnum.ListAttribute : return new ListAttribute("CvEntitiesMsg.Tag");
                             case AttributeEnum.ProtoMember : return new ProtoMember(3552281);
                             case AttributeEnum.XmlElementAttribute : return new System.Xml.Serialization.XmlElementAttribute("tags") {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                         }

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace DorreTo {
+namespace CvEntitiesMsg {
     using System;
     using System.Xml.Serialization;
     using System.Xml.Schema;
@@ -290,7 +290,7 @@ namespace DorreTo {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("tags", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.List("DorreTo.Tag")]
+        [XmlManagedMsg.List("CvEntitiesMsg.Tag")]
         [XmlManagedMsg.ProtoMember(3552281L)]
         public System.Collections.Generic.List<Tag> tags {
             get {
@@ -321,7 +321,7 @@ namespace DorreTo {
         /// </summary>
         public override Cdef getClassDef()
         {
-            return new Cdef("PlanBackupDestinationEntity", "DorreTo", 307285606);
+            return new Cdef("PlanBackupDestinationEntity", "CvEntitiesMsg", 307285606);
         }
         
 
@@ -917,7 +917,7 @@ namespace DorreTo {
                                 }
                             case AttributeEnum.ListAttribute:
                                 {
-                                    return new XmlManagedMsg.ListAttribute("DorreTo.Tag");
+                                    return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.Tag");
                                 }
                             case AttributeEnum.ProtoMember:
                                 {

@@ -7,7 +7,7 @@ using XmlManagedMsg;
 
 
 
-namespace DorreTo 
+namespace CvEntitiesMsg 
 {
 
 	[System.SerializableAttribute()]
@@ -281,7 +281,7 @@ namespace DorreTo
 		
 		[ProtoMember(3552281L)]
 		[System.Xml.Serialization.XmlElementAttribute("tags", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		[ListAttribute("DorreTo.Tag")]
+		[ListAttribute("CvEntitiesMsg.Tag")]
 		public List<Tag> tags {
 			get {
 				return this.tagsField;
@@ -304,7 +304,7 @@ namespace DorreTo
 		/// The numeric id must equal the ProtoClass value on this type.
 		/// </summary>
 		public override Cdef getClassDef() {
-			return new Cdef("ProfileEntity", "DorreTo", 308471500);
+			return new Cdef("ProfileEntity", "CvEntitiesMsg", 308471500);
 		}
 
 		public override bool getFieldValue(int fieldId, ref object? fieldValue)
@@ -687,7 +687,7 @@ namespace DorreTo
 					if ((fieldId == 3552281)) {
 						switch (attributeName) {
 							case AttributeEnum.ListAttribute:
-								return new ListAttribute("DorreTo.Tag");
+								return new ListAttribute("CvEntitiesMsg.Tag");
 							case AttributeEnum.ProtoMember:
 								return new ProtoMember(3552281);
 							case AttributeEnum.XmlElementAttribute:

@@ -1,4 +1,4 @@
-namespace DorreTo
+namespace CvEntitiesMsg
 {
 
     /// <summary>
@@ -360,7 +360,7 @@ namespace DorreTo
         }
 
         [System.Xml.Serialization.XmlElementAttribute("tags", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.List("DorreTo.Tag")]
+        [XmlManagedMsg.List("CvEntitiesMsg.Tag")]
         [XmlManagedMsg.ProtoMember((long)3552281)]
         public System.Collections.Generic.List<Tag> tags
         {
@@ -397,7 +397,7 @@ namespace DorreTo
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("PublicFolderEntity", "DorreTo", (long)303550234);
+            return new XmlManagedMsg.Cdef("PublicFolderEntity", "CvEntitiesMsg", (long)303550234);
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue)
@@ -740,7 +740,7 @@ namespace DorreTo
                     if (fieldId == 3552281)  {
                         switch (attributeName)  {
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
-                                return new XmlManagedMsg.ListAttribute("DorreTo.Tag");
+                                return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.Tag");
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember((long)3552281);
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:

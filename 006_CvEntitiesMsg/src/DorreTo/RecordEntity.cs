@@ -1,6 +1,6 @@
 using System.Xml.Serialization;
 
-namespace DorreTo {
+namespace CvEntitiesMsg {
 
 /// <summary>
 /// Every ProtoMember/ProtoClass number here is repeated by hand in getClassDef, getFieldValue,
@@ -279,7 +279,7 @@ public class RecordEntity : ProcessingInfoBase {
     
     [XmlManagedMsg.ProtoMember(3552281)]
     [System.Xml.Serialization.XmlElementAttribute("tags", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-    [XmlManagedMsg.List("DorreTo.Tag")]
+    [XmlManagedMsg.List("CvEntitiesMsg.Tag")]
     public System.Collections.Generic.List<Tag> tags {
         get {
             return this.tagsField;
@@ -307,7 +307,7 @@ public class RecordEntity : ProcessingInfoBase {
     public override XmlManagedMsg.Cdef getClassDef()
     {
         // 309088180 is the same id as in ProtoClass and in getClassAttribute.
-        return new XmlManagedMsg.Cdef("RecordEntity", "DorreTo", 309088180);
+        return new XmlManagedMsg.Cdef("RecordEntity", "CvEntitiesMsg", 309088180);
     }
     /// <summary>
     /// Returns true only when the field was assigned through its setter, so the serializer can tell
@@ -595,7 +595,7 @@ public class RecordEntity : ProcessingInfoBase {
                 switch (attributeName)
                 {
                     case XmlManagedMsg.AttributeEnum.ListAttribute:
-                        return new XmlManagedMsg.ListAttribute("DorreTo.Tag");
+                        return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.Tag");
                     case XmlManagedMsg.AttributeEnum.ProtoMember:
                         return new XmlManagedMsg.ProtoMember(3552281);
                     case XmlManagedMsg.AttributeEnum.XmlElementAttribute:

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace DorreTo
+namespace CvEntitiesMsg
 {
     using System.Xml.Serialization;
 
@@ -293,7 +293,7 @@ namespace DorreTo
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("tags", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.List("DorreTo.Tag")]
+        [XmlManagedMsg.List("CvEntitiesMsg.Tag")]
         [XmlManagedMsg.ProtoMember(3552281)]
         public System.Collections.Generic.List<Tag> tags {
             get {
@@ -320,7 +320,7 @@ namespace DorreTo
         /// declared contract will disagree.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef(){
-          return new XmlManagedMsg.Cdef("ReplicationGroupEntity", "DorreTo", 312893430);
+          return new XmlManagedMsg.Cdef("ReplicationGroupEntity", "CvEntitiesMsg", 312893430);
         }
         public override bool getFieldValue(int fieldId, ref System.Object fieldValue){
           // Dispatch first on the last decimal digit of the field id, then on the full id. For
@@ -723,7 +723,7 @@ namespace DorreTo
               switch(fieldId){
                 case 3552281:
                   if ((attributeName == XmlManagedMsg.AttributeEnum.ListAttribute)){
-                    return new XmlManagedMsg.ListAttribute("DorreTo.Tag");
+                    return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.Tag");
                   }
                   else if ((attributeName == XmlManagedMsg.AttributeEnum.ProtoMember)){
                     return new XmlManagedMsg.ProtoMember(3552281);

@@ -3,8 +3,8 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using DorreTo;
-namespace DorreTo {
+using CvEntitiesMsg;
+namespace CvEntitiesMsg {
 	/// <summary>
 	/// A message describing a SIDB store. Each property has a private flag that only its setter
 	/// turns on. The is...Set getters report that flag, and their setters do nothing, so the flag
@@ -14,7 +14,7 @@ namespace DorreTo {
 	[XmlManagedMsg.ProtoClass(305386032)]
 	[XmlManagedMsg.ProtoContract( )]
 	[System.Xml.Serialization.XmlRootAttribute("NorroFen_SIDBStoreEntity", Namespace = "", IsNullable = false)]
-	public class SIDBStoreEntity : XmlManagedMsg.ProcessingInfoBase {
+	public class SIDBStoreEntity : ProcessingInfoBase {
 		private int workloadRegionIdField;
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		[ProtoMember(14146502)]
@@ -217,7 +217,7 @@ namespace DorreTo {
 		/** List declaration for: tags */
 		[System.Xml.Serialization.XmlElementAttribute("tags", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[ProtoMember(3552281)]
-		[XmlManagedMsg.List("DorreTo.Tag")]
+		[XmlManagedMsg.List("CvEntitiesMsg.Tag")]
 		public List<Tag> tags {
 			get { return this.tagsField; }
 			set {
@@ -234,7 +234,7 @@ namespace DorreTo {
 		private bool tagsFieldSpecified;
 		public override XmlManagedMsg.Cdef getClassDef() {
 			// The name, namespace and id here must match ProtoClass(305386032) on the class.
-			return new global::XmlManagedMsg.Cdef("SIDBStoreEntity", "DorreTo", 305386032);
+			return new global::XmlManagedMsg.Cdef("SIDBStoreEntity", "CvEntitiesMsg", 305386032);
 		}
 		#region Field Accessor
 		public override bool getFieldValue(Int32 fieldId, ref  object fieldValue) {
@@ -574,7 +574,7 @@ namespace DorreTo {
 								case AttributeEnum.ProtoMember:
 									return new ProtoMember( 3552281);
 								case AttributeEnum.ListAttribute:
-									return new ListAttribute("DorreTo.Tag");
+									return new ListAttribute("CvEntitiesMsg.Tag");
 							}
 							return null;
 					}

@@ -1,12 +1,12 @@
 using System;
 
-namespace DorreTo  
+namespace CvEntitiesMsg  
 {
 using System;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 using System.Collections.Generic;
-using DorreTo;
+using CvEntitiesMsg;
 
 
 
@@ -266,7 +266,7 @@ public partial class SRMReportsEntity : ProcessingInfoBase {
     }
     
     [System.Xml.Serialization.XmlElementAttribute("tags", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-    [List("DorreTo.Tag")]
+    [List("CvEntitiesMsg.Tag")]
     [ProtoMember(3552281)]
     public System.Collections.Generic.List<Tag> tags {
         
@@ -390,7 +390,7 @@ public partial class SRMReportsEntity : ProcessingInfoBase {
     #region XmlManagedMsg overriden methods
     public override Cdef getClassDef()
         {
-            return new Cdef("SRMReportsEntity","DorreTo",305029972);
+            return new Cdef("SRMReportsEntity","CvEntitiesMsg",305029972);
         }
 
     public override bool getFieldValue(int fieldId, ref object fieldValue)
@@ -414,7 +414,7 @@ public partial class SRMReportsEntity : ProcessingInfoBase {
                 {
                     if (tags == null)
                     {
-                        fieldValue = new List<DorreTo.Tag>();
+                        fieldValue = new List<CvEntitiesMsg.Tag>();
                         return false;
                     }
                     fieldValue = tags;
@@ -462,7 +462,7 @@ public partial class SRMReportsEntity : ProcessingInfoBase {
                 {
                     if (flags == null)
                     {
-                        fieldValue = new DorreTo.EntityFlags();
+                        fieldValue = new CvEntitiesMsg.EntityFlags();
                         return false;
                     }
                     fieldValue = flags;
@@ -472,7 +472,7 @@ public partial class SRMReportsEntity : ProcessingInfoBase {
                 {
                     if (globalConfigInfo == null)
                     {
-                        fieldValue = new DorreTo.GlobalConfigInfo();
+                        fieldValue = new CvEntitiesMsg.GlobalConfigInfo();
                         return false;
                     }
                     fieldValue = globalConfigInfo;
@@ -521,7 +521,7 @@ public partial class SRMReportsEntity : ProcessingInfoBase {
                 }
                 if (fieldId == 3552281)
                 {
-                    tags = (List<DorreTo.Tag>)fieldValue;
+                    tags = (List<CvEntitiesMsg.Tag>)fieldValue;
                     return;
                 }
                 break;
@@ -540,7 +540,7 @@ public partial class SRMReportsEntity : ProcessingInfoBase {
             case 3:
                 if (fieldId == 9835313)
                 {
-                    entityInfo = (DorreTo.EntityBaseInfo)fieldValue;
+                    entityInfo = (CvEntitiesMsg.EntityBaseInfo)fieldValue;
                     return;
                 }
                 if (fieldId == 16304203)
@@ -559,12 +559,12 @@ public partial class SRMReportsEntity : ProcessingInfoBase {
             case 5:
                 if (fieldId == 13627015)
                 {
-                    flags = (DorreTo.EntityFlags)fieldValue;
+                    flags = (CvEntitiesMsg.EntityFlags)fieldValue;
                     return;
                 }
                 if (fieldId == 12311315)
                 {
-                    globalConfigInfo = (DorreTo.GlobalConfigInfo)fieldValue;
+                    globalConfigInfo = (CvEntitiesMsg.GlobalConfigInfo)fieldValue;
                     return;
                 }
                 break;
@@ -607,7 +607,7 @@ public partial class SRMReportsEntity : ProcessingInfoBase {
             case 1:
                 if (fieldId == 3552281) // tags
                 {
-                    return new DorreTo.Tag();
+                    return new CvEntitiesMsg.Tag();
                 }
                 return null;
             default:
@@ -769,7 +769,7 @@ public partial class SRMReportsEntity : ProcessingInfoBase {
                         case AttributeEnum.XmlElementAttribute:
                             return new System.Xml.Serialization.XmlElementAttribute("tags"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                         case AttributeEnum.ListAttribute:
-                            return new ListAttribute("DorreTo.Tag");
+                            return new ListAttribute("CvEntitiesMsg.Tag");
                         case AttributeEnum.ProtoMember:
                             return new ProtoMember(3552281);
                         default:
@@ -799,7 +799,7 @@ public partial class SRMReportsEntity : ProcessingInfoBase {
                         case AttributeEnum.XmlAttributeAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         case AttributeEnum.DefaultValueAttribute:
-                            return new DefaultValueAttribute{defaultValue=DorreTo.EntityType.SRM_REPORTS_ENTITY};
+                            return new DefaultValueAttribute{defaultValue=CvEntitiesMsg.EntityType.SRM_REPORTS_ENTITY};
                         case AttributeEnum.LocaleMsgAttribute:
                             return new LocaleMsgAttribute{messageId=1761607893};
                         case AttributeEnum.ProtoMember:

@@ -10,7 +10,7 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-namespace DorreTo {
+namespace CvEntitiesMsg {
     /// <summary>
     /// Request to save an operation as a script: run mode, target path, credentials, client, owner
     /// and an overwrite flag. The class id 318638170 appears here, in getClassDef and in
@@ -244,7 +244,7 @@ namespace DorreTo {
         }
         
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new Cdef("SaveAsScript", "DorreTo", 318638170);
+            return new Cdef("SaveAsScript", "CvEntitiesMsg", 318638170);
         }
         
         /// <summary>

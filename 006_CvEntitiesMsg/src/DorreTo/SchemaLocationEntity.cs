@@ -1,4 +1,4 @@
-namespace DorreTo {
+namespace CvEntitiesMsg {
 	using System.Xml.Serialization;
 	using XmlManagedMsg;
 	using System;
@@ -258,7 +258,7 @@ namespace DorreTo {
 			set {
 			}
 		}
-		[ListAttribute("DorreTo.Tag")]
+		[ListAttribute("CvEntitiesMsg.Tag")]
 		[ProtoMember(3552281)]
 		[System.Xml.Serialization.XmlElementAttribute("tags", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		public System.Collections.Generic.List<Tag> tags {
@@ -291,7 +291,7 @@ namespace DorreTo {
 		/// The id 315710489 must equal the ProtoClass value on the class and in getClassAttribute.
 		/// </summary>
 		public override XmlManagedMsg.Cdef getClassDef() {
-			return new XmlManagedMsg.Cdef("SchemaLocationEntity", "DorreTo", 315710489);
+			return new XmlManagedMsg.Cdef("SchemaLocationEntity", "CvEntitiesMsg", 315710489);
 		}
 		public override bool getFieldValue(int fieldId, ref System.Object fieldValue) {
 			// Dispatch goes by the last decimal digit of the id, then by an exact match. For
@@ -611,7 +611,7 @@ namespace DorreTo {
 					// it.
 					if (fieldId == 3552281) { //tags
 						switch (attributeName) {
-							case AttributeEnum.ListAttribute: return new ListAttribute("DorreTo.Tag");
+							case AttributeEnum.ListAttribute: return new ListAttribute("CvEntitiesMsg.Tag");
 							case AttributeEnum.ProtoMember: return new ProtoMember(3552281);
 							case AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute("tags") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 						}

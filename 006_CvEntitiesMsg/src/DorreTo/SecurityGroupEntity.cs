@@ -1,4 +1,4 @@
-namespace DorreTo {
+namespace CvEntitiesMsg {
     using System;
     using System.Collections.Generic;
     using System.Xml.Serialization;
@@ -295,7 +295,7 @@ namespace DorreTo {
         ///Property for the tags
         ///</summary>
         [XmlElementAttribute("tags", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [List("DorreTo.Tag")]
+        [List("CvEntitiesMsg.Tag")]
         [ProtoMember(3552281)]
         public System.Collections.Generic.List<Tag> tags {
             get {
@@ -319,7 +319,7 @@ namespace DorreTo {
         /// The name, namespace and id must match the ProtoClass attribute and getClassAttribute.
         /// </summary>
         public override Cdef getClassDef() {
-            return new Cdef("SecurityGroupEntity", "DorreTo", 312384450);
+            return new Cdef("SecurityGroupEntity", "CvEntitiesMsg", 312384450);
         }
         
         /// <summary>
@@ -591,51 +591,51 @@ namespace DorreTo {
             switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 3552281)) {
-                        return new Fdef("tags", PrimitiveType.class_, 3552281, repeated:true, enumField:false);
+                        return new Fdef("tags", PrimitiveType.class_, 3552281, true, false);
                     }
                     break;
                 case 2:
                     if ((fieldId == 12041062)) {
-                        return new Fdef("_type_", PrimitiveType.enum_, 12041062, repeated:false, enumField:true);
+                        return new Fdef("_type_", PrimitiveType.enum_, 12041062, false, true);
                     }
                     if ((fieldId == 14146502)) {
-                        return new Fdef("workloadRegionId", PrimitiveType.int_, 14146502, repeated:false, enumField:false);
+                        return new Fdef("workloadRegionId", PrimitiveType.int_, 14146502, false, false);
                     }
                     break;
                 case 3:
                     if ((fieldId == 9835313)) {
-                        return new Fdef("entityInfo", PrimitiveType.class_, 9835313, repeated:false, enumField:false);
+                        return new Fdef("entityInfo", PrimitiveType.class_, 9835313, false, false);
                     }
                     if ((fieldId == 16304203)) {
-                        return new Fdef("newName", PrimitiveType.string_, 16304203, repeated:false, enumField:false);
+                        return new Fdef("newName", PrimitiveType.string_, 16304203, false, false);
                     }
                     break;
                 case 5:
                     if ((fieldId == 12311315)) {
-                        return new Fdef("globalConfigInfo", PrimitiveType.class_, 12311315, repeated:false, enumField:false);
+                        return new Fdef("globalConfigInfo", PrimitiveType.class_, 12311315, false, false);
                     }
                     if ((fieldId == 13627015)) {
-                        return new Fdef("flags", PrimitiveType.class_, 13627015, repeated:false, enumField:false);
+                        return new Fdef("flags", PrimitiveType.class_, 13627015, false, false);
                     }
                     break;
                 case 6:
                     if ((fieldId == 709786)) {
-                        return new Fdef("securityGroupId", PrimitiveType.int_, 709786, repeated:false, enumField:false);
+                        return new Fdef("securityGroupId", PrimitiveType.int_, 709786, false, false);
                     }
                     if ((fieldId == 4872226)) {
-                        return new Fdef("workloadRegionDisplayName", PrimitiveType.string_, 4872226, repeated:false, enumField:false);
+                        return new Fdef("workloadRegionDisplayName", PrimitiveType.string_, 4872226, false, false);
                     }
                     break;
                 case 7:
                     if ((fieldId == 2199177)) {
-                        return new Fdef("GUID", PrimitiveType.string_, 2199177, repeated:false, enumField:false);
+                        return new Fdef("GUID", PrimitiveType.string_, 2199177, false, false);
                     }
                     break;
                 case 8:
                     if ((fieldId == 11165258)) {
                         // securityGroupName is declared as wstring_, while the other string fields
                         // use string_. Keep this type the same in getAllFields.
-                        return new Fdef("securityGroupName", PrimitiveType.wstring_, 11165258, repeated:false, enumField:false);
+                        return new Fdef("securityGroupName", PrimitiveType.wstring_, 11165258, false, false);
                     }
                     break;
             }
@@ -646,19 +646,19 @@ namespace DorreTo {
             // Inherited fields come first, then this class's fields in declaration order, not in
             // id order. Callers that list fields see that order.
             System.Collections.Generic.List<Fdef> fieldsList = base.getAllFields();
-            fieldsList.Add(new Fdef("securityGroupId", PrimitiveType.int_, 709786, repeated:false, enumField:false));
-            fieldsList.Add(new Fdef("securityGroupName", PrimitiveType.wstring_, 11165258, repeated:false, enumField:false));
-            fieldsList.Add(new Fdef("workloadRegionId", PrimitiveType.int_, 14146502, repeated:false, enumField:false));
-            fieldsList.Add(new Fdef("_type_", PrimitiveType.enum_, 12041062, repeated:false, enumField:true));
-            fieldsList.Add(new Fdef("newName", PrimitiveType.string_, 16304203, repeated:false, enumField:false));
-            fieldsList.Add(new Fdef("GUID", PrimitiveType.string_, 2199177, repeated:false, enumField:false));
-            fieldsList.Add(new Fdef("workloadRegionDisplayName", PrimitiveType.string_, 4872226, repeated:false, enumField:false));
-            fieldsList.Add(new Fdef("entityInfo", PrimitiveType.class_, 9835313, repeated:false, enumField:false));
-            fieldsList.Add(new Fdef("flags", PrimitiveType.class_, 13627015, repeated:false, enumField:false));
-            fieldsList.Add(new Fdef("globalConfigInfo", PrimitiveType.class_, 12311315, repeated:false, enumField:false));
+            fieldsList.Add(new Fdef("securityGroupId", PrimitiveType.int_, 709786, false, false));
+            fieldsList.Add(new Fdef("securityGroupName", PrimitiveType.wstring_, 11165258, false, false));
+            fieldsList.Add(new Fdef("workloadRegionId", PrimitiveType.int_, 14146502, false, false));
+            fieldsList.Add(new Fdef("_type_", PrimitiveType.enum_, 12041062, false, true));
+            fieldsList.Add(new Fdef("newName", PrimitiveType.string_, 16304203, false, false));
+            fieldsList.Add(new Fdef("GUID", PrimitiveType.string_, 2199177, false, false));
+            fieldsList.Add(new Fdef("workloadRegionDisplayName", PrimitiveType.string_, 4872226, false, false));
+            fieldsList.Add(new Fdef("entityInfo", PrimitiveType.class_, 9835313, false, false));
+            fieldsList.Add(new Fdef("flags", PrimitiveType.class_, 13627015, false, false));
+            fieldsList.Add(new Fdef("globalConfigInfo", PrimitiveType.class_, 12311315, false, false));
             // tags is the only repeated field; its element type comes from the List attribute
             // returned by getFieldAttribute.
-            fieldsList.Add(new Fdef("tags", PrimitiveType.class_, 3552281, repeated:true, enumField:false));
+            fieldsList.Add(new Fdef("tags", PrimitiveType.class_, 3552281, true, false));
             return fieldsList;
         }
         
@@ -672,7 +672,7 @@ namespace DorreTo {
                     if ((fieldId == 3552281)) {
                         switch (attributeName) {
                             case AttributeEnum.ListAttribute:
-                                return new ListAttribute("DorreTo.Tag");
+                                return new ListAttribute("CvEntitiesMsg.Tag");
                             case AttributeEnum.XmlElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute("tags") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case AttributeEnum.ProtoMember:

@@ -1,4 +1,4 @@
-namespace DorreTo
+namespace CvEntitiesMsg
 {
 
 
@@ -363,7 +363,7 @@ namespace DorreTo
         /// elements with no wrapper element. getElementInstance supplies a new Tag for each item
         /// read.
         /// </summary>
-        [XmlManagedMsg.List("DorreTo.Tag")]
+        [XmlManagedMsg.List("CvEntitiesMsg.Tag")]
         [System.Xml.Serialization.XmlElementAttribute("tags", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ProtoMember(3552281L)]
         public System.Collections.Generic.List<Tag> tags
@@ -396,7 +396,7 @@ namespace DorreTo
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("ShelfEntity", "DorreTo", 314117773);
+            return new XmlManagedMsg.Cdef("ShelfEntity", "CvEntitiesMsg", 314117773);
         }
 
         /// <summary>
@@ -790,9 +790,9 @@ namespace DorreTo
                      switch(attributeName)
                     {
                     case XmlManagedMsg.AttributeEnum.ListAttribute:
-                        // The element type name "DorreTo.Tag" must stay equal to the List
+                        // The element type name "CvEntitiesMsg.Tag" must stay equal to the List
                         // attribute on the tags property.
-                        return new XmlManagedMsg.ListAttribute("DorreTo.Tag");
+                        return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.Tag");
                     case XmlManagedMsg.AttributeEnum.ProtoMember:
                         return new XmlManagedMsg.ProtoMember(3552281);
                     case XmlManagedMsg.AttributeEnum.XmlElementAttribute:

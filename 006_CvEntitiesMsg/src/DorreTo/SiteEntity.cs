@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Xml;
 
-namespace DorreTo
+namespace CvEntitiesMsg
 {
 	/// <summary>
 	/// Each property keeps a paired "specified" flag so that an unset field can be told apart from
@@ -220,7 +220,7 @@ namespace DorreTo
 		public bool issiteNameSet { get => siteNameFieldSpecified; set { } }
 
 		[global::System.Xml.Serialization.XmlElementAttribute("tags", Form = global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		[XmlManagedMsg.List("DorreTo.Tag")]
+		[XmlManagedMsg.List("CvEntitiesMsg.Tag")]
 		[XmlManagedMsg.ProtoMember(3552281L)]
 		public List<Tag> tags
 		{
@@ -238,7 +238,7 @@ namespace DorreTo
 		{
 			// 314685994 is the same id given to ProtoClass on the class. The three must change
 			// together.
-			return new XmlManagedMsg.Cdef("SiteEntity", "DorreTo", 314685994);
+			return new XmlManagedMsg.Cdef("SiteEntity", "CvEntitiesMsg", 314685994);
 		}
 
 		public override bool getFieldValue(int fieldId, ref object fieldValue)
@@ -709,7 +709,7 @@ namespace DorreTo
 						{
 							case XmlManagedMsg.AttributeEnum.ListAttribute:
 							{
-								return new XmlManagedMsg.ListAttribute("DorreTo.Tag");
+								return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.Tag");
 							}
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
 							{

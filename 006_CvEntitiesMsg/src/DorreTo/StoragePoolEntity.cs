@@ -1,4 +1,4 @@
-namespace DorreTo {
+namespace CvEntitiesMsg {
     using System;
 
 
@@ -63,7 +63,7 @@ namespace DorreTo {
 
         public override XmlManagedMsg.Cdef getClassDef() {
             // The id must equal the ProtoClass value on the class and in getClassAttribute.
-            return new XmlManagedMsg.Cdef("StoragePoolEntity", "DorreTo", 315728858);
+            return new XmlManagedMsg.Cdef("StoragePoolEntity", "CvEntitiesMsg", 315728858);
         }
 
         [XmlManagedMsg.CommandParam(name="gsp")]
@@ -310,7 +310,7 @@ namespace DorreTo {
             }
         }
         
-        [XmlManagedMsg.List("DorreTo.Tag")]
+        [XmlManagedMsg.List("CvEntitiesMsg.Tag")]
         [XmlManagedMsg.ProtoMember(3552281L)]
         [System.Xml.Serialization.XmlElementAttribute("tags", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public System.Collections.Generic.List<Tag> tags {
@@ -830,7 +830,7 @@ namespace DorreTo {
                         if ((attributeName == XmlManagedMsg.AttributeEnum.ListAttribute)) {
                             // The type name string must match the one in the List attribute on
                             // tags and the type returned by getElementInstance.
-                            XmlManagedMsg.ListAttribute listAttribute = new XmlManagedMsg.ListAttribute("DorreTo.Tag");
+                            XmlManagedMsg.ListAttribute listAttribute = new XmlManagedMsg.ListAttribute("CvEntitiesMsg.Tag");
                             return listAttribute;
                         }
                         if ((attributeName == XmlManagedMsg.AttributeEnum.ProtoMember)) {

@@ -5,8 +5,9 @@ using System.Xml.Serialization;
 using System.Xml;
 
 using XmlManagedMsg;
+using AnnotationMsg;
 
-namespace DorreTo {
+namespace CvEntitiesMsg {
 /// <summary>
 /// Message type for one sub-client, readable and writable either through its typed properties or
 /// through the generic numeric field ID API below. Every field ID appears in several places: the
@@ -92,7 +93,7 @@ public class  SubClientEntity : ProcessingInfoBase
     private bool globalConfigInfoFieldSpecified;
     private string workloadRegionDisplayNameField;
     private bool workloadRegionDisplayNameFieldSpecified;
-    private List<DorreTo.Tag> tagsField;
+    private List<CvEntitiesMsg.Tag> tagsField;
     private bool tagsFieldSpecified;
     /// <summary>
     /// This holds the enum's default value until assigned. The DefaultValue attribute on the
@@ -601,8 +602,8 @@ public class  SubClientEntity : ProcessingInfoBase
     /// </summary>
     [XmlElement("tags", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [ProtoMember(3552281)]
-    [List("DorreTo.Tag")]
-    public List<DorreTo.Tag> tags {
+    [List("CvEntitiesMsg.Tag")]
+    public List<CvEntitiesMsg.Tag> tags {
         get {
             return tagsField;
         } set {
@@ -733,7 +734,7 @@ public class  SubClientEntity : ProcessingInfoBase
     /// </summary>
     public override Cdef  getClassDef()
     {
-        return new Cdef("SubClientEntity", "DorreTo",316205518);
+        return new Cdef("SubClientEntity", "CvEntitiesMsg",316205518);
     }
     
     /// <summary>
@@ -1548,7 +1549,7 @@ public class  SubClientEntity : ProcessingInfoBase
                     case AttributeEnum.ProtoMember:
                         return new ProtoMember(3552281);
                     case AttributeEnum.ListAttribute:
-                        return new ListAttribute("DorreTo.Tag");
+                        return new ListAttribute("CvEntitiesMsg.Tag");
                     // The element name "tags" and the Unqualified form must match the XmlElement
                     // attribute on the tags property.
                     case AttributeEnum.XmlElementAttribute: {

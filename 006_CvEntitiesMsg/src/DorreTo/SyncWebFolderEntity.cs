@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace DorreTo
+namespace CvEntitiesMsg
 {
     using System.Xml.Serialization;
     using global::System.Collections.Generic;
@@ -45,7 +45,7 @@ namespace DorreTo
         /// setter running. This matches the DefaultValue attribute on _type_ and the one returned
         /// from getFieldAttribute.
         /// </summary>
-        private EntityType _type_Field = global::DorreTo.EntityType.SYNC_WEBFOLDER_ENTITY;
+        private EntityType _type_Field = global::CvEntitiesMsg.EntityType.SYNC_WEBFOLDER_ENTITY;
         
         private EntityFlags flagsField;
 
@@ -114,9 +114,9 @@ namespace DorreTo
         [global::XmlManagedMsg.CommandParam(useDefault=true)]
         [global::XmlManagedMsg.LocaleMsg(messageId=1761608317L)]
         [global::XmlManagedMsg.Suppress()]
-        [global::XmlManagedMsg.DefaultValue(defaultValue=DorreTo.EntityType.SYNC_WEBFOLDER_ENTITY)]
+        [global::XmlManagedMsg.DefaultValue(defaultValue=CvEntitiesMsg.EntityType.SYNC_WEBFOLDER_ENTITY)]
         [global::XmlManagedMsg.ProtoMember(12041062L)]
-        public DorreTo.EntityType _type_
+        public CvEntitiesMsg.EntityType _type_
         {
             get
             {
@@ -369,7 +369,7 @@ namespace DorreTo
         /// List attribute names the element type that getElementInstance constructs.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("tags", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [global::XmlManagedMsg.List("DorreTo.Tag")]
+        [global::XmlManagedMsg.List("CvEntitiesMsg.Tag")]
         [global::XmlManagedMsg.ProtoMember(3552281L)]
         public System.Collections.Generic.List<Tag> tags
         {
@@ -402,7 +402,7 @@ namespace DorreTo
         ///</summary>
         public override global::XmlManagedMsg.Cdef getClassDef()
         {
-            return new global::XmlManagedMsg.Cdef("SyncWebFolderEntity","DorreTo",312844074);
+            return new global::XmlManagedMsg.Cdef("SyncWebFolderEntity","CvEntitiesMsg",312844074);
         }
         
         ///<summary>
@@ -543,7 +543,7 @@ namespace DorreTo
                     if ((fieldId == 12041062)) {
                         // The cast accepts a boxed EntityType or its underlying integral type. Any
                         // other boxed type throws InvalidCastException.
-                        _type_ = ((global::DorreTo.EntityType)(fieldValue));
+                        _type_ = ((global::CvEntitiesMsg.EntityType)(fieldValue));
                         return;
                     }
                     if ((fieldId == 11258882)) {
@@ -608,7 +608,7 @@ namespace DorreTo
             {
                 case (3552281 % 10):
                     if ((fieldId == 3552281)) {
-                        return new DorreTo.Tag();
+                        return new CvEntitiesMsg.Tag();
                     }
                     // Another id ending in 1 is not a list field of this class, so it gets null
                     // rather than falling through.
@@ -778,7 +778,7 @@ namespace DorreTo
                     if ((fieldId == 3552281)) {
                         switch (attributeName) {
                             case global::XmlManagedMsg.AttributeEnum.ListAttribute:
-                                return new global::XmlManagedMsg.ListAttribute("DorreTo.Tag");
+                                return new global::XmlManagedMsg.ListAttribute("CvEntitiesMsg.Tag");
                             case global::XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new global::XmlManagedMsg.ProtoMember(3552281L);
                             case global::XmlManagedMsg.AttributeEnum.XmlElementAttribute:
@@ -802,7 +802,7 @@ namespace DorreTo
                             case global::XmlManagedMsg.AttributeEnum.CommandParamAttribute:
                                 return new global::XmlManagedMsg.CommandParamAttribute(){useDefault=true};
                             case global::XmlManagedMsg.AttributeEnum.DefaultValueAttribute:
-                                return new global::XmlManagedMsg.DefaultValueAttribute(){defaultValue=DorreTo.EntityType.SYNC_WEBFOLDER_ENTITY};
+                                return new global::XmlManagedMsg.DefaultValueAttribute(){defaultValue=CvEntitiesMsg.EntityType.SYNC_WEBFOLDER_ENTITY};
                             case global::XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
                                 return new global::XmlManagedMsg.LocaleMsgAttribute(){messageId=1761608317L};
                             case global::XmlManagedMsg.AttributeEnum.ProtoMember:

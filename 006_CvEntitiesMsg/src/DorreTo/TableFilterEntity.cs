@@ -1,4 +1,4 @@
-namespace DorreTo {
+namespace CvEntitiesMsg {
     
     
     [System.Serializable()]
@@ -277,7 +277,7 @@ namespace DorreTo {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("tags", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.List("DorreTo.Tag")]
+        [XmlManagedMsg.List("CvEntitiesMsg.Tag")]
         [XmlManagedMsg.ProtoMember(3552281L)]
         public System.Collections.Generic.List<Tag> tags {
             // Returns the stored list itself, so callers who mutate it change this message without
@@ -304,7 +304,7 @@ namespace DorreTo {
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
             // The numeric class id must equal the ProtoClass value on the class.
-            return new XmlManagedMsg.Cdef("TableFilterEntity", "DorreTo", 302099529);
+            return new XmlManagedMsg.Cdef("TableFilterEntity", "CvEntitiesMsg", 302099529);
         }
         
         /// <summary>
@@ -685,7 +685,7 @@ namespace DorreTo {
                                 return new System.Xml.Serialization.XmlElementAttribute("tags") {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
-                                return new XmlManagedMsg.ListAttribute("DorreTo.Tag");
+                                return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.Tag");
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember(3552281L);
                         }

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Schema;
 
-namespace DorreTo
+namespace CvEntitiesMsg
 {
 	/// <summary>
 	/// The XML root element name differs from the class name, so serialized documents use
@@ -324,7 +324,7 @@ namespace DorreTo
 		/// id 3552281 is the one used in every switch.
 		/// </summary>
 		[System.Xml.Serialization.XmlElementAttribute("tags",Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		[XmlManagedMsg.List("DorreTo.Tag")]
+		[XmlManagedMsg.List("CvEntitiesMsg.Tag")]
 		[XmlManagedMsg.ProtoMember(3552281L)]
 		public List<Tag> tags
 		{
@@ -351,7 +351,7 @@ namespace DorreTo
 		/// </summary>
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("WebServerEntity", "DorreTo", 313309786);
+			return new XmlManagedMsg.Cdef("WebServerEntity", "CvEntitiesMsg", 313309786);
 		}
 		public override bool getFieldValue(int fieldId, ref object fieldValue)
 		{
@@ -651,65 +651,65 @@ namespace DorreTo
 				case 0:
 					if (fieldId == 8671970)
 					{
-						return new XmlManagedMsg.Fdef("webServerName", XmlManagedMsg.PrimitiveType.string_, 8671970, noKeyTag:false, noValueTag:false);
+						return new XmlManagedMsg.Fdef("webServerName", XmlManagedMsg.PrimitiveType.string_, 8671970, false, false);
 					}
 					break;
 				case 1:
 					if (fieldId == 3552281)
 					{
-						return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.class_, 3552281, noKeyTag:true, noValueTag:false);
+						return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.class_, 3552281, true, false);
 					}
 					break;
 				case 2:
 					if (fieldId == 14146502)
 					{
-						return new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.int_, 14146502, noKeyTag:false, noValueTag:false);
+						return new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.int_, 14146502, false, false);
 					}
 					if (fieldId == 12041062)
 					{
-						return new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.enum_, 12041062, noKeyTag:false, noValueTag:true);
+						return new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.enum_, 12041062, false, true);
 					}
 					if (fieldId == 8982322)
 					{
-						return new XmlManagedMsg.Fdef("webServerId", XmlManagedMsg.PrimitiveType.int_, 8982322, noKeyTag:false, noValueTag:false);
+						return new XmlManagedMsg.Fdef("webServerId", XmlManagedMsg.PrimitiveType.int_, 8982322, false, false);
 					}
 					break;
 				case 3:
 					if (fieldId == 16304203)
 					{
-						return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.string_, 16304203, noKeyTag:false, noValueTag:false);
+						return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.string_, 16304203, false, false);
 					}
 					if (fieldId == 9835313)
 					{
-						return new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.class_, 9835313, noKeyTag:false, noValueTag:false);
+						return new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.class_, 9835313, false, false);
 					}
 					break;
 				case 5:
 					if (fieldId == 13627015)
 					{
-						return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.class_, 13627015, noKeyTag:false, noValueTag:false);
+						return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.class_, 13627015, false, false);
 					}
 					if (fieldId == 12311315)
 					{
-						return new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.class_, 12311315, noKeyTag:false, noValueTag:false);
+						return new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.class_, 12311315, false, false);
 					}
 					break;
 				case 6:
 					if (fieldId == 4872226)
 					{
-						return new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.string_, 4872226, noKeyTag:false, noValueTag:false);
+						return new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.string_, 4872226, false, false);
 					}
 					break;
 				case 7:
 					if (fieldId == 2199177)
 					{
-						return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.string_, 2199177, noKeyTag:false, noValueTag:false);
+						return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.string_, 2199177, false, false);
 					}
 					break;
 				case 8:
 					if (fieldId == 107818)
 					{
-						return new XmlManagedMsg.Fdef("webServerHostName", XmlManagedMsg.PrimitiveType.string_, 107818, noKeyTag:false, noValueTag:false);
+						return new XmlManagedMsg.Fdef("webServerHostName", XmlManagedMsg.PrimitiveType.string_, 107818, false, false);
 					}
 					break;
 			}
@@ -723,18 +723,18 @@ namespace DorreTo
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			var l = base.getAllFields();
-			l.Add(new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.int_, 14146502, noKeyTag:false, noValueTag:false));
-			l.Add(new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.enum_, 12041062, noKeyTag:false, noValueTag:true));
-			l.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.string_, 16304203, noKeyTag:false, noValueTag:false));
-			l.Add(new XmlManagedMsg.Fdef("webServerName", XmlManagedMsg.PrimitiveType.string_, 8671970, noKeyTag:false, noValueTag:false));
-			l.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.string_, 2199177, noKeyTag:false, noValueTag:false));
-			l.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.string_, 4872226, noKeyTag:false, noValueTag:false));
-			l.Add(new XmlManagedMsg.Fdef("webServerId", XmlManagedMsg.PrimitiveType.int_, 8982322, noKeyTag:false, noValueTag:false));
-			l.Add(new XmlManagedMsg.Fdef("webServerHostName", XmlManagedMsg.PrimitiveType.string_, 107818, noKeyTag:false, noValueTag:false));
-			l.Add(new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.class_, 9835313, noKeyTag:false, noValueTag:false));
-			l.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.class_, 13627015, noKeyTag:false, noValueTag:false));
-			l.Add(new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.class_, 12311315, noKeyTag:false, noValueTag:false));
-			l.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.class_, 3552281, noKeyTag:true, noValueTag:false));
+			l.Add(new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.int_, 14146502, false, false));
+			l.Add(new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.enum_, 12041062, false, true));
+			l.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.string_, 16304203, false, false));
+			l.Add(new XmlManagedMsg.Fdef("webServerName", XmlManagedMsg.PrimitiveType.string_, 8671970, false, false));
+			l.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.string_, 2199177, false, false));
+			l.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.string_, 4872226, false, false));
+			l.Add(new XmlManagedMsg.Fdef("webServerId", XmlManagedMsg.PrimitiveType.int_, 8982322, false, false));
+			l.Add(new XmlManagedMsg.Fdef("webServerHostName", XmlManagedMsg.PrimitiveType.string_, 107818, false, false));
+			l.Add(new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.class_, 9835313, false, false));
+			l.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.class_, 13627015, false, false));
+			l.Add(new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.class_, 12311315, false, false));
+			l.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.class_, 3552281, true, false));
 			return l;
 		}
 		/// <summary>
@@ -774,7 +774,7 @@ namespace DorreTo
 							case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
 								return new System.Xml.Serialization.XmlElementAttribute("tags") {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
 							case XmlManagedMsg.AttributeEnum.ListAttribute:
-								return new XmlManagedMsg.ListAttribute("DorreTo.Tag");
+								return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.Tag");
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
 								return new XmlManagedMsg.ProtoMember(3552281L);
 							

@@ -1,6 +1,6 @@
 using XmlManagedMsg;
 
-namespace DorreTo
+namespace CvEntitiesMsg
 {
     /// <summary>
     /// A generic message type: every field can be read, written and described by numeric id. Each
@@ -269,11 +269,11 @@ namespace DorreTo
         }
         
         /// <summary>
-        /// The element name "tags" and the list type name "DorreTo.Tag" are repeated in
+        /// The element name "tags" and the list type name "CvEntitiesMsg.Tag" are repeated in
         /// getFieldAttribute and getElementInstance.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("tags", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [ListAttribute("DorreTo.Tag")]
+        [ListAttribute("CvEntitiesMsg.Tag")]
         [ProtoMember(3552281)]
         public System.Collections.Generic.List<Tag> tags {
             get {
@@ -297,7 +297,7 @@ namespace DorreTo
         /// by getClassAttribute.
         /// </summary>
         public override Cdef getClassDef() {
-            return new Cdef("WorkflowSchemaEntity", "DorreTo", 311902819);
+            return new Cdef("WorkflowSchemaEntity", "CvEntitiesMsg", 311902819);
         }
         
         /// <summary>
@@ -323,7 +323,7 @@ namespace DorreTo
                         // false, so it can iterate without a null check. That list is not stored,
                         // so adding to it does not change this entity.
                         if (this.tags == null) {
-                            fieldValue = new System.Collections.Generic.List<DorreTo.Tag>();
+                            fieldValue = new System.Collections.Generic.List<CvEntitiesMsg.Tag>();
                             return false;
                         }
                         else {
@@ -360,7 +360,7 @@ namespace DorreTo
                         // false, not as null. The new instance is not assigned back, and
                         // isentityInfoSet stays as it was.
                         if (this.entityInfo == null) {
-                            fieldValue = new DorreTo.EntityBaseInfo();
+                            fieldValue = new CvEntitiesMsg.EntityBaseInfo();
                             return false;
                         }
                         else {
@@ -374,7 +374,7 @@ namespace DorreTo
                         // Same rule as entityInfo: a null flags is reported as a new unstored
                         // EntityFlags and false.
                         if (this.flags == null) {
-                            fieldValue = new DorreTo.EntityFlags();
+                            fieldValue = new CvEntitiesMsg.EntityFlags();
                             return false;
                         }
                         else {
@@ -386,7 +386,7 @@ namespace DorreTo
                         // Same rule as entityInfo: a null globalConfigInfo is reported as a new
                         // unstored GlobalConfigInfo and false.
                         if (this.globalConfigInfo == null) {
-                            fieldValue = new DorreTo.GlobalConfigInfo();
+                            fieldValue = new CvEntitiesMsg.GlobalConfigInfo();
                             return false;
                         }
                         else {
@@ -431,7 +431,7 @@ namespace DorreTo
                         // A null list is stored as given and marks tags as specified.
                         // getFieldValue still reports false for it, because it checks for null
                         // before it checks the flag.
-                        this.tags = (System.Collections.Generic.List<DorreTo.Tag>)fieldValue;
+                        this.tags = (System.Collections.Generic.List<CvEntitiesMsg.Tag>)fieldValue;
                         return;
                     }
                     break;
@@ -443,7 +443,7 @@ namespace DorreTo
                         return;
                     }
                     if (fieldId == 12041062) {
-                        this._type_ = (DorreTo.EntityType)fieldValue;
+                        this._type_ = (CvEntitiesMsg.EntityType)fieldValue;
                         return;
                     }
                     if (fieldId == 6970012) {
@@ -457,17 +457,17 @@ namespace DorreTo
                         return;
                     }
                     if (fieldId == 9835313) {
-                        this.entityInfo = (DorreTo.EntityBaseInfo)fieldValue;
+                        this.entityInfo = (CvEntitiesMsg.EntityBaseInfo)fieldValue;
                         return;
                     }
                     break;
                 case 5:
                     if (fieldId == 13627015) {
-                        this.flags = (DorreTo.EntityFlags)fieldValue;
+                        this.flags = (CvEntitiesMsg.EntityFlags)fieldValue;
                         return;
                     }
                     if (fieldId == 12311315) {
-                        this.globalConfigInfo = (DorreTo.GlobalConfigInfo)fieldValue;
+                        this.globalConfigInfo = (CvEntitiesMsg.GlobalConfigInfo)fieldValue;
                         return;
                     }
                     break;
@@ -505,7 +505,7 @@ namespace DorreTo
             switch (fieldId % 10) {
                 case 1:
                     if (fieldId == 3552281) {
-                        return new DorreTo.Tag();
+                        return new CvEntitiesMsg.Tag();
                     }
                     break;
             }
@@ -570,49 +570,49 @@ namespace DorreTo
             switch (fieldId % 10) {
                 case 0:
                     if (fieldId == 15729850) {
-                        return new XmlManagedMsg.Fdef(fieldName: "schemaNamespace", primitiveType: XmlManagedMsg.PrimitiveType.string_, id: 15729850, isRepeated: false, isEnumb: false);
+                        return new XmlManagedMsg.Fdef("schemaNamespace", XmlManagedMsg.PrimitiveType.string_, 15729850, false, false);
                     }
                     break;
                 case 1:
                     if (fieldId == 3552281) {
-                        return new XmlManagedMsg.Fdef(fieldName: "tags", primitiveType: XmlManagedMsg.PrimitiveType.class_, id: 3552281, isRepeated: true, isEnumb: false);
+                        return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.class_, 3552281, true, false);
                     }
                     break;
                 case 2:
                     if (fieldId == 14146502) {
-                        return new XmlManagedMsg.Fdef(fieldName: "workloadRegionId", primitiveType: XmlManagedMsg.PrimitiveType.int_, id: 14146502, isRepeated: false, isEnumb: false);
+                        return new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.int_, 14146502, false, false);
                     }
                     if (fieldId == 12041062) {
-                        return new XmlManagedMsg.Fdef(fieldName: "_type_", primitiveType: XmlManagedMsg.PrimitiveType.enum_, id: 12041062, isRepeated: false, isEnumb: true);
+                        return new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.enum_, 12041062, false, true);
                     }
                     if (fieldId == 6970012) {
-                        return new XmlManagedMsg.Fdef(fieldName: "schemaId", primitiveType: XmlManagedMsg.PrimitiveType.uint_, id: 6970012, isRepeated: false, isEnumb: false);
+                        return new XmlManagedMsg.Fdef("schemaId", XmlManagedMsg.PrimitiveType.uint_, 6970012, false, false);
                     }
                     break;
                 case 3:
                     if (fieldId == 16304203) {
-                        return new XmlManagedMsg.Fdef(fieldName: "newName", primitiveType: XmlManagedMsg.PrimitiveType.string_, id: 16304203, isRepeated: false, isEnumb: false);
+                        return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.string_, 16304203, false, false);
                     }
                     if (fieldId == 9835313) {
-                        return new XmlManagedMsg.Fdef(fieldName: "entityInfo", primitiveType: XmlManagedMsg.PrimitiveType.class_, id: 9835313, isRepeated: false, isEnumb: false);
+                        return new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.class_, 9835313, false, false);
                     }
                     break;
                 case 5:
                     if (fieldId == 13627015) {
-                        return new XmlManagedMsg.Fdef(fieldName: "flags", primitiveType: XmlManagedMsg.PrimitiveType.class_, id: 13627015, isRepeated: false, isEnumb: false);
+                        return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.class_, 13627015, false, false);
                     }
                     if (fieldId == 12311315) {
-                        return new XmlManagedMsg.Fdef(fieldName: "globalConfigInfo", primitiveType: XmlManagedMsg.PrimitiveType.class_, id: 12311315, isRepeated: false, isEnumb: false);
+                        return new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.class_, 12311315, false, false);
                     }
                     break;
                 case 6:
                     if (fieldId == 4872226) {
-                        return new XmlManagedMsg.Fdef(fieldName: "workloadRegionDisplayName", primitiveType: XmlManagedMsg.PrimitiveType.string_, id: 4872226, isRepeated: false, isEnumb: false);
+                        return new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.string_, 4872226, false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 2199177) {
-                        return new XmlManagedMsg.Fdef(fieldName: "GUID", primitiveType: XmlManagedMsg.PrimitiveType.string_, id: 2199177, isRepeated: false, isEnumb: false);
+                        return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.string_, 2199177, false, false);
                     }
                     break;
             }
@@ -627,17 +627,17 @@ namespace DorreTo
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields();
             // This order is not the order of the switch buckets. Any code that depends on field
             // order sees this sequence.
-            allFields.Add(new XmlManagedMsg.Fdef(fieldName: "workloadRegionId", primitiveType: XmlManagedMsg.PrimitiveType.int_, id: 14146502, isRepeated: false, isEnumb: false));
-            allFields.Add(new XmlManagedMsg.Fdef(fieldName: "_type_", primitiveType: XmlManagedMsg.PrimitiveType.enum_, id: 12041062, isRepeated: false, isEnumb: true));
-            allFields.Add(new XmlManagedMsg.Fdef(fieldName: "newName", primitiveType: XmlManagedMsg.PrimitiveType.string_, id: 16304203, isRepeated: false, isEnumb: false));
-            allFields.Add(new XmlManagedMsg.Fdef(fieldName: "schemaId", primitiveType: XmlManagedMsg.PrimitiveType.uint_, id: 6970012, isRepeated: false, isEnumb: false));
-            allFields.Add(new XmlManagedMsg.Fdef(fieldName: "GUID", primitiveType: XmlManagedMsg.PrimitiveType.string_, id: 2199177, isRepeated: false, isEnumb: false));
-            allFields.Add(new XmlManagedMsg.Fdef(fieldName: "workloadRegionDisplayName", primitiveType: XmlManagedMsg.PrimitiveType.string_, id: 4872226, isRepeated: false, isEnumb: false));
-            allFields.Add(new XmlManagedMsg.Fdef(fieldName: "schemaNamespace", primitiveType: XmlManagedMsg.PrimitiveType.string_, id: 15729850, isRepeated: false, isEnumb: false));
-            allFields.Add(new XmlManagedMsg.Fdef(fieldName: "entityInfo", primitiveType: XmlManagedMsg.PrimitiveType.class_, id: 9835313, isRepeated: false, isEnumb: false));
-            allFields.Add(new XmlManagedMsg.Fdef(fieldName: "flags", primitiveType: XmlManagedMsg.PrimitiveType.class_, id: 13627015, isRepeated: false, isEnumb: false));
-            allFields.Add(new XmlManagedMsg.Fdef(fieldName: "globalConfigInfo", primitiveType: XmlManagedMsg.PrimitiveType.class_, id: 12311315, isRepeated: false, isEnumb: false));
-            allFields.Add(new XmlManagedMsg.Fdef(fieldName: "tags", primitiveType: XmlManagedMsg.PrimitiveType.class_, id: 3552281, isRepeated: true, isEnumb: false));
+            allFields.Add(new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.int_, 14146502, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.enum_, 12041062, false, true));
+            allFields.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.string_, 16304203, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("schemaId", XmlManagedMsg.PrimitiveType.uint_, 6970012, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.string_, 2199177, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.string_, 4872226, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("schemaNamespace", XmlManagedMsg.PrimitiveType.string_, 15729850, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.class_, 9835313, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.class_, 13627015, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.class_, 12311315, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.class_, 3552281, true, false));
             return allFields;
         }
         
@@ -651,7 +651,7 @@ namespace DorreTo
                     if (fieldId == 15729850) {
                         switch (attributeName) {
                             case AttributeEnum.ProtoMember:
-                                return new ProtoMember(messageId: 15729850);
+                                return new ProtoMember(15729850);
                             case AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.LocaleMsgAttribute:
@@ -666,9 +666,9 @@ namespace DorreTo
                     if (fieldId == 3552281) {
                         switch (attributeName) {
                             case AttributeEnum.ProtoMember:
-                                return new ProtoMember(messageId: 3552281);
+                                return new ProtoMember(3552281);
                             case AttributeEnum.ListAttribute:
-                                return new XmlManagedMsg.ListAttribute(messageName: "DorreTo.Tag");
+                                return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.Tag");
                             case AttributeEnum.XmlElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute(elementName: "tags") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                         }
@@ -679,7 +679,7 @@ namespace DorreTo
                     if (fieldId == 14146502) {
                         switch (attributeName) {
                             case AttributeEnum.ProtoMember:
-                                return new ProtoMember(messageId: 14146502);
+                                return new ProtoMember(14146502);
                             case AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
@@ -690,7 +690,7 @@ namespace DorreTo
                     if (fieldId == 12041062) {
                         switch (attributeName) {
                             case AttributeEnum.ProtoMember:
-                                return new ProtoMember(messageId: 12041062);
+                                return new ProtoMember(12041062);
                             case AttributeEnum.CommandParamAttribute:
                                 return new XmlManagedMsg.CommandParamAttribute { useDefault = true };
                             case AttributeEnum.XmlAttributeAttribute:
@@ -705,7 +705,7 @@ namespace DorreTo
                     if (fieldId == 6970012) {
                         switch (attributeName) {
                             case AttributeEnum.ProtoMember:
-                                return new ProtoMember(messageId: 6970012);
+                                return new ProtoMember(6970012);
                             case AttributeEnum.SuppressAttribute:
                                 return new XmlManagedMsg.SuppressAttribute();
                             case AttributeEnum.XmlAttributeAttribute:
@@ -720,7 +720,7 @@ namespace DorreTo
                     if (fieldId == 16304203) {
                         switch (attributeName) {
                             case AttributeEnum.ProtoMember:
-                                return new ProtoMember(messageId: 16304203);
+                                return new ProtoMember(16304203);
                             case AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
@@ -729,7 +729,7 @@ namespace DorreTo
                     if (fieldId == 9835313) {
                         switch (attributeName) {
                             case AttributeEnum.ProtoMember:
-                                return new ProtoMember(messageId: 9835313);
+                                return new ProtoMember(9835313);
                             case AttributeEnum.XmlElementAttribute:
                                 // No element name is given, so the XML serializer falls back to
                                 // the member name. This also applies to flags and globalConfigInfo
@@ -743,7 +743,7 @@ namespace DorreTo
                     if (fieldId == 13627015) {
                         switch (attributeName) {
                             case AttributeEnum.ProtoMember:
-                                return new ProtoMember(messageId: 13627015);
+                                return new ProtoMember(13627015);
                             case AttributeEnum.XmlElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                         }
@@ -752,7 +752,7 @@ namespace DorreTo
                     if (fieldId == 12311315) {
                         switch (attributeName) {
                             case AttributeEnum.ProtoMember:
-                                return new ProtoMember(messageId: 12311315);
+                                return new ProtoMember(12311315);
                             case AttributeEnum.XmlElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                         }
@@ -763,7 +763,7 @@ namespace DorreTo
                     if (fieldId == 4872226) {
                         switch (attributeName) {
                             case AttributeEnum.ProtoMember:
-                                return new ProtoMember(messageId: 4872226);
+                                return new ProtoMember(4872226);
                             case AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
@@ -776,7 +776,7 @@ namespace DorreTo
                     if (fieldId == 2199177) {
                         switch (attributeName) {
                             case AttributeEnum.ProtoMember:
-                                return new ProtoMember(messageId: 2199177);
+                                return new ProtoMember(2199177);
                             case AttributeEnum.SensitiveAttribute:
                                 return new XmlManagedMsg.SensitiveAttribute();
                             case AttributeEnum.SuppressAttribute:
@@ -806,7 +806,7 @@ namespace DorreTo
                 case AttributeEnum.ProtoContract:
                     return new XmlManagedMsg.ProtoContract();
                 case AttributeEnum.ProtoClass:
-                    return new ProtoClass(messageId: 311902819);
+                    return new ProtoClass(311902819);
             }
             return null;
         }

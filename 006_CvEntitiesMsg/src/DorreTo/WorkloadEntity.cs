@@ -1,4 +1,4 @@
-namespace DorreTo {
+namespace CvEntitiesMsg {
     
     
     [System.Serializable()]
@@ -249,11 +249,11 @@ namespace DorreTo {
         }
         
         /// <summary>
-        /// The XML element for each tag is named "tags", and the List attribute names DorreTo.Tag
+        /// The XML element for each tag is named "tags", and the List attribute names CvEntitiesMsg.Tag
         /// as the item type that getElementInstance creates.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("tags", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.List("DorreTo.Tag")]
+        [XmlManagedMsg.List("CvEntitiesMsg.Tag")]
         [XmlManagedMsg.ProtoMember(3552281)]
         public System.Collections.Generic.List<Tag> tags {
             get {
@@ -420,7 +420,7 @@ namespace DorreTo {
         /// getClassAttribute.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("WorkloadEntity", "DorreTo", 315458138);
+            return new XmlManagedMsg.Cdef("WorkloadEntity", "CvEntitiesMsg", 315458138);
         }
         
         /// <summary>
@@ -935,7 +935,7 @@ namespace DorreTo {
                     if ((fieldId == 3552281)) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.ListAttribute: {
-                                return new XmlManagedMsg.ListAttribute("DorreTo.Tag") ;
+                                return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.Tag") ;
                             }
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute: {
                                 return new System.Xml.Serialization.XmlElementAttribute("tags") {

@@ -6,7 +6,7 @@ using XmlManagedMsg;
 
 
 
-namespace DorreTo
+namespace CvEntitiesMsg
 {
 /// <summary>
 /// Defines a zone.
@@ -15,7 +15,7 @@ namespace DorreTo
 [global::XmlManagedMsg.ProtoContract()]
 [global::XmlManagedMsg.ProtoClass(303521487)]
 [System.Xml.Serialization.XmlRootAttribute("NorroFen_ZoneEntity", Namespace="", IsNullable=false)]
-public class ZoneEntity : global::DorreTo.ProcessingInfoBase
+public class ZoneEntity : global::ProcessingInfoBase
 {
 	
 	private int workloadRegionIdField;
@@ -272,7 +272,7 @@ public class ZoneEntity : global::DorreTo.ProcessingInfoBase
 	private bool tagsFieldSpecified;
 	
 	[global::System.Xml.Serialization.XmlElementAttribute("tags", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-	[XmlManagedMsg.List("DorreTo.Tag")]
+	[XmlManagedMsg.List("CvEntitiesMsg.Tag")]
 	[XmlManagedMsg.ProtoMember(3552281L)]
 	public List<Tag> tags {
 		get {
@@ -293,7 +293,7 @@ public class ZoneEntity : global::DorreTo.ProcessingInfoBase
 	
 	public override global::XmlManagedMsg.Cdef getClassDef()
 	{
-	    return new Cdef("ZoneEntity", "DorreTo", 303521487);
+	    return new Cdef("ZoneEntity", "CvEntitiesMsg", 303521487);
 	}
 
 	public override bool getFieldValue(int fieldId, ref object fieldValue)
@@ -660,7 +660,7 @@ public class ZoneEntity : global::DorreTo.ProcessingInfoBase
 			case 3552281:
 				switch (attributeName) {
 				case AttributeEnum.ListAttribute:
-					return new ListAttribute("DorreTo.Tag");
+					return new ListAttribute("CvEntitiesMsg.Tag");
 				case AttributeEnum.ProtoMember:
 					return new ProtoMember(3552281L);
 				}

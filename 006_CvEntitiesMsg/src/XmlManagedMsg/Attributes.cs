@@ -1,4 +1,5 @@
 using System;
+using AnnotationMsg;
 using System.Collections.Generic;
 
 #pragma warning disable 1591
@@ -140,6 +141,7 @@ namespace XmlManagedMsg
         /// The id is the protocol-buffer field number and is set only through the constructor.
         /// </summary>
         public ProtoMember(long value) { id = value; }
+        public ProtoMember(ulong value) { id = (long)value; }
     }
     /// <summary>
     /// For imws support
@@ -162,6 +164,7 @@ namespace XmlManagedMsg
         /// The id is the protocol-buffer identifier of the class.
         /// </summary>
         public ProtoClass(long value) { id = value; }
+        public ProtoClass(ulong value) { id = (long)value; }
     }
     /// <summary>
     /// For protocol-buffer support

@@ -264,6 +264,7 @@ namespace XmlManagedMsg
                         bn_msg.SerializeInternal(onlist);
                         writeStream(bn_msg);
                     }
+                    return;
                 }
                 else if (fieldEncodingType == BinaryEncodingType.VARSIZE)
                 {
@@ -272,6 +273,7 @@ namespace XmlManagedMsg
                         writeKeyOrSize((BinaryEncodingType)BinaryEncodingType.FIXED32, tagValue);
                         writeString(sonlist);
                     }
+                    return;
                 }
                 else
                 {

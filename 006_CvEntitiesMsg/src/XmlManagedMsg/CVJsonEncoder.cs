@@ -64,7 +64,7 @@ namespace XmlManagedMsg
                 // read.
                 if (hideFieldCB != null && hideFieldCB(objectVal, field))
                     continue;
-                else if (objectVal.getFieldValue((int)field.HashId, out val) && val != null)
+                else if (objectVal.getFieldValue((int)field.HashId, ref val) && val != null)
                 {
                     // With skipPassword set, the whole pstring_ field is dropped, name included.
                     // This is what keeps passwords out of logged output.
@@ -199,7 +199,7 @@ namespace XmlManagedMsg
                 case PrimitiveType.bstring_:
                     // Byte fields are always encrypted. Password fields pass true for the second
                     // flag.
-                    writer.WriteValue(EncryptionUtils.EncryptPassword((byte[])Val));
+                    writer.WriteValue(EncryptionUtils.EncryptPassword((byte[])Val, false));
                     break;
                 case PrimitiveType.pstring_:
                     writer.WriteValue(EncryptionUtils.EncryptPassword((byte[])Val, true));

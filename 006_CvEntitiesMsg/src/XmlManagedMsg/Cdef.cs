@@ -28,6 +28,12 @@ namespace XmlManagedMsg
 			_isEnum = isEnum;
 		}
 
+		/// <summary>
+		/// For ids given as uint, long or ulong; the id keeps its low 32 bits.
+		/// </summary>
+		public Cdef(String className, String namespaceName, long classId) : this(className, namespaceName, (int)classId) { }
+		public Cdef(String className, String namespaceName, ulong classId) : this(className, namespaceName, (int)classId) { }
+
 		public int ClassId
 		{
 			get { return _classId; }

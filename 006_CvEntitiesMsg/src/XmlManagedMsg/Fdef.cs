@@ -48,7 +48,7 @@ namespace XmlManagedMsg
 		/// <summary>
 		/// isMap is set to false. The map value type keeps its default.
 		/// </summary>
-		public Fdef(String name_, PrimitiveType type_, UInt32 hashId_, bool isList_, bool isEnum_)
+		public Fdef(String name_, PrimitiveType type_, UInt32 hashId_, bool isList_ = false, bool isEnum_ = false)
 		{
 			_name = name_;
 			_primitiveType = type_;
@@ -57,6 +57,16 @@ namespace XmlManagedMsg
 			_isEnum = isEnum_;
             _isMap = false;
 		}
+        /// <summary>
+        /// The same entry for callers that pass the id as int, long or ulong, or name the flags
+        /// isList and isEnum; the id keeps its low 32 bits.
+        /// </summary>
+        public Fdef(String name, PrimitiveType type, int id, bool isList = false, bool isEnum = false)
+            : this(name, type, (UInt32)id, isList, isEnum) { }
+        public Fdef(String name, PrimitiveType type, long id, bool isList = false, bool isEnum = false)
+            : this(name, type, (UInt32)id, isList, isEnum) { }
+        public Fdef(String name, PrimitiveType type, ulong id, bool isList = false, bool isEnum = false)
+            : this(name, type, (UInt32)id, isList, isEnum) { }
         public Fdef(String name_, PrimitiveType type_, UInt32 hashId_, bool isList_, bool isEnum_, bool isMap_, PrimitiveType mapValueType_)
         {
             _name = name_;

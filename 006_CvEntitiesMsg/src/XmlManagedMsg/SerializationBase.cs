@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using AnnotationMsg;
-using UtilClass;
 using System.Collections;
 using System.Linq;
 

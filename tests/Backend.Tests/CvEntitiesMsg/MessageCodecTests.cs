@@ -1,0 +1,129 @@
+using System.Text;
+using CvEntitiesMsg;
+using XmlManagedMsg;
+using Xunit;
+
+namespace Backend.Tests.CvEntitiesMsg
+{
+    public class MessageCodecTests
+    {
+        private static UserEntity User()
+        {
+            return new UserEntity { userName = "bob", userId = 7, tags = new System.Collections.Generic.List<Tag> { new Tag() } };
+        }
+
+        [Fact]
+        public void XmlEncoder_WritesRootFieldsAndOverloads()
+        {
+            string xml = XMLEncoder.encode(User());
+            Assert.Contains("<CvEntities_UserEntity", xml);
+            Assert.Contains("userName=\"bob\"", xml);
+            Assert.Contains("userId=\"7\"", xml);
+            Assert.Contains("<tags", xml);
+            Assert.StartsWith("<?xml", XMLEncoder.encodeUTF8(User(), false));
+            Assert.Equal("<CvEntities_UserEntity />", XMLEncoder.encodeRoot(User()));
+            Assert.Contains("<userName>bob</userName>", XMLEncoder.encode(User(), true));
+        }
+
+        [Fact]
+        public void EncodeForLogging_MasksSensitiveAndDropsPasswords()
+        {
+            string masked = XMLEncoder.encodeForLogging(new AgentTypeEntity { GUID = "secret-guid" });
+            Assert.Contains("GUID=\"########\"", masked);
+            Assert.DoesNotContain("secret-guid", masked);
+
+            var cred = new Credentials { domainName = "corp", password = Encoding.UTF8.GetBytes("pw") };
+            Assert.Contains("password=", XMLEncoder.encode(cred));
+            string logged = XMLEncoder.encodeForLogging(cred);
+            Assert.DoesNotContain("password", logged);
+            Assert.Contains("domainName=\"corp\"", logged);
+        }
+
+        [Fact]
+        public void XmlDecoder_ReadsByRootIntoTargetAndCreatesTarget()
+        {
+            string xml = "<CvEntities_UserEntity userName=\"ann\" userId=\"12\"><tags name=\"t1\" /></CvEntities_UserEntity>";
+            var byRoot = Assert.IsType<UserEntity>(XMLDecoder.ReadXml(xml, null));
+            Assert.Equal("ann", byRoot.userName);
+            Assert.Equal(12, byRoot.userId);
+            Assert.Single(byRoot.tags);
+
+            var target = new UserEntity();
+            Assert.Same(target, XMLDecoder.Unserialize(xml, target));
+            Assert.Equal("ann", target.userName);
+
+            Assert.IsType<UserEntity>(XMLDecoder.InitializeTargetFromRoot(xml, "", "", ""));
+            Assert.Null(XMLDecoder.InitializeTargetFromRoot("<CvEntities_NoSuchThing />", "", "", ""));
+        }
+
+        [Fact]
+        public void Binary_RoundTripsWithAndWithoutTarget()
+        {
+            byte[] bytes = new CVBinaryEncoder().SerializeObject(User());
+            var decoded = Assert.IsType<UserEntity>(new CVBinaryDecoder().UnserializeObject(bytes, null));
+            Assert.Equal("bob", decoded.userName);
+            Assert.Equal(7, decoded.userId);
+            Assert.Single(decoded.tags);
+
+            var target = new UserEntity();
+            new CVBinaryDecoder().UnserializeObject(bytes, target);
+            Assert.Equal(7, target.userId);
+            Assert.False(target.isuserEmailSet);
+        }
+
+        [Fact]
+        public void Json_EncodesDecodesAndDropsPasswordsForLogging()
+        {
+            string json = JsonEncoder.encode(User());
+            Assert.Contains("\"userName\":\"bob\"", json);
+            Assert.Contains("\"userId\":7", json);
+
+            var back = (UserEntity)JsonDecoder.ReadJson(json, new UserEntity());
+            Assert.Equal("bob", back.userName);
+            Assert.Equal(7, back.userId);
+            Assert.Single(back.tags);
+
+            var cred = new Credentials { domainName = "corp", password = Encoding.UTF8.GetBytes("pw") };
+            Assert.Contains("\"password\"", JsonEncoder.encode(cred));
+            Assert.DoesNotContain("password", JsonEncoder.encodeForLogging(cred));
+            Assert.Equal("pw", Encoding.UTF8.GetString(((Credentials)JsonDecoder.ReadJson(JsonEncoder.encode(cred), new Credentials())).password));
+        }
+
+        [Fact]
+        public void XmlToJson_TypedAndUntyped()
+        {
+            string typed = XMLToJson.Convert("<CvEntities_UserEntity userName=\"ann\" userId=\"12\" />");
+            Assert.Contains("\"userId\":12", typed);
+            Assert.Contains("\"userName\":\"ann\"", typed);
+
+            Assert.Equal("{\"b\":[1,2]}", XMLToJson.Convert("<a><b>1</b><b>2</b></a>"));
+        }
+
+        [Fact]
+        public void Passwords_AndInvalidXmlChars_RoundTrip()
+        {
+            byte[] pw = Encoding.UTF8.GetBytes("1secret");
+            string enc = EncryptionUtils.EncryptPassword(pw, true);
+            Assert.Equal((char)3, enc[0]);
+            Assert.Equal(pw, EncryptionUtils.decryptPassword(enc));
+
+            string escaped = EncryptionUtils.EncodeInvalidXMLChar("a\u0001b");
+            Assert.Equal("|a|#01!b", escaped);
+            Assert.Equal("a\u0001b", XMLDecoder.decodeInvalidXMLChars(escaped));
+
+            var user = new UserEntity { userName = "x\u0002y" };
+            Assert.Equal("x\u0002y", ((UserEntity)XMLDecoder.ReadXml(XMLEncoder.encode(user), null)).userName);
+        }
+
+        [Fact]
+        public void Traverse_WithEntityTypeHandler_SetsDefaultedEnums_AndEnumDisplayText()
+        {
+            var scale = (CVAS_ScaleTargetEntity)XMLTraverse.Traverse("<CvEntities_CVAS_ScaleTargetEntity scaleTargetName=\"s\" />", new EntityTypeHandler());
+            Assert.True(scale.is_type_Set);
+            Assert.Equal(EntityType.CVAS_SCALE_TARGET_ENTITY, scale._type_);
+
+            Assert.Equal("Pelvevel", UtilClass.GetStringValue(typeof(CommCellType), "GALAXY"));
+            Assert.Equal("NBU", UtilClass.GetEnumValue(typeof(CommCellType), "1"));
+        }
+    }
+}

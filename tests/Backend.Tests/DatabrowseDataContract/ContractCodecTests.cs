@@ -1,0 +1,101 @@
+using System.Collections.Generic;
+using CvEntitiesMsg;
+using databrowseDataContract;
+using WorkflowDataContract;
+using XmlManagedMsg;
+using Xunit;
+
+namespace Backend.Tests.DatabrowseDataContract
+{
+    public class ContractCodecTests
+    {
+        // XML, JSON and binary forms of msg, each decoded back into a fresh T.
+        private static List<T> RoundTrips<T>(T msg) where T : CSMessageBase, new()
+        {
+            return new List<T>
+            {
+                (T)XMLDecoder.Unserialize(XMLEncoder.encode(msg), new T()),
+                (T)JsonDecoder.ReadJson(JsonEncoder.encode(msg), new T()),
+                (T)new CVBinaryDecoder().UnserializeObject(new CVBinaryEncoder().SerializeObject(msg), new T()),
+            };
+        }
+
+        [Fact]
+        public void BrowseRequestAndResponse_RoundTripThroughXmlJsonAndBinary()
+        {
+            var request = new BrowseRequest
+            {
+                opType = BrowseOperation.Find,
+                authToken = "tok",
+                localeId = 1033,
+                paths = new List<BrowsePath> { new BrowsePath { path = "/a" }, new BrowsePath { path = "/b" } },
+                ma = new ClientEntity { clientName = "ma1" },
+            };
+            foreach (BrowseRequest r in RoundTrips(request))
+            {
+                Assert.Equal(BrowseOperation.Find, r.opType);
+                Assert.Equal("tok", r.authToken);
+                Assert.Equal(1033, r.localeId);
+                Assert.Equal(new[] { "/a", "/b" }, r.paths.ConvertAll(p => p.path));
+                Assert.Equal("ma1", r.ma.clientName);
+                Assert.False(r.isuserNameSet);
+            }
+
+            var response = new BrowseResponse
+            {
+                respType = BrowseResponseType.Partial,
+                transactionId = 5,
+                browseResult = new BrowseResult { totalItemsFound = 3, hasMoreData = true },
+            };
+            foreach (BrowseResponse r in RoundTrips(response))
+            {
+                Assert.Equal(BrowseResponseType.Partial, r.respType);
+                Assert.Equal(5, r.transactionId);
+                Assert.Equal(3, r.browseResult.totalItemsFound);
+                Assert.True(r.browseResult.hasMoreData);
+            }
+        }
+
+        [Fact]
+        public void XmlDecoder_FindsContractTypeByRootElement()
+        {
+            string xml = XMLEncoder.encode(new BrowseRequest { authToken = "t" });
+            Assert.StartsWith("<databrowse_BrowseRequest", xml);
+            var byRoot = Assert.IsType<BrowseRequest>(XMLDecoder.Unserialize(xml, "", "", "DataContract"));
+            Assert.Equal("t", byRoot.authToken);
+            Assert.IsType<WorkflowDefinition>(XMLDecoder.Unserialize("<Workflow_WorkflowDefinition />", "", "", "DataContract"));
+        }
+
+        [Fact]
+        public void WorkflowDefinition_RoundTripsThroughXmlJsonAndBinary()
+        {
+            var wf = new WorkflowDefinition
+            {
+                description = "d",
+                interactive = true,
+                businessLogicPriority = 2,
+                Activity = new List<ActivityDefinition> { new ActivityDefinition(), new ActivityDefinition() },
+            };
+            foreach (WorkflowDefinition w in RoundTrips(wf))
+            {
+                Assert.Equal("d", w.description);
+                Assert.True(w.interactive);
+                Assert.Equal(2, w.businessLogicPriority);
+                Assert.Equal(2, w.Activity.Count);
+                Assert.False(w.ishiddenSet);
+            }
+        }
+
+        [Fact]
+        public void WellaZoPiClient_RoundTripsThroughXmlJsonAndBinary()
+        {
+            var client = new WellaZo.PiClient { GUID = "g-1", ShortName = "s", MediaAgent = new WellaZo.PiMediaAgent() };
+            foreach (WellaZo.PiClient c in RoundTrips(client))
+            {
+                Assert.Equal("g-1", c.GUID);
+                Assert.Equal("s", c.ShortName);
+                Assert.NotNull(c.MediaAgent);
+            }
+        }
+    }
+}
