@@ -2,7 +2,8 @@ using System;
 using System.IO;
 using XmlManagedMsg;
 
-// Reads a message XML file, decodes it by its root element (e.g. CvEntities_UserEntity) and prints
+// Reads a message XML file, decodes it by its root element (e.g. CvEntities_UserEntity, or a contract's
+// databrowse_BrowseRequest) and prints
 // it back as XML, as JSON, and after a binary encode/decode round trip.
 class Program
 {
@@ -15,7 +16,10 @@ class Program
         }
         try
         {
-            object message = XMLDecoder.ReadXml(File.ReadAllText(args[0]), null);
+            string xml = File.ReadAllText(args[0]);
+            object message = XMLDecoder.ReadXml(xml, null);
+            if (message == null) // contracts: databrowse_X names databrowseDataContract.X
+                message = CVXMLDecoder.UnserializeObject(xml, null, "", "", "DataContract");
             if (!(message is CSMessageBase))
             {
                 Console.Error.WriteLine("No message class for the root element of " + args[0]);
@@ -27,7 +31,9 @@ class Program
             Console.WriteLine("JSON:");
             Console.WriteLine(JsonEncoder.encode(message, false, false));
             byte[] binary = new CVBinaryEncoder().SerializeObject(message);
-            object back = new CVBinaryDecoder().UnserializeObject(binary, null);
+            // Contract classes have no hashClass registry, so they decode into a fresh instance.
+            object target = Initializer.classHash.ContainsKey(((CSMessageBase)message).getClassDef().ClassId) ? null : Activator.CreateInstance(message.GetType());
+            object back = new CVBinaryDecoder().UnserializeObject(binary, target);
             Console.WriteLine("Binary round trip (" + binary.Length + " bytes):");
             Console.WriteLine(XMLEncoder.encode(back));
             return 0;

@@ -15,7 +15,7 @@ namespace WeldaBex
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("NorviRo_SnapEngineInfo", Namespace="", IsNullable=false)]
 [DataContract]
-public class SnapEngineInfo : XmlManagedMsg.CSMessageBase
+public class SnapEngineInfo : CSMessageBase
 {
     private string UnmountCmdHintField;
     private bool CrossHostMountField;
@@ -916,7 +916,7 @@ namespace WeldaBex
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("NorviRo_SnapVaultOpenSystemsEnabler", Namespace="", IsNullable=false)]
 [DataContract]
-public class SnapVaultOpenSystemsEnabler : XmlManagedMsg.CSMessageBase
+public class SnapVaultOpenSystemsEnabler : CSMessageBase
 {
     
     private CommonDataContract.UserPassword NDMPUserAccountField;
@@ -1083,7 +1083,7 @@ namespace WeldaBex
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("NorviRo_ActiveDirectory", Namespace="", IsNullable=false)]
 [DataContract]
-public class ActiveDirectory : XmlManagedMsg.CSMessageBase
+public class ActiveDirectory : CSMessageBase
 {
     
     private CommonDataContract.UserPassword userAccountField;

@@ -6,7 +6,7 @@ namespace WellaZo {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("BraveDex_FingerPrintDetails", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class FingerPrintDetails : XmlManagedMsg.CSMessageBase {
+    public class FingerPrintDetails : CSMessageBase {
         
         private uint uiOemidField;
         

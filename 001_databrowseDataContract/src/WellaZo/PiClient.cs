@@ -14,7 +14,7 @@ namespace WellaZo
     [XmlRoot("BraveDex_PiClient", Namespace = "", IsNullable = false)]
     [Serializable]
     [DataContract()]
-    public class PiClient : XmlManagedMsg.CSMessageBase
+    public class PiClient : CSMessageBase
     {
         /// <summary>
         /// Each flag is set to true only by the matching property setter, and it is never reset by

@@ -1,4 +1,4 @@
-using CvEntitiesDataContract;
+using CvEntitiesMsg;
 using System.Xml.Serialization;
 
 namespace WorkflowDataContract {
@@ -10,7 +10,7 @@ namespace WorkflowDataContract {
     [System.Xml.Serialization.XmlRootAttribute("Workflow_Activity", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class Activity : XmlManagedMsg.CSMessageBase
+    public class Activity : CSMessageBase
     {
         
         /// <summary>

@@ -3,7 +3,7 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using CvEntitiesDataContract;
+using CvEntitiesMsg;
 
 namespace WorkflowDataContract {
     [System.SerializableAttribute()]

@@ -14,7 +14,7 @@ namespace WorkflowDataContract
     [SerializableAttribute()]
     [XmlRootAttribute("Workflow_CustomScriptDefinition", Namespace = "", IsNullable = false)]
     [DataContract()]
-    public class CustomScriptDefinition : XmlManagedMsg.CSMessageBase
+    public class CustomScriptDefinition : CSMessageBase
     {
         private bool outputListField;
 

@@ -14,7 +14,7 @@ namespace WorkflowDataContract {
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Workflow_DebugActivity", Namespace = "", IsNullable = false)]
-    public class DebugActivity: XmlManagedMsg.CSMessageBase {
+    public class DebugActivity: CSMessageBase {
         
         private string outputsField;
         

@@ -4,7 +4,7 @@ namespace WorkflowDataContract {
     using System.Collections.Generic;
     using XmlManagedMsg;
     using System.Runtime.Serialization;
-    using CvEntitiesDataContract;
+    using CvEntitiesMsg;
     
     /// <summary>
     /// Root element name, empty namespace and IsNullable=false must stay the same as the
@@ -14,7 +14,7 @@ namespace WorkflowDataContract {
     [System.Xml.Serialization.XmlRootAttribute("Workflow_DebugGenericResp", Namespace="", IsNullable=false)]
     [System.Serializable()]
     [DataContract()]
-    public class DebugGenericResp : XmlManagedMsg.CSMessageBase {
+    public class DebugGenericResp : CSMessageBase {
         
         /// <summary>
         /// Each backing field has a matching *FieldSpecified flag further down. The public property

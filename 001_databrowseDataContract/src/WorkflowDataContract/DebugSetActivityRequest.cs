@@ -4,8 +4,7 @@ using System.Xml;
 using XmlManagedMsg;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using System.ServiceModel;
-using CvEntitiesDataContract;
+using CvEntitiesMsg;
 namespace WorkflowDataContract {
 	/// <summary>
 	/// Request to run one activity of a workflow in debug mode. Each property setter also raises a

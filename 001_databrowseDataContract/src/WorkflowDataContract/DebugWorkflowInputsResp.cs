@@ -5,7 +5,7 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.Security;
 using XmlManagedMsg;
-using CvEntitiesDataContract;
+using CvEntitiesMsg;
 
 
 namespace WorkflowDataContract {
@@ -17,7 +17,7 @@ namespace WorkflowDataContract {
     [Serializable()]
     [XmlRoot("Workflow_DebugWorkflowInputsResp", Namespace="", IsNullable=false)]
     [DataContract()]
-    public class DebugWorkflowInputsResp : XmlManagedMsg.CSMessageBase {
+    public class DebugWorkflowInputsResp : CSMessageBase {
         /// <summary>
         /// Each flag records whether its field was ever assigned through its property or
         /// setFieldValue. All start false. For value-type fields such as errorCode, status or jobId

@@ -44,10 +44,10 @@ namespace WorkflowDataContract
     /// attributes. In getFieldValue they also get the null-to-empty-instance treatment.
     /// </summary>
     public bool workflowFieldSpecified = false;
-    private global::CvEntitiesDataContract.WorkflowEntity workflowField;
+    private CvEntitiesDataContract.WorkflowEntity workflowField;
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [global::System.Runtime.Serialization.DataMemberAttribute()]
-    public global::CvEntitiesDataContract.WorkflowEntity workflow
+    public CvEntitiesDataContract.WorkflowEntity workflow
     {
         get { return this.workflowField; }
         set { 
@@ -64,10 +64,10 @@ namespace WorkflowDataContract
    	}
 	
     public bool commCellFieldSpecified = false;
-    private global::CvEntitiesDataContract.CommCellEntity commCellField;
+    private CvEntitiesDataContract.CommCellEntity commCellField;
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [global::System.Runtime.Serialization.DataMemberAttribute()]
-    public global::CvEntitiesDataContract.CommCellEntity commCell
+    public CvEntitiesDataContract.CommCellEntity commCell
     {
         get { return this.commCellField; }
         set { 
@@ -411,10 +411,10 @@ namespace WorkflowDataContract
    	}
 	
     public bool clientFieldSpecified = false;
-    private global::CvEntitiesDataContract.ClientEntity clientField;
+    private CvEntitiesDataContract.ClientEntity clientField;
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [global::System.Runtime.Serialization.DataMemberAttribute()]
-    public global::CvEntitiesDataContract.ClientEntity client
+    public CvEntitiesDataContract.ClientEntity client
     {
         get { return this.clientField; }
         set { 

@@ -4,7 +4,7 @@ using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using AppDataContract;
-using CvEntitiesDataContract;
+using CvEntitiesMsg;
 
 namespace WorkflowDataContract
 {

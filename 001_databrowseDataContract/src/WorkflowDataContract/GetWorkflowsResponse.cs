@@ -5,7 +5,7 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using AppDataContract;
-using CvEntitiesDataContract;
+using CvEntitiesMsg;
 
 namespace WorkflowDataContract
 {
@@ -223,7 +223,7 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
 switch (fieldId % 10) {
 case 3:
 if (fieldId == 10268693) { return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int32, 10268693, false, false); }
- if (fieldId == 10626073) { return new XmlManagedMsg.Fdef("folderName", XmlManagedMsg.PrimitiveType.List, 10626073, false, false); }
+ if (fieldId == 10626073) { return new XmlManagedMsg.Fdef("folderName", XmlManagedMsg.PrimitiveType.string_, 10626073, false, false); }
  return null;
 case 7:
 if (fieldId == 12053727) { return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, 12053727, false, false); }
@@ -245,7 +245,7 @@ public override List<XmlManagedMsg.Fdef> getAllFields() {
 List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>();
 list.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, 12053727, false, false));
 list.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int32, 10268693, false, false));
-list.Add(new XmlManagedMsg.Fdef("folderName", XmlManagedMsg.PrimitiveType.List, 10626073, false, false));
+list.Add(new XmlManagedMsg.Fdef("folderName", XmlManagedMsg.PrimitiveType.string_, 10626073, false, false));
 list.Add(new XmlManagedMsg.Fdef("container", XmlManagedMsg.PrimitiveType.Class, 8473729, true, false));
  return list; }
 /// <summary>

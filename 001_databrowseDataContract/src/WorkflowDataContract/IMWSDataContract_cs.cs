@@ -2,9 +2,8 @@ using XmlManagedMsg;
 using System;
 using System.Xml;
 using System.Collections.Generic;
-using CvEntitiesDataContract;
+using CvEntitiesMsg;
 
-using IMWSDataContract;
 
 namespace WorkflowDataContract{
 

@@ -3,7 +3,7 @@ namespace WorkflowDataContract {
     using System;
     using System.Collections.Generic;
     using System.Xml.Serialization;
-    using CvEntitiesDataContract;
+    using CvEntitiesMsg;
     using XmlManagedMsg;
     
     

@@ -4,7 +4,7 @@ namespace WorkflowDataContract {
     using System.Xml.Schema;
     using System.Collections.Generic;
     using XmlManagedMsg;
-    using CvEntitiesDataContract;
+    using CvEntitiesMsg;
     using System.Runtime.Serialization;
 
     /// <summary>

@@ -11,7 +11,7 @@ namespace WorkflowDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Workflow_InformationalMessageResponse", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class InformationalMessageResponse: WorkflowDataContract.CSMessageBase
+    public class InformationalMessageResponse: CSMessageBase
     {
         private string reactFormField;
 

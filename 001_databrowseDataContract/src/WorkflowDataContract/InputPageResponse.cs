@@ -4,7 +4,7 @@ using System.Xml.Schema;
 using System.Runtime.Serialization;
 using System.Xml;
 using System.Collections.Generic;
-using CvEntitiesDataContract;
+using CvEntitiesMsg;
 using AppDataContract;
 namespace WorkflowDataContract
 {
@@ -17,7 +17,7 @@ namespace WorkflowDataContract
     [XmlRoot("Workflow_InputPageResponse", Namespace = "", IsNullable = false)]
     [Serializable]
     [DataContract]
-    public class InputPageResponse : XmlManagedMsg.CSMessageBase
+    public class InputPageResponse : CSMessageBase
     {
         private int processStepIdField;
         /// <summary>

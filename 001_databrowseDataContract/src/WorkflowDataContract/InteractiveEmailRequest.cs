@@ -3,11 +3,9 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 
-using Cvg.Data.Message;
 using XmlManagedMsg;
 
-using XmlMsgBase;
-using CvEntitiesDataContract;
+using CvEntitiesMsg;
 
 /// <summary>
 /// Workflow API request and response messages

@@ -4,8 +4,7 @@ using System.Xml;
 using XmlManagedMsg;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using System.ServiceModel;
-using CvEntitiesDataContract;
+using CvEntitiesMsg;
 namespace WorkflowDataContract {
 	/// <summary>
 	/// Request to change a workflow that runs on demand. It carries the new WorkflowDefinition

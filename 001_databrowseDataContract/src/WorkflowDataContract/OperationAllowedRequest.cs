@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using CvEntitiesDataContract;
+using CvEntitiesMsg;
 using XmlManagedMsg;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;

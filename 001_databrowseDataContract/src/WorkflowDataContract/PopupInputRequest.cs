@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 
-using CvEntitiesDataContract;
+using CvEntitiesMsg;
 using XmlManagedMsg;
 namespace WorkflowDataContract
 {

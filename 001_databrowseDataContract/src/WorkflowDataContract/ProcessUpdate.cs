@@ -3,7 +3,7 @@ namespace WorkflowDataContract {
     [System.Xml.Serialization.XmlRootAttribute("Workflow_ProcessUpdate", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.SerializableAttribute()]
-    public class ProcessUpdate : XmlManagedMsg.CSMessageBase {
+    public class ProcessUpdate : CSMessageBase {
         private string outputsField;
         private string variablesField;
         private string inputsField;

@@ -13,7 +13,7 @@ namespace WorkflowDataContract
     [SerializableAttribute()]
     [XmlRootAttribute("Workflow_QEncryptArgs", Namespace = "", IsNullable = false)]
     [DataContract()]
-    public class QEncryptArgs : XmlManagedMsg.CSMessageBase
+    public class QEncryptArgs : CSMessageBase
     {
         private string commServClientField;
 

@@ -13,7 +13,7 @@ namespace WorkflowDataContract
     [SerializableAttribute()]
     [XmlRootAttribute("Workflow_QLoginArgs", Namespace = "", IsNullable = false)]
     [DataContract()]
-    public class QLoginArgs : XmlManagedMsg.CSMessageBase
+    public class QLoginArgs : CSMessageBase
     {
         private string passwordField;
 

@@ -2,7 +2,6 @@ namespace WorkflowDataContract
 {
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
-    using IMWSMsgCommon;
     using System.Collections.Generic;
 
     /// <summary>

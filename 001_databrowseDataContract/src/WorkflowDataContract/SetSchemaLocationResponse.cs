@@ -10,7 +10,7 @@ namespace WorkflowDataContract {
 	[System.Runtime.Serialization.DataContractAttribute()]
 	public class SetSchemaLocationResponse : CSMessageBase {
 		
-		private global::CvEntitiesDataContract.SchemaLocationEntity locationField;
+		private CvEntitiesDataContract.SchemaLocationEntity locationField;
 
         /// <summary>
         /// Set by any assignment to location, including null, and never cleared in this class.
@@ -23,7 +23,7 @@ namespace WorkflowDataContract {
 
 		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[System.Runtime.Serialization.DataMemberAttribute()]
-		public global::CvEntitiesDataContract.SchemaLocationEntity location {
+		public CvEntitiesDataContract.SchemaLocationEntity location {
 			get {
 				return this.locationField;
 			}
@@ -63,7 +63,7 @@ namespace WorkflowDataContract {
                             // so callers always get an instance of the entity type.
                             if ((location == null))
                             {
-                                fieldValue = new global::CvEntitiesDataContract.SchemaLocationEntity();
+                                fieldValue = new CvEntitiesDataContract.SchemaLocationEntity();
                                 return false;
                             }
                             else
@@ -91,7 +91,7 @@ namespace WorkflowDataContract {
                         case 5218229: {
                             // Cast must be to SchemaLocationEntity, not SchemaLocation; passing
                             // the request's type here throws.
-                            this.location = ((global::CvEntitiesDataContract.SchemaLocationEntity)(fieldValue));
+                            this.location = ((CvEntitiesDataContract.SchemaLocationEntity)(fieldValue));
                             break;
                         }
                         

@@ -13,7 +13,7 @@ namespace WorkflowDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("Workflow_SetWebFormInteractionBulkResponse", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class SetWebFormInteractionBulkResponse : WorkflowDataContract.CSMessageBase
+    public class SetWebFormInteractionBulkResponse : CSMessageBase
     {
         
         /// <summary>

@@ -4,7 +4,7 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using CvEntitiesDataContract;
+using CvEntitiesMsg;
 
 namespace WorkflowDataContract {
     /// <summary>

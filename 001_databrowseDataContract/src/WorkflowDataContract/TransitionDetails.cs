@@ -169,7 +169,7 @@ namespace WorkflowDataContract {
                             case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
 
-                            case XmlManagedMsg.AttributeEnum.DATAMEMBER:
+                            case XmlManagedMsg.AttributeEnum.DORMENODataMemberAttribute:
                                 return new XmlManagedMsg.DORMENODataMember();
 
                             default:
@@ -184,7 +184,7 @@ namespace WorkflowDataContract {
                             case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
 
-                            case XmlManagedMsg.AttributeEnum.DATAMEMBER:
+                            case XmlManagedMsg.AttributeEnum.DORMENODataMemberAttribute:
                                 return new XmlManagedMsg.DORMENODataMember();
 
                             default:

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using CvEntitiesDataContract;
+using CvEntitiesMsg;
 using System.Runtime.Serialization;
 using System.Xml;
 namespace WorkflowDataContract {

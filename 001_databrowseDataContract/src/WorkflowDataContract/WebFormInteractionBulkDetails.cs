@@ -12,7 +12,7 @@ namespace WorkflowDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("Workflow_WebFormInteractionBulkDetails", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class WebFormInteractionBulkDetails : WorkflowDataContract.CSMessageBase
+    public class WebFormInteractionBulkDetails : CSMessageBase
     {
         
         /// <summary>

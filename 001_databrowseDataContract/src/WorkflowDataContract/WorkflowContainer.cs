@@ -4,7 +4,7 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using CvEntitiesDataContract;
+using CvEntitiesMsg;
 
 namespace WorkflowDataContract
 {
@@ -1281,7 +1281,7 @@ override public Fdef getFieldDef(int fieldId)
 		{
 			if(fieldId == 16063704)
 		{
-			return new Fdef("version", PrimitiveType.UInt32, 16063704, false,false);
+			return new Fdef("version", PrimitiveType.uint_, 16063704, false,false);
 		}
 		if(fieldId == 12361294)
 		{
@@ -1387,7 +1387,7 @@ List<Fdef> ret = new List<Fdef>();
 			ret.Add(new Fdef("updateAvailable", PrimitiveType.Bool, 1852416, false,false));
 			ret.Add(new Fdef("capabilities", PrimitiveType.Int64, 5574582, false,false));
 			ret.Add(new Fdef("whatsNew", PrimitiveType.String, 5382385, false,false));
-			ret.Add(new Fdef("version", PrimitiveType.UInt32, 16063704, false,false));
+			ret.Add(new Fdef("version", PrimitiveType.uint_, 16063704, false,false));
 			ret.Add(new Fdef("revision", PrimitiveType.String, 7649243, false,false));
 			ret.Add(new Fdef("tags", PrimitiveType.String, 3552281, false,false));
 			ret.Add(new Fdef("lastRunTime", PrimitiveType.Int32, 11621506, false,false));

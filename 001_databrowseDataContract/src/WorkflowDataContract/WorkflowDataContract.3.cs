@@ -1,8 +1,7 @@
 //###################################
 // WorkflowDataContract.cs
 //###################################
-using CvEntitiesDataContract;
-using CvBaseDataContract;
+using CvEntitiesMsg;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using System;

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Libraries.DataflowXMLManagedHelper;
-using Libraries.Utility;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 

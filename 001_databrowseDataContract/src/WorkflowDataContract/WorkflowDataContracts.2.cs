@@ -11,7 +11,7 @@ namespace WorkflowDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("Workflow_OperationModel", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class OperationModel : XmlManagedMsg.CSMessageBase
+    public class OperationModel : CSMessageBase
     {
         
         private string portOperationField;
@@ -340,7 +340,7 @@ namespace WorkflowDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("Workflow_ImportSOAPServiceResp", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContractAttribute()]
-    public class ImportSOAPServiceResp : XmlManagedMsg.CSMessageBase
+    public class ImportSOAPServiceResp : CSMessageBase
     {
         
         /// <summary>
@@ -499,7 +499,7 @@ namespace WorkflowDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("Workflow_ImportActivities", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContractAttribute()]
-    public class ImportActivities : XmlManagedMsg.CSMessageBase
+    public class ImportActivities : CSMessageBase
     {
         
         private CvEntitiesDataContract.UserEntity submittedByField;
@@ -980,7 +980,7 @@ namespace WorkflowDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("Workflow_GetSchemaLocationsRequest", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContractAttribute()]
-    public class GetSchemaLocationsRequest : XmlManagedMsg.CSMessageBase
+    public class GetSchemaLocationsRequest : CSMessageBase
     {
         
         /// <summary>
@@ -1158,7 +1158,7 @@ namespace WorkflowDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("Workflow_GetSchemaLocationsResponse", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContractAttribute()]
-    public class GetSchemaLocationsResponse : XmlManagedMsg.CSMessageBase
+    public class GetSchemaLocationsResponse : CSMessageBase
     {
         
         private System.Collections.Generic.List<SchemaLocation> locationsField;

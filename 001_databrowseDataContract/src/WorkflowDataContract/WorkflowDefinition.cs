@@ -12,7 +12,7 @@ namespace WorkflowDataContract
 	[Serializable]
 	[XmlRoot("Workflow_WorkflowDefinition", Namespace = "", IsNullable = false)]
 	[System.Runtime.Serialization.DataContract]
-	public class WorkflowDefinition : XmlManagedMsg.CSMessageBase {
+	public class WorkflowDefinition : CSMessageBase {
 
 	private string outputsField;
 

@@ -6,7 +6,7 @@ namespace WorkflowDataContract
     using System.Xml.Serialization;
     using XmlManagedMsg;
     using System.Collections.Generic;
-    using CvEntitiesDataContract;
+    using CvEntitiesMsg;
     
     
     /// <summary>

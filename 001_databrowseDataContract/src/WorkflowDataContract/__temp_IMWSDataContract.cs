@@ -8,7 +8,7 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 
-using CvEntitiesDataContract;
+using CvEntitiesMsg;
 
 namespace WorkflowDataContract
 {

@@ -142,7 +142,7 @@ namespace WorkflowDataContract
 
                 if(fieldId == 633272) // jobId
                 { 
-                    return  new Fdef("jobId", PrimitiveType.ULONG, 633272, false, false); 
+                    return  new Fdef("jobId", PrimitiveType.long_, 633272, false, false); 
                 }
                 
 
@@ -161,7 +161,7 @@ namespace WorkflowDataContract
     {      
         List<Fdef> fList = new List<Fdef>();
         
-        fList.Add(new Fdef( "jobId", PrimitiveType.ULONG, 633272, false, false)); 
+        fList.Add(new Fdef( "jobId", PrimitiveType.long_, 633272, false, false)); 
         
         return fList;
 

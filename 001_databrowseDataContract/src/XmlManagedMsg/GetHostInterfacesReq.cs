@@ -1,7 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using CvEntitiesDataContract;
+using CvEntitiesMsg;
 
 namespace XmlManagedMsg {
 }

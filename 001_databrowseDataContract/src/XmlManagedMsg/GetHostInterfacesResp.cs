@@ -1,6 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using XmlManagedMsg;
+using WorkflowDataContract; // GenericResp
 
 namespace XmlManagedMsg {
 }

@@ -5,8 +5,6 @@ using System.Xml.Xsl;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using System.Web;
-using System.Xml.XmlConfiguration;
 namespace XmlManagedMsg{
 }
 namespace AppDataContract

@@ -9,7 +9,7 @@ namespace databrowseDataContract
     [global::System.Serializable()]
     [global::System.Xml.Serialization.XmlRootAttribute("databrowse_AdMiningRestoreReq", Namespace = "", IsNullable = false)]
     [global::System.Runtime.Serialization.DataContract()]
-    public class AdMiningRestoreReq : XmlManagedMsg.CSMessageBase
+    public class AdMiningRestoreReq : CSMessageBase
     {
         /// <summary>
         /// Each field has a public Specified flag that is set only by the property setter and is

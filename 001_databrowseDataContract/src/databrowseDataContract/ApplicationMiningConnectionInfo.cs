@@ -9,7 +9,7 @@ namespace databrowseDataContract {
     [System.Xml.Serialization.XmlRootAttribute("databrowse_ApplicationMiningConnectionInfo", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [DataContractAttribute]
-    public class ApplicationMiningConnectionInfo : XmlManagedMsg.CSMessageBase {
+    public class ApplicationMiningConnectionInfo : CSMessageBase {
         /// <summary>
         /// Each value field is paired with a public Specified flag. The flag starts false and only
         /// a property setter turns it on, so assigning the default value (0 or null) through the

@@ -4,7 +4,7 @@ namespace databrowseDataContract {
 	using System.Xml.Serialization;
 	using System.Runtime.Serialization;
 	using System.Collections.Generic;
-	using CvEntitiesDataContract;
+	using CvEntitiesMsg;
 
 	[Serializable]
 	[XmlRoot("databrowse_ReferenceCopyContents", Namespace = "", IsNullable = false)]

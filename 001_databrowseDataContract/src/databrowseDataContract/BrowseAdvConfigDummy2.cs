@@ -2,7 +2,7 @@ using System;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using CvEntitiesDataContract;
+using CvEntitiesMsg;
 using System.Runtime.Serialization;
 using System.Collections.Generic;
 

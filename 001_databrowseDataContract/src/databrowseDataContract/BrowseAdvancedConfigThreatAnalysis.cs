@@ -2,7 +2,6 @@
 
 namespace databrowseDataContract
 {
-	using IMWSMsgHeader;
 	
 	using System;
 	using System.Xml.Serialization;

@@ -9,7 +9,7 @@ namespace databrowseDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("databrowse_BrowseMode", Namespace="", IsNullable=false)]
     [DataContract]
-    public class BrowseMode : XmlManagedMsg.CSMessageBase {
+    public class BrowseMode : CSMessageBase {
         /// <summary>
         /// The default of 2 is returned by the getter, but ismodeSet and getFieldValue still report
         /// the field as unset until something assigns mode.

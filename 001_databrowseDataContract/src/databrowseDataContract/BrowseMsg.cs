@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Xml.Schema;
 using XmlManagedMsg;
 using System.Runtime.Serialization;
-using IMWSDataContract;
 
 namespace databrowseDataContract
 {

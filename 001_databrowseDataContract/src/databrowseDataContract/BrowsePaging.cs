@@ -9,7 +9,7 @@ namespace databrowseDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("databrowse_BrowsePaging", Namespace="", IsNullable=false)]
     [DataContract]
-    public class BrowsePaging : XmlManagedMsg.CSMessageBase {
+    public class BrowsePaging : CSMessageBase {
         /// <summary>
         /// No default, so startPath is null until assigned.
         /// </summary>

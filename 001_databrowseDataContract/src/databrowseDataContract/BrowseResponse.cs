@@ -13,7 +13,7 @@ namespace databrowseDataContract
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("databrowse_BrowseResponse", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class BrowseResponse : databrowseDataContract.CSMessageBase
+    public class BrowseResponse : CSMessageBase
     {
         /// <summary>
         /// The backing fields are private. Serializers reach them only through the public

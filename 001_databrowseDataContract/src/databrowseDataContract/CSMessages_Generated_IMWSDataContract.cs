@@ -10,7 +10,7 @@ namespace databrowseDataContract
    [global::System.SerializableAttribute()]
    [global::System.Xml.Serialization.XmlRootAttribute("databrowse_CheckPointInfoPerCycle", Namespace="", IsNullable=false)]
    [global::System.Runtime.Serialization.DataContractAttribute()]
-   public class CheckPointInfoPerCycle: XmlManagedMsg.CSMessageBase
+   public class CheckPointInfoPerCycle: CSMessageBase
    {
        private long commcellIdField;
        private long checkpointStartTimeField;
@@ -709,7 +709,7 @@ namespace databrowseDataContract
    [global::System.SerializableAttribute()]
    [global::System.Xml.Serialization.XmlRootAttribute("databrowse_DatabaseInfo", Namespace="", IsNullable=false)]
    [global::System.Runtime.Serialization.DataContractAttribute()]
-   public class DatabaseInfo: XmlManagedMsg.CSMessageBase
+   public class DatabaseInfo: CSMessageBase
    {
        private string DbIdentiferField;
        private string ViewIdField;

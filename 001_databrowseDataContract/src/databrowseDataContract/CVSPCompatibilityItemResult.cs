@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using System.ServiceModel;
-using System.ServiceModel.Description;
 using XmlManagedMsg;
 
 namespace databrowseDataContract

@@ -10,7 +10,7 @@ namespace databrowseDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("databrowse_CVSPCompatibilityResults", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CVSPCompatibilityResults : XmlManagedMsg.CSMessageBase {
+    public class CVSPCompatibilityResults : CSMessageBase {
         
         private System.Collections.Generic.List<CVSPCompatibilityItemResult> compatibilityItemResultsField;
         

@@ -10,7 +10,7 @@ namespace databrowseDataContract {
 	[System.Serializable()]
 [System.Xml.Serialization.XmlRoot("databrowse_Criteria", Namespace = "", IsNullable = false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class Criteria : databrowseDataContract.CSMessageBase {
+public class Criteria : CSMessageBase {
 
     private LogicalOperator connectorField;
     private FilteredBrowseCriteriaValue criteriaField;

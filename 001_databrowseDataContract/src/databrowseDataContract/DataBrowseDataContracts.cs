@@ -443,7 +443,7 @@ namespace databrowseDataContract
             {
               if (fieldId == 4600430)
               {
-                return new Fdef("dataOperator", PrimitiveType.Object, 4600430, false, true);
+                return new Fdef("dataOperator", PrimitiveType.enum_, 4600430, false, true);
               }
               if (fieldId == 21240)
               {
@@ -464,7 +464,7 @@ namespace databrowseDataContract
           {
             if (fieldId == 13087205)
             {
-              return new Fdef("dataUnits", PrimitiveType.Object, 13087205, false, true);
+              return new Fdef("dataUnits", PrimitiveType.enum_, 13087205, false, true);
             }
             return null;
           }
@@ -472,7 +472,7 @@ namespace databrowseDataContract
           {
             if (fieldId == 13541626)
             {
-              return new Fdef("field", PrimitiveType.Object, 13541626, false, true);
+              return new Fdef("field", PrimitiveType.enum_, 13541626, false, true);
             }
             return null;
           }
@@ -498,12 +498,12 @@ namespace databrowseDataContract
     {
       System.Collections.Generic.List<Fdef> fl = new
           System.Collections.Generic.List<Fdef>();
-      fl.Add(new Fdef("dataUnits", PrimitiveType.Object, 13087205, false,
+      fl.Add(new Fdef("dataUnits", PrimitiveType.enum_, 13087205, false,
           true));
       fl.Add(new Fdef("selectAll", PrimitiveType.Bool, 12049157, false,
           false));
-      fl.Add(new Fdef("field", PrimitiveType.Object, 13541626, false, true));
-      fl.Add(new Fdef("dataOperator", PrimitiveType.Object, 4600430, false,
+      fl.Add(new Fdef("field", PrimitiveType.enum_, 13541626, false, true));
+      fl.Add(new Fdef("dataOperator", PrimitiveType.enum_, 4600430, false,
           true));
       fl.Add(new Fdef("legalhold", PrimitiveType.Bool, 21240, false, false));
       fl.Add(new Fdef("RetentionDays", PrimitiveType.Uint, 2077813, false,
@@ -871,7 +871,7 @@ namespace databrowseDataContract
           {
             if (fieldId == 9375381)
             {
-              return new Fdef("sortBy", PrimitiveType.Object, 9375381, true,
+              return new Fdef("sortBy", PrimitiveType.enum_, 9375381, true,
                   true);
             }
             return null;
@@ -899,7 +899,7 @@ namespace databrowseDataContract
           System.Collections.Generic.List<Fdef>();
       fl.Add(new Fdef("ascending", PrimitiveType.Bool, 11845336, false,
           false));
-      fl.Add(new Fdef("sortBy", PrimitiveType.Object, 9375381, true, true));
+      fl.Add(new Fdef("sortBy", PrimitiveType.enum_, 9375381, true, true));
       return fl;
     }
     public override Attribute getFieldAttribute(int fieldId, AttributeEnum
@@ -1189,7 +1189,7 @@ namespace databrowseDataContract
           {
             if (fieldId == 13541626)
             {
-              return new Fdef("field", PrimitiveType.Object, 13541626, false,
+              return new Fdef("field", PrimitiveType.enum_, 13541626, false,
                   true);
             }
             if (fieldId == 11845336)
@@ -1208,7 +1208,7 @@ namespace databrowseDataContract
     {
       System.Collections.Generic.List<Fdef> fl = new
           System.Collections.Generic.List<Fdef>();
-      fl.Add(new Fdef("field", PrimitiveType.Object, 13541626, false, true));
+      fl.Add(new Fdef("field", PrimitiveType.enum_, 13541626, false, true));
       fl.Add(new Fdef("count", PrimitiveType.Int, 10965263, false, false));
       fl.Add(new Fdef("ascending", PrimitiveType.Bool, 11845336, false,
           false));
@@ -1502,7 +1502,7 @@ namespace databrowseDataContract
           {
             if (fieldId == 8215350)
             {
-              return new Fdef("groupBy", PrimitiveType.Object, 8215350, false,
+              return new Fdef("groupBy", PrimitiveType.enum_, 8215350, false,
                   true);
             }
             return null;
@@ -1511,7 +1511,7 @@ namespace databrowseDataContract
           {
             if (fieldId == 2456171)
             {
-              return new Fdef("aggrType", PrimitiveType.Object, 2456171,
+              return new Fdef("aggrType", PrimitiveType.enum_, 2456171,
                   false, true);
             }
             return null;
@@ -1520,7 +1520,7 @@ namespace databrowseDataContract
           {
             if (fieldId == 13541626)
             {
-              return new Fdef("field", PrimitiveType.Object, 13541626, false,
+              return new Fdef("field", PrimitiveType.enum_, 13541626, false,
                   true);
             }
             return null;
@@ -1535,9 +1535,9 @@ namespace databrowseDataContract
       System.Collections.Generic.List<Fdef> fl = new
           System.Collections.Generic.List<Fdef>();
       // Listed in the order field, groupBy, aggrType, which matches the order of declaration.
-      fl.Add(new Fdef("field", PrimitiveType.Object, 13541626, false, true));
-      fl.Add(new Fdef("groupBy", PrimitiveType.Object, 8215350, false, true));
-      fl.Add(new Fdef("aggrType", PrimitiveType.Object, 2456171, false,
+      fl.Add(new Fdef("field", PrimitiveType.enum_, 13541626, false, true));
+      fl.Add(new Fdef("groupBy", PrimitiveType.enum_, 8215350, false, true));
+      fl.Add(new Fdef("aggrType", PrimitiveType.enum_, 2456171, false,
           true));
       return fl;
     }

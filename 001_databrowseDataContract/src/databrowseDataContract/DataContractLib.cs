@@ -607,7 +607,7 @@ namespace databrowseDataContract
               if(fieldId == 3547112)
               {
                 return 
-                  new XmlManagedMsg.Fdef("toTime", XmlManagedMsg.PrimitiveType.UInt32, 3547112, false, false);
+                  new XmlManagedMsg.Fdef("toTime", XmlManagedMsg.PrimitiveType.uint_, 3547112, false, false);
               }
               break;
             case 3:
@@ -628,7 +628,7 @@ namespace databrowseDataContract
               if(fieldId == 13629847)
               {
                 return 
-                  new XmlManagedMsg.Fdef("fromTime", XmlManagedMsg.PrimitiveType.UInt32, 13629847, false, false);
+                  new XmlManagedMsg.Fdef("fromTime", XmlManagedMsg.PrimitiveType.uint_, 13629847, false, false);
               }
               break;
           }
@@ -644,9 +644,9 @@ namespace databrowseDataContract
                                          false,false));
           ret.Add(new XmlManagedMsg.Fdef("databaseName",XmlManagedMsg.PrimitiveType.String,10668710,
                                          false,false));
-          ret.Add(new XmlManagedMsg.Fdef("fromTime",XmlManagedMsg.PrimitiveType.UInt32,13629847,
+          ret.Add(new XmlManagedMsg.Fdef("fromTime",XmlManagedMsg.PrimitiveType.uint_,13629847,
                                          false,false));
-          ret.Add(new XmlManagedMsg.Fdef("toTime",XmlManagedMsg.PrimitiveType.UInt32,3547112,
+          ret.Add(new XmlManagedMsg.Fdef("toTime",XmlManagedMsg.PrimitiveType.uint_,3547112,
                                          false,false));
           ret.Add(new XmlManagedMsg.Fdef("farmBackupJobId",XmlManagedMsg.PrimitiveType.Int64,7290624,
                                          false,false));

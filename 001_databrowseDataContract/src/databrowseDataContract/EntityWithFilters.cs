@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 using System.Runtime.Serialization;
-using CvDefinitions;
-using PluginCPP.Utility;
-using CvEntitiesDataContract;
+using CvEntitiesMsg;
 namespace databrowseDataContract
 {
 	[Serializable()]

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using DataTypes;
 
 namespace databrowseDataContract {
 /// <summary> rootElem: databrowse_ExMiningBrowseRsp

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using DataTypes;
 
 namespace databrowseDataContract {
 /// <summary> rootElem: databrowse_ExMiningRestoreReq
@@ -502,7 +501,7 @@ public class ExMiningRestoreReq : CSMessageBase
                     else return null;
                 case 7:
                     if(fieldId == 12147817)
-                        return new Fdef("pstSizeLimit" ,PrimitiveType.INT ,12147817 , false , false);
+                        return new Fdef("pstSizeLimit" ,PrimitiveType.uint_ ,12147817 , false , false);
                     else if(fieldId == 9508997)
                         return new Fdef("destServer" ,PrimitiveType.STRING ,9508997 , false , false);
                     else if(fieldId == 6923427)
@@ -529,7 +528,7 @@ public class ExMiningRestoreReq : CSMessageBase
             List<Fdef> ret = new List<Fdef>();
             // The order differs from the field declarations, with messageTags last. Callers should
             // look fields up by id rather than rely on position.
-            ret.Add(new Fdef("pstSizeLimit" ,PrimitiveType.INT ,12147817 , false , false));            ret.Add(new Fdef("restoreDestType" ,PrimitiveType.ENUM ,14395818 , false , true));            ret.Add(new Fdef("restoreType" ,PrimitiveType.ENUM ,11198184 , false , true));            ret.Add(new Fdef("destServer" ,PrimitiveType.STRING ,9508997 , false , false));            ret.Add(new Fdef("destMailbox" ,PrimitiveType.STRING ,14010290 , false , false));            ret.Add(new Fdef("mailboxTag" ,PrimitiveType.STRING ,4100678 , false , false));            ret.Add(new Fdef("restoreOption" ,PrimitiveType.ENUM ,6923427 , false , true));            ret.Add(new Fdef("edbPath" ,PrimitiveType.STRING ,317032 , false , false));            ret.Add(new Fdef("folderTag" ,PrimitiveType.STRING ,7384140 , false , false));            ret.Add(new Fdef("destLocation" ,PrimitiveType.STRING ,13189239 , false , false));            ret.Add(new Fdef("messageTags" ,PrimitiveType.STRING ,16075968 , true , false));        return ret;
+            ret.Add(new Fdef("pstSizeLimit" ,PrimitiveType.uint_ ,12147817 , false , false));            ret.Add(new Fdef("restoreDestType" ,PrimitiveType.ENUM ,14395818 , false , true));            ret.Add(new Fdef("restoreType" ,PrimitiveType.ENUM ,11198184 , false , true));            ret.Add(new Fdef("destServer" ,PrimitiveType.STRING ,9508997 , false , false));            ret.Add(new Fdef("destMailbox" ,PrimitiveType.STRING ,14010290 , false , false));            ret.Add(new Fdef("mailboxTag" ,PrimitiveType.STRING ,4100678 , false , false));            ret.Add(new Fdef("restoreOption" ,PrimitiveType.ENUM ,6923427 , false , true));            ret.Add(new Fdef("edbPath" ,PrimitiveType.STRING ,317032 , false , false));            ret.Add(new Fdef("folderTag" ,PrimitiveType.STRING ,7384140 , false , false));            ret.Add(new Fdef("destLocation" ,PrimitiveType.STRING ,13189239 , false , false));            ret.Add(new Fdef("messageTags" ,PrimitiveType.STRING ,16075968 , true , false));        return ret;
         }
         
         public override Attribute getFieldAttribute(int fieldId , AttributeEnum attributeName)

@@ -141,7 +141,7 @@ namespace databrowseDataContract
             switch(fieldId % 10) {
                 case 2: 
                     if ((fieldId) == 2052042)
-                        return  new Fdef("restoreJobId",PrimitiveType.UInt64, 2052042, false,false);
+                        return  new Fdef("restoreJobId",PrimitiveType.longlong_, 2052042, false,false);
                     return null;
                 case 7: 
                     if ((fieldId) == 15400967)
@@ -156,7 +156,7 @@ namespace databrowseDataContract
     /// </summary>
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
         System.Collections.Generic.List<XmlManagedMsg.Fdef> flds = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            flds.Add( new Fdef("restoreJobId",PrimitiveType.UInt64, 2052042, false,false) );
+            flds.Add( new Fdef("restoreJobId",PrimitiveType.longlong_, 2052042, false,false) );
             flds.Add( new Fdef("message",PrimitiveType.Element, 15400967, false,false) );
         return flds;
     }        

@@ -261,7 +261,7 @@ namespace databrowseDataContract {
 					{
 						if(fieldId == 10965263)
 						{
-							return new XmlManagedMsg.Fdef("count", XmlManagedMsg.PrimitiveType.TYPE_INT, 10965263, false, false);
+							return new XmlManagedMsg.Fdef("count", XmlManagedMsg.PrimitiveType.long_, 10965263, false, false);
 						}
 						if(fieldId == 15195613)
 						{
@@ -289,7 +289,7 @@ namespace databrowseDataContract {
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 			fieldList.Add(new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.TYPE_STRING, 2872941, false, false));
 			fieldList.Add(new XmlManagedMsg.Fdef("custom", XmlManagedMsg.PrimitiveType.TYPE_BOOLEAN, 9866097, false, false));
-			fieldList.Add(new XmlManagedMsg.Fdef("count", XmlManagedMsg.PrimitiveType.TYPE_INT, 10965263, false, false));
+			fieldList.Add(new XmlManagedMsg.Fdef("count", XmlManagedMsg.PrimitiveType.long_, 10965263, false, false));
 			fieldList.Add(new XmlManagedMsg.Fdef("minCount", XmlManagedMsg.PrimitiveType.TYPE_SINT, 15195613, false, false));
 			fieldList.Add(new XmlManagedMsg.Fdef("selected", XmlManagedMsg.PrimitiveType.TYPE_BOOLEAN, 389787, false, false));
 			return fieldList;

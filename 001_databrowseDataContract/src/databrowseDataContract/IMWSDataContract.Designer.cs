@@ -4,7 +4,7 @@ namespace databrowseDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("databrowse_DataParam", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class DataParam : XmlManagedMsg.CSMessageBase
+    public class DataParam : CSMessageBase
     {
         
         private System.Collections.Generic.List<FilteredBrowseField> selectFieldsField;
@@ -280,7 +280,7 @@ namespace databrowseDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("databrowse_SelectItem", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class SelectItem : XmlManagedMsg.CSMessageBase
+    public class SelectItem : CSMessageBase
     {
         private TopBottomParam topBottomParamField;
         
@@ -653,7 +653,7 @@ namespace databrowseDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("databrowse_WhereClause", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class WhereClause : XmlManagedMsg.CSMessageBase
+    public class WhereClause : CSMessageBase
     {
         
         private System.Collections.Generic.List<Criteria> criteriaListField;
@@ -804,7 +804,7 @@ namespace databrowseDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("databrowse_MailboxInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class MailboxInfo : XmlManagedMsg.CSMessageBase
+    public class MailboxInfo : CSMessageBase
     {
         
         private int appIdField;

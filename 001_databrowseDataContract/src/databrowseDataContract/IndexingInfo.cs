@@ -758,7 +758,7 @@ namespace databrowseDataContract
             switch (fieldId % 10) {
                 case 0:
                     if (fieldId == 3790640) {
-                        return new Fdef("pageSize", PrimitiveType.INT, 3790640, false, false);
+                        return new Fdef("pageSize", PrimitiveType.uint_, 3790640, false, false);
                     }
                     else {
                         return null;
@@ -875,7 +875,7 @@ namespace databrowseDataContract
             allfields.Add(new Fdef("restoreVectorId", PrimitiveType.STRING, 7302764, false, false));
             allfields.Add(new Fdef("multiClientRequest", PrimitiveType.BOOLEAN, 11021195, false, false));
             allfields.Add(new Fdef("connectBackService", PrimitiveType.STRING, 9220228, false, false));
-            allfields.Add(new Fdef("pageSize", PrimitiveType.INT, 3790640, false, false));
+            allfields.Add(new Fdef("pageSize", PrimitiveType.uint_, 3790640, false, false));
             allfields.Add(new Fdef("connectBackHost", PrimitiveType.STRING, 9041465, false, false));
             allfields.Add(new Fdef("jobId", PrimitiveType.LONG, 633272, false, false));
             allfields.Add(new Fdef("maMangled", PrimitiveType.STRING, 7977066, false, false));

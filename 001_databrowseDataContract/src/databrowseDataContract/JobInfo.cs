@@ -9,7 +9,7 @@ namespace databrowseDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("databrowse_JobInfo", Namespace="", IsNullable=false)]
     [DataContract]
-    public class JobInfo : XmlManagedMsg.CSMessageBase {
+    public class JobInfo : CSMessageBase {
         /// <summary>
         /// No explicit default; jobId reads 0 until assigned and reports unset, so check isjobIdSet
         /// rather than testing for 0.

@@ -554,7 +554,7 @@ namespace databrowseDataContract {
             switch (fieldId % 10) {
             case 1:
                 if (fieldId == 12336991) {
-                    XmlManagedMsg.Fdef f = new XmlManagedMsg.Fdef("copyPrecedence",XmlManagedMsg.PrimitiveType.UInt32,12336991,false,false);
+                    XmlManagedMsg.Fdef f = new XmlManagedMsg.Fdef("copyPrecedence",XmlManagedMsg.PrimitiveType.uint_,12336991,false,false);
                     return f;
                 }
                 break;
@@ -629,7 +629,7 @@ namespace databrowseDataContract {
         	 System.Collections.Generic.List<XmlManagedMsg.Fdef> metadata = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
         	 metadata.Add(new XmlManagedMsg.Fdef("backupSetGUID",XmlManagedMsg.PrimitiveType.String,15257033,false,false));
         	 metadata.Add(new XmlManagedMsg.Fdef("commcellId",XmlManagedMsg.PrimitiveType.Int32,11270185,false,false));
-        	 metadata.Add(new XmlManagedMsg.Fdef("copyPrecedence",XmlManagedMsg.PrimitiveType.UInt32,12336991,false,false));
+        	 metadata.Add(new XmlManagedMsg.Fdef("copyPrecedence",XmlManagedMsg.PrimitiveType.uint_,12336991,false,false));
         	 metadata.Add(new XmlManagedMsg.Fdef("clientId",XmlManagedMsg.PrimitiveType.Int64,2438726,false,false));
         	 metadata.Add(new XmlManagedMsg.Fdef("backupsetId",XmlManagedMsg.PrimitiveType.Int64,13699227,false,false));
         	 metadata.Add(new XmlManagedMsg.Fdef("apptypeId",XmlManagedMsg.PrimitiveType.Int64,16469846,false,false));

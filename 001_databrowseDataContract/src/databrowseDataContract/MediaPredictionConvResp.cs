@@ -142,7 +142,7 @@ namespace databrowseDataContract {
             switch (fieldId % 10) {
             case 3:
                 if (fieldId == 9891173) {
-                    XmlManagedMsg.Fdef f = new XmlManagedMsg.Fdef("totalSize",XmlManagedMsg.PrimitiveType.UInt64,9891173,false,false);
+                    XmlManagedMsg.Fdef f = new XmlManagedMsg.Fdef("totalSize",XmlManagedMsg.PrimitiveType.longlong_,9891173,false,false);
                     return f;
                 }
                 break;
@@ -157,7 +157,7 @@ namespace databrowseDataContract {
         }
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
         	 System.Collections.Generic.List<XmlManagedMsg.Fdef> metadata = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-        	 metadata.Add(new XmlManagedMsg.Fdef("totalSize",XmlManagedMsg.PrimitiveType.UInt64,9891173,false,false));
+        	 metadata.Add(new XmlManagedMsg.Fdef("totalSize",XmlManagedMsg.PrimitiveType.longlong_,9891173,false,false));
         	 metadata.Add(new XmlManagedMsg.Fdef("predictionResult",XmlManagedMsg.PrimitiveType.List,2020748,true,false));
         	 return metadata;
         }

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 using System.Runtime.Serialization;
-using CvDefinitions;
-using PluginCPP.Utility;
 namespace databrowseDataContract
 {
 	[Serializable()]

@@ -10,7 +10,7 @@ namespace databrowseDataContract {
 	[System.Serializable()]
 [System.Xml.Serialization.XmlRoot("databrowse_Query", Namespace = "", IsNullable = false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class Query : databrowseDataContract.CSMessageBase {
+public class Query : CSMessageBase {
 		
 		  /// <summary>
 		  /// Backing fields. Only the property setters below touch these, and they raise the

@@ -9,7 +9,7 @@ namespace databrowseDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("databrowse_RalnovanBrowseResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class RalnovanBrowseResp : XmlManagedMsg.CSMessageBase {
+    public class RalnovanBrowseResp : CSMessageBase {
         
         private System.Collections.Generic.List<AppDataContract.RalnovanItem> contentsField;
         

@@ -10,7 +10,7 @@ namespace databrowseDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("databrowse_SPBrowseResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class SPBrowseResp : XmlManagedMsg.CSMessageBase {
+    public class SPBrowseResp : CSMessageBase {
         
         /// <summary>
         /// Backing fields are read only through the properties below. Writing one directly skips

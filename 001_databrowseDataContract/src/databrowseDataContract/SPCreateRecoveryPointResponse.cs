@@ -9,7 +9,7 @@ namespace databrowseDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("databrowse_SPCreateRecoveryPointResponse", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class SPCreateRecoveryPointResponse : XmlManagedMsg.CSMessageBase {
+    public class SPCreateRecoveryPointResponse : CSMessageBase {
         
         /// <summary>
         /// For value-type fields the specified flag is the only way to tell an unset field from a

@@ -458,7 +458,7 @@ namespace databrowseDataContract
                     return null;
                 case 5: 
                     if ((fieldId) == 2632605)
-                        return  new Fdef("fileSize",PrimitiveType.UInt64, 2632605, false,false);
+                        return  new Fdef("fileSize",PrimitiveType.longlong_, 2632605, false,false);
                     return null;
                 case 6: 
                     if ((fieldId) == 13621156)
@@ -484,7 +484,7 @@ namespace databrowseDataContract
             flds.Add( new Fdef("itemId",PrimitiveType.UInt32, 12520334, false,false) );
             flds.Add( new Fdef("refTime",PrimitiveType.UInt32, 10812928, false,false) );
             flds.Add( new Fdef("utime",PrimitiveType.UInt32, 10948802, false,false) );
-            flds.Add( new Fdef("fileSize",PrimitiveType.UInt64, 2632605, false,false) );
+            flds.Add( new Fdef("fileSize",PrimitiveType.longlong_, 2632605, false,false) );
             flds.Add( new Fdef("createdBy",PrimitiveType.String, 11169119, false,false) );
             flds.Add( new Fdef("errorCode",PrimitiveType.UInt32, 10268693, false,false) );
             flds.Add( new Fdef("uiVersion",PrimitiveType.String, 13621156, false,false) );

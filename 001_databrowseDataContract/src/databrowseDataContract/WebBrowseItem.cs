@@ -4,10 +4,8 @@ using System.Runtime.Serialization;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 
-using CvEntitiesDataContract;
+using CvEntitiesMsg;
 using TordeRen;
-using ConfigDataContract;
-using HandleDataContract;
 using XmlManagedMsg;
 
 using IMWSDataContractAttribute = System.Runtime.Serialization.DataContractAttribute;

@@ -6,7 +6,6 @@ using System.Security.Permissions;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 
-using IMWSDataContract;
 using XmlManagedMsg;
 
 namespace databrowseDataContract {
@@ -887,7 +886,7 @@ namespace databrowseDataContract {
 		}
 
 		/// <summary>
-		/// Enum-typed attribute. setFieldValue unboxes it as XmlManagedMsg.ThreatBrowseType, so
+		/// Enum-typed attribute. setFieldValue unboxes it as ThreatBrowseType, so
 		/// callers must box that exact enum type.
 		/// </summary>
 		[System.Xml.Serialization.XmlAttributeAttribute()]
@@ -2333,7 +2332,7 @@ namespace databrowseDataContract {
 		}
 
 		/// <summary>
-		/// findVersions enum. setFieldValue unboxes it as XmlManagedMsg.findVersions.
+		/// findVersions enum. setFieldValue unboxes it as findVersions.
 		/// </summary>
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		[System.Runtime.Serialization.DataMemberAttribute()]
@@ -2536,7 +2535,7 @@ namespace databrowseDataContract {
 		}
 
 		/// <summary>
-		/// BrowseFromJobType enum. setFieldValue unboxes it as XmlManagedMsg.BrowseFromJobType.
+		/// BrowseFromJobType enum. setFieldValue unboxes it as BrowseFromJobType.
 		/// </summary>
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		[System.Runtime.Serialization.DataMemberAttribute()]
@@ -3221,7 +3220,7 @@ namespace databrowseDataContract {
 					else
 					if ( fieldId == 6009571 ) {this.onePassStubQuery = (bool) fieldValue;}
 					else
-					if ( fieldId == 10948451 ) {this.includeVersions = (XmlManagedMsg.findVersions) fieldValue;}
+					if ( fieldId == 10948451 ) {this.includeVersions = (findVersions) fieldValue;}
 					else
 					if ( fieldId == 2493431 ) {this.includeMetadata = (bool) fieldValue;}
 					else
@@ -3291,7 +3290,7 @@ namespace databrowseDataContract {
 					else
 					if ( fieldId == 6370223 ) {this.pruneFromSource = (bool) fieldValue;}
 					else
-					if ( fieldId == 7818403 ) {this.browseFromJobType = (XmlManagedMsg.BrowseFromJobType) fieldValue;}
+					if ( fieldId == 7818403 ) {this.browseFromJobType = (BrowseFromJobType) fieldValue;}
 					#endregion
 
 					break;
@@ -3306,7 +3305,7 @@ namespace databrowseDataContract {
 					else
 					if ( fieldId == 15635394 ) {this.browseFromLatestJob = (bool) fieldValue;}
 					else
-					if ( fieldId == 10938014 ) {this.threatBrowseType = (XmlManagedMsg.ThreatBrowseType) fieldValue;}
+					if ( fieldId == 10938014 ) {this.threatBrowseType = (ThreatBrowseType) fieldValue;}
 					else
 					if ( fieldId == 1358694 ) {this.allowRegexInPathForEraseByBrowse = (bool) fieldValue;}
 					else
@@ -3341,7 +3340,7 @@ namespace databrowseDataContract {
 					else
 					if ( fieldId == 28065 ) {this.vsVolumeBrowse = (bool) fieldValue;}
 					else
-					if ( fieldId == 12321885 ) {this.nasSynthDirRestore = (XmlManagedMsg.SynthRestoreOptions) fieldValue;}
+					if ( fieldId == 12321885 ) {this.nasSynthDirRestore = (SynthRestoreOptions) fieldValue;}
 					else
 					if ( fieldId == 6183615 ) {this.verifyArchiverQuery = (bool) fieldValue;}
 					else

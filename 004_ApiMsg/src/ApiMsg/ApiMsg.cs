@@ -1088,7 +1088,7 @@ public class CloudStorageAccount : ProcessingInfoBase
         if ( fieldId == 6472866 ) { return new Fdef(  "vendorType", PrimitiveType.Class2, 6472866, false, true ); }
         break;
     case 7: 
-        if ( fieldId == 5475247 ) { return new Fdef(  "backupTime", PrimitiveType.Uint, 5475247, false, false ); }
+        if ( fieldId == 5475247 ) { return new Fdef(  "backupTime", PrimitiveType.Long, 5475247, false, false ); }
         if ( fieldId == 3443497 ) { return new Fdef(  "plan", PrimitiveType.Class1, 3443497, false, false ); }
         break;
     case 9: 
@@ -1114,7 +1114,7 @@ public class CloudStorageAccount : ProcessingInfoBase
       fieldList.Add(new Fdef( "backupSize", PrimitiveType.Long,  5445859, false, false ));
       fieldList.Add(new Fdef( "slaStatus", PrimitiveType.Int,  2882362, false, false ));
       fieldList.Add(new Fdef( "vendorDisplayName", PrimitiveType.String,  4471813, false, false ));
-      fieldList.Add(new Fdef( "backupTime", PrimitiveType.Uint,  5475247, false, false ));
+      fieldList.Add(new Fdef( "backupTime", PrimitiveType.Long,  5475247, false, false ));
       fieldList.Add(new Fdef( "status", PrimitiveType.Int,  13488114, false, false ));
       fieldList.Add(new Fdef( "instance", PrimitiveType.Class1,  1479829, false, false ));
       fieldList.Add(new Fdef( "plan", PrimitiveType.Class1,  3443497, false, false ));

@@ -1,13 +1,9 @@
 using System;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using XmlManagedMsg.Helpers;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using CvEntitiesMsg;
-using CvResEntitiesMsg;
-using CvAppMessage;
-using CvInstallMsg;
 namespace ApiMsg
 {
     /// <summary>

@@ -1,4 +1,3 @@
-using CVXml;
 
 namespace ApiMsg
 {

@@ -4,8 +4,6 @@ namespace ApiMsg
 
     using AppMsg;
     using CvEntitiesMsg;
-    using CVUtils;
-    using JobManagementMsg;
     using System;
     using System.Collections.Generic;
     using System.Runtime.CompilerServices;

@@ -5,8 +5,6 @@ namespace ApiMsg
     using AppMsg;
     using CommonMsg;
     using CvEntitiesMsg;
-    using CVUtils;
-    using JobManagementMsg;
     using System;
     using System.Collections.Generic;
     using System.Runtime.CompilerServices;
@@ -747,7 +745,7 @@ namespace ApiMsg
                     {
                         // This descriptor records INT for the Int64 jobId property, but
                         // setFieldValue still needs a boxed Int64.
-                        return new Fdef("jobId",XmlManagedMsg.PrimitiveType.INT,633272,false,false);
+                        return new Fdef("jobId",XmlManagedMsg.PrimitiveType.INT64,633272,false,false);
                     }
                     if(fieldId == 3827232)
                     {
@@ -793,7 +791,7 @@ namespace ApiMsg
             // Base-class fields come first. Then come the members written as XML attributes, then
             // the list and the nested messages. This order differs from declaration order.
             List<Fdef> ret_fields = base.getAllFields();
-            ret_fields.Add(new Fdef("jobId",XmlManagedMsg.PrimitiveType.INT,633272,false,false));
+            ret_fields.Add(new Fdef("jobId",XmlManagedMsg.PrimitiveType.INT64,633272,false,false));
             ret_fields.Add(new Fdef("powerOnVmAfterRestore",XmlManagedMsg.PrimitiveType.BOOL,8333389,false,false));
             ret_fields.Add(new Fdef("copyPrecedence",XmlManagedMsg.PrimitiveType.UINT,12336991,false,false));
             ret_fields.Add(new Fdef("inPlaceRestore",XmlManagedMsg.PrimitiveType.BOOL,556364,false,false));

@@ -45,7 +45,7 @@ namespace EvveTix {
         /// <summary>
         /// Starts null. getFieldValue returns a fresh instance and false while it stays null.
         /// </summary>
-        private EvveTix.DorreTo.GallaTo logTimeRangeField;
+        private CvEntitiesMsg.GallaTo logTimeRangeField;
         
         private string likeExpField = "";
         
@@ -251,7 +251,7 @@ namespace EvveTix {
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [LocaleMsg(messageId = 1744830693)]
         [ProtoMember(9017228)]
-        public EvveTix.DorreTo.GallaTo logTimeRange {
+        public CvEntitiesMsg.GallaTo logTimeRange {
             get {
                 return this.logTimeRangeField;
             }
@@ -897,11 +897,11 @@ namespace EvveTix {
                     case 8: {
                             if (fieldId == 9017228) {
                                 // Same rule as for the list. A null logTimeRange comes back as a
-                                // new DorreTo.GallaTo with a false result, so callers never see
+                                // new CvEntitiesMsg.GallaTo with a false result, so callers never see
                                 // null for this field. That instance is not stored here, and
                                 // filling it in has no effect on this object.
                                 if (logTimeRange == null) {
-                                    fieldValue = new DorreTo.GallaTo();
+                                    fieldValue = new CvEntitiesMsg.GallaTo();
                                     return false;
                                 }
                                 fieldValue = logTimeRange;
@@ -948,7 +948,7 @@ namespace EvveTix {
             /// so the boxed type must match exactly. A boxed int passed for a uint field such as
             /// olderThanDays, or for a long field such as endLSN, throws InvalidCastException. Null
             /// passed for any bool, uint or long field throws NullReferenceException. The string,
-            /// list and DorreTo.GallaTo fields accept null.
+            /// list and CvEntitiesMsg.GallaTo fields accept null.
             /// </summary>
             public override void setFieldValue(int fieldId, Object fieldValue) {
                 switch (fieldId % 10) {
@@ -1067,7 +1067,7 @@ namespace EvveTix {
                             if (fieldId == 9017228) {
                                 // Stores the instance itself, not a copy. Null is accepted here,
                                 // but getFieldValue then reports the field as unset.
-                                logTimeRange = (DorreTo.GallaTo)fieldValue;
+                                logTimeRange = (CvEntitiesMsg.GallaTo)fieldValue;
                                 return;
                             }
                             if (fieldId == 10888448) {
@@ -1315,7 +1315,7 @@ namespace EvveTix {
                             }
                         case 8: {
                                 if (fieldId == 9017228) {
-                                    // PMessage marks the nested DorreTo.GallaTo value. This is
+                                    // PMessage marks the nested CvEntitiesMsg.GallaTo value. This is
                                     // the only field whose getFieldValue may return a fresh
                                     // instance of a message type.
                                     return new Fdef("logTimeRange", PrimitiveType.PMessage, 9017228, false, false);

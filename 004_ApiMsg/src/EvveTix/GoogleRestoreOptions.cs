@@ -5,6 +5,7 @@ namespace EvveTix
 	using System.Xml.Schema;
 	using XmlManagedMsg;
 	using System.Collections.Generic;
+	using databrowseMsg = databrowseDataContract;
 	
 	
 	/// <summary>

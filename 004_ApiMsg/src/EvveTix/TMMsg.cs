@@ -6,7 +6,6 @@ namespace EvveTix
 	using System.IO;
 
 	using XmlManagedMsg;
-	using Base;
 
  
  

@@ -7,7 +7,6 @@ namespace EvveTix
     using XmlManagedMsg;
     using CvEntitiesMsg;
     using CommonMsg;
-    using LaunchSmartMsg;
     using EvveTix;
 
     /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using IdaMsg;
 using XmlManagedMsg;
 
 namespace JobManagerMsg

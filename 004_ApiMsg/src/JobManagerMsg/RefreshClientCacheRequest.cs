@@ -1,4 +1,3 @@
-using ProcessingNodeMsg;
 using XmlManagedMsg;
 using System;
 using System.Collections.Generic;

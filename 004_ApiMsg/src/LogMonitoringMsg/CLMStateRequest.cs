@@ -5,7 +5,6 @@ using System.Xml.Schema;
 using System.Security;
 
 using XmlManagedMsg;
-using XmlManagedMsg.Apps;
 
 namespace LogMonitoringMsg{
 [Serializable()]

@@ -3,7 +3,6 @@ namespace ReportPlusMsg
 	using System.Xml;
 	using System.Xml.Serialization;
 
-	using Base;
 	using XmlManagedMsg;
 
  

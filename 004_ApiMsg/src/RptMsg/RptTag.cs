@@ -3,9 +3,7 @@ namespace RptMsg
 	using System.Xml;
 	using System.Xml.Serialization;
 
-	using Base;
 	using XmlManagedMsg;
-	using IndexMsgs;
  
  
 

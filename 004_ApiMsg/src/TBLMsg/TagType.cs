@@ -3,7 +3,6 @@ namespace TBLMsg
 	using System.Xml.Serialization;
 
 	using XmlManagedMsg;
-	using Base;
 
 	#region Enumerations
 	/// <summary>

@@ -324,6 +324,9 @@ namespace XmlManagedMsg
             {
                 namespaceEndIndex = classDef.Namespace.LastIndexOf("Msg", StringComparison.InvariantCultureIgnoreCase);
             }
+            // A namespace with neither suffix (e.g. WellaZo) keeps its whole name.
+            if (namespaceEndIndex == -1)
+                namespaceEndIndex = classDef.Namespace.Length;
 
             String name = classDef.Namespace.Substring(classDef.Namespace.LastIndexOf('.')+1, namespaceEndIndex);
             xmlwriter.WriteStartElement(name + "_" + classDef.ClassName);

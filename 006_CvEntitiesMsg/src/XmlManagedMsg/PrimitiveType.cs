@@ -518,5 +518,10 @@ namespace XmlManagedMsg
         XOBJ = class_,
         XSDSTRING = string_,
         XSTRING = string_,
+        @bool = boolean_,
+        @int = int_,
+        @long = longlong_,
+        @object = class_,
+        @string = string_,
     }
 }

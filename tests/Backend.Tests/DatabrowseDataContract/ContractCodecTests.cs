@@ -61,9 +61,10 @@ namespace Backend.Tests.DatabrowseDataContract
         {
             string xml = XMLEncoder.encode(new BrowseRequest { authToken = "t" });
             Assert.StartsWith("<databrowse_BrowseRequest", xml);
-            var byRoot = Assert.IsType<BrowseRequest>(XMLDecoder.Unserialize(xml, "", "", "DataContract"));
+            // No assembly given: Initializer.namespaceAssemblyMap must name CVIMWSDataContractStandard.
+            var byRoot = Assert.IsType<BrowseRequest>(CVXMLDecoder.UnserializeObject(xml, null, "", "", "DataContract"));
             Assert.Equal("t", byRoot.authToken);
-            Assert.IsType<WorkflowDefinition>(XMLDecoder.Unserialize("<Workflow_WorkflowDefinition />", "", "", "DataContract"));
+            Assert.IsType<WorkflowDefinition>(CVXMLDecoder.UnserializeObject("<Workflow_WorkflowDefinition />", null, "", "", "DataContract"));
         }
 
         [Fact]

@@ -1,0 +1,2 @@
+// The contracts name the CvEntitiesMsg entity classes (CVXmlManagedMsg) as CvEntitiesDataContract.
+global using CvEntitiesDataContract = CvEntitiesMsg;

@@ -1,0 +1,58 @@
+using System.Collections.Generic;
+using XmlManagedMsg;
+using Xunit;
+
+namespace Backend.Tests.ApiMsg
+{
+    /// <summary>
+    /// One message of each 004 namespace, built with scalar fields, enums, nested messages and lists.
+    /// Each codec must hand back a message that encodes to the same XML as the one sent.
+    /// </summary>
+    public class ApiMsgCodecTests
+    {
+        public static IEnumerable<object[]> Messages()
+        {
+            yield return new object[] { new global::ApiMsg.CommcellEntityListReq { offset = 5, limit = 20, hardRefresh = true, colFilter = new global::ApiMsg.CommcellEntityColumnFilter() }, "limit=\"20\"" };
+            yield return new object[] { new global::JobManagerMsg.JobSummary { jobId = 42, status = "Running", sizeOfApplication = 5000000L, opType = global::JobManagerMsg.EJobType.ONLINE,
+                jobSubmitErrorCode = global::JobManagerMsg.JMJobSubmitError.NORESPONSE, dataSource = new global::CvEntitiesMsg.DataSourceEntity() }, "opType=\"2\"" };
+            yield return new object[] { new global::EvveTix.CommonOption { jobDescription = "nightly", finalSweepMAClientId = 3, fileOperation = global::EvveTix.FileOperation.CHANGE_ACL,
+                shareInfo = new global::CvEntitiesMsg.ShareFolderEntity { newName = "share1" }, aclCriteria = new List<global::EvveTix.ACLCriteria> { new global::EvveTix.ACLCriteria(), new global::EvveTix.ACLCriteria() } }, "fileOperation=\"16\"" };
+            yield return new object[] { new global::ReportPlusMsg.CustomReport { guid = "g-1", reportVersion = 7, type = global::ReportPlusMsg.ReportType.STANDARD, uiTags = new List<string> { "a", "b" } }, "g-1" };
+            yield return new object[] { new global::BlockReplicationMsg.BLRVMBootJobOps { bootRequests = new List<global::BlockReplicationMsg.BLRVMOpReq> { new global::BlockReplicationMsg.BLRVMOpReq() } }, "bootRequests" };
+            yield return new object[] { new global::LogMonitoringMsg.CLMStateRequest { requestType = (global::LogMonitoringMsg.CLMRequestType)2 }, "requestType" };
+        }
+
+        private static CSMessageBase Fresh(CSMessageBase msg)
+        {
+            return (CSMessageBase)System.Activator.CreateInstance(msg.GetType());
+        }
+
+        [Theory]
+        [MemberData(nameof(Messages))]
+        public void Xml_Json_Binary_RoundTrip(CSMessageBase msg, string mark)
+        {
+            string xml = XMLEncoder.encode(msg);
+            Assert.Contains(mark, xml);
+
+            var fromXml = XMLDecoder.ReadXml(xml, Fresh(msg));
+            Assert.Equal(xml, XMLEncoder.encode(fromXml));
+
+            var fromJson = JsonDecoder.ReadJson(JsonEncoder.encode(msg), Fresh(msg));
+            Assert.Equal(xml, XMLEncoder.encode(fromJson));
+
+            var fromBinary = new CVBinaryDecoder().UnserializeObject(new CVBinaryEncoder().SerializeObject(msg), Fresh(msg));
+            Assert.Equal(xml, XMLEncoder.encode(fromBinary));
+        }
+
+        [Fact]
+        public void Xml_DecodesByRootElement_FromThisAssembly()
+        {
+            var sent = new global::JobManagerMsg.JobInfo { jobID = 9, jobPendingReason = "queued", storagePolicy = new global::CvEntitiesMsg.StoragePolicyEntity() };
+            var back = Assert.IsType<global::JobManagerMsg.JobInfo>(XMLDecoder.ReadXml(XMLEncoder.encode(sent), null));
+            Assert.Equal(9, back.jobID);
+            Assert.Equal("queued", back.jobPendingReason);
+            Assert.NotNull(back.storagePolicy);
+            Assert.IsType<global::ApiMsg.CommcellEntityListReq>(XMLDecoder.ReadXml("<Api_CommcellEntityListReq offset=\"1\" />", null));
+        }
+    }
+}
