@@ -33,7 +33,7 @@ namespace Backend.Tests.PrilaRel
             string msg = "";
             client.disconnect(ref msg);
             hub.Stop();
-            //File.Delete(LogPath);
+            File.Delete(LogPath);
         }
 
         string LogPath { get { return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, appName + ".log"); } }
@@ -116,7 +116,7 @@ namespace Backend.Tests.PrilaRel
         {
             string msg = "";
             Assert.Equal(0, Connect("http://metrics.hub.example/", "metricsUser", "secret", hub.Url, ref msg));
-            Assert.True(hub.Requests.Count > 0);
+            Assert.True(hub.Requests.Length > 0);
             Assert.All(hub.Requests, r => Assert.True(r.ViaGateway));
             Assert.StartsWith("http://metrics.hub.example/signalr/negotiate", hub.Requests[0].RawUrl);
         }
@@ -125,12 +125,12 @@ namespace Backend.Tests.PrilaRel
         public void OnReceive_HandsRequestsToTheHandler_AndKeepsStatusMessages()
         {
             var received = new List<string>();
+            int receivedSize = 0;
             var got = new ManualResetEventSlim();
             string msg = "";
             Assert.True(client.setOnReceiveFunctionHandler((data, size) =>
             {
-                Assert.Equal(data.Length, size);
-                lock (received) received.Add(data);
+                lock (received) { received.Add(data); receivedSize = size; }
                 got.Set();
                 return 0;
             }, ref msg));
@@ -144,6 +144,7 @@ namespace Backend.Tests.PrilaRel
 
             Assert.True(got.Wait(10000));
             lock (received) Assert.Equal(new[] { request }, received);
+            Assert.Equal(request.Length, receivedSize);
         }
 
         [Fact]
@@ -155,7 +156,7 @@ namespace Backend.Tests.PrilaRel
             var req = new MetricServiceRequest { reqType = MetricServiceMsgType.api_receive_authentication_response };
             Assert.True(client.callFunctionOnServer("UploadMetrics", req, ref err), err);
             Assert.True(client.Send("hello hub", ref err), err);
-            Assert.True(hub.WaitFor(() => hub.Calls.Count == 2, 10000));
+            Assert.True(hub.WaitFor(() => hub.Calls.Length == 2, 10000));
 
             HubCall call = hub.Calls.Single(c => c.Method == "UploadMetrics");
             Assert.Equal(HubName, call.Hub);
