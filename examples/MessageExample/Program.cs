@@ -2,9 +2,9 @@ using System;
 using System.IO;
 using XmlManagedMsg;
 
-// Reads a message XML file, decodes it by its root element (e.g. CvEntities_UserEntity, or a contract's
-// databrowse_BrowseRequest) and prints
-// it back as XML, as JSON, and after a binary encode/decode round trip.
+// Reads a message XML file, decodes it by its root element (e.g. CvEntities_UserEntity, or a
+// contract's databrowse_BrowseRequest) and prints it back as XML, as JSON, and after a binary
+// encode/decode round trip.
 class Program
 {
     static int Main(string[] args)
