@@ -72,6 +72,25 @@ namespace Backend.Tests.CvEntitiesMsg
         }
 
         [Fact]
+        public void GenericEntity_JoinedPiecesRoundTripThroughXmlAndBinary()
+        {
+            var sent = new GenericEntity { legalholdId = -3, roleId = 4000000000u, opId = 12, planType = 5, planName = "gold", removePackage = true };
+            var fromXml = new GenericEntity();
+            XMLDecoder.ReadXml(XMLEncoder.encode(sent), fromXml);
+            var fromBinary = new GenericEntity();
+            new CVBinaryDecoder().UnserializeObject(new CVBinaryEncoder().SerializeObject(sent), fromBinary);
+            foreach (var back in new[] { fromXml, fromBinary })
+            {
+                Assert.Equal(-3, back.legalholdId);
+                Assert.Equal(4000000000u, back.roleId);
+                Assert.Equal(12UL, back.opId);
+                Assert.Equal(5L, back.planType);
+                Assert.Equal("gold", back.planName);
+                Assert.True(back.removePackage);
+            }
+        }
+
+        [Fact]
         public void Json_EncodesDecodesAndDropsPasswordsForLogging()
         {
             string json = JsonEncoder.encode(User());

@@ -1,4 +1,4 @@
-namespace ZalviMex
+namespace CvEntitiesMsg
 { 
     using XmlManagedMsg;
     using System.Xml.Serialization;
@@ -6,7 +6,7 @@ namespace ZalviMex
 
 
     /// <summary>A entitites like plan, user, etc.</summary>
-    public partial class GenericEntity : CSMessageBase
+    public partial class GenericEntity : ProcessingInfoBase
     {
         public GenericEntity(){}
 
@@ -19,7 +19,7 @@ namespace ZalviMex
         public override List<Fdef> getAllFields() {
         // Entries go in source order. No sorting or lookup by tag happens here, so nothing in this
         // method stops a reused name or tag.
-        List<Fdef> list = new List<Fdef>();
+        List<Fdef> list = base.getAllFields();
 
             // Every entry passes two trailing booleans. Most pass false for both. Only the entries
             // whose kind is EnumType or ClobjectType set either flag to true.
@@ -140,14 +140,14 @@ namespace ZalviMex
             list.Add(new Fdef("commCellNumber",PrimitiveType.UintType,    11430775,    false , false           ));
             // alertId is a LongType, while most ids here are UintType. Giving it the same kind as
             // its neighbours would change how it is encoded.
-            list.Add(new Fdef("alertId",PrimitiveType.LongType,    5024663,     false , false           ));
+            list.Add(new Fdef("alertId",PrimitiveType.ulong_,    5024663,     false , false           ));
             list.Add(new Fdef("storagePoolId",PrimitiveType.UintType,    6893746,     false , false           ));
             list.Add(new Fdef("appName",PrimitiveType.StringType,    11169868,    false , false           ));
             // roleId uses IntType, not UintType. The same applies to arrayId, permissionId,
             // criteriaId, workflowId and categoryId, so signed values are kept for these fields.
-            list.Add(new Fdef("roleId",PrimitiveType.IntType,    14107697,    false , false           ));
+            list.Add(new Fdef("roleId",PrimitiveType.uint_,    14107697,    false , false           ));
             // opId and policyId are LongType, unlike most other ids in this table.
-            list.Add(new Fdef("opId",PrimitiveType.LongType,    3416796,     false , false           ));
+            list.Add(new Fdef("opId",PrimitiveType.ulong_,    3416796,     false , false           ));
             list.Add(new Fdef("entityId",PrimitiveType.UintType,    11829342,    false , false           ));
             list.Add(new Fdef("userName",PrimitiveType.PstringType,    1768694,     false , false           ));
             list.Add(new Fdef("tagName",PrimitiveType.StringType,    11096389,    false , false           ));
@@ -200,22 +200,22 @@ namespace ZalviMex
             list.Add(new Fdef("scratchPoolName",PrimitiveType.PstringType,    8754657,     false ,false));
             list.Add(new Fdef("allCopies",PrimitiveType.BoolType,    11755476,    false ,false));
             list.Add(new Fdef("sourceDestinationName",PrimitiveType.PstringType,    7746078,     false ,false));
-            list.Add(new Fdef("arrayId",PrimitiveType.IntType,    3754324,     false ,false));
+            list.Add(new Fdef("arrayId",PrimitiveType.uint_,    3754324,     false ,false));
             list.Add(new Fdef("contentIndexingClusterName",PrimitiveType.StringType,    1235580,     false ,false));
             list.Add(new Fdef("dataSourceName",PrimitiveType.StringType,    16683152,    false ,false));
             list.Add(new Fdef("ReleaseString",PrimitiveType.StringType,    11027160,    false ,false));
             list.Add(new Fdef("calendarId",PrimitiveType.UintType,    9252089,     false ,false));
             // policyId is a LongType, while the related ids, such as storagePolicyId and
             // schedulePolicyId, are UintType.
-            list.Add(new Fdef("policyId",PrimitiveType.LongType,    10037741,    false ,false));
+            list.Add(new Fdef("policyId",PrimitiveType.ulong_,    10037741,    false ,false));
             list.Add(new Fdef("dataSourceGuid",PrimitiveType.StringType,    16493710,    false ,false));
             list.Add(new Fdef("backupDestinationId",PrimitiveType.UintType,    6104871,     false ,false));
             list.Add(new Fdef("clientGUID",PrimitiveType.StringType,    11510996,    false ,false));
             list.Add(new Fdef("seaSearchViewId",PrimitiveType.UintType,    2864215,     false ,false));
             list.Add(new Fdef("subclientName",PrimitiveType.StringType,    4977462,     false ,false));
             list.Add(new Fdef("LicenseName",PrimitiveType.StringType,    3215948,     false ,false));
-            list.Add(new Fdef("permissionId",PrimitiveType.IntType,    13342538,    false ,false));
-            list.Add(new Fdef("criteriaId",PrimitiveType.IntType,    6261978,     false ,false));
+            list.Add(new Fdef("permissionId",PrimitiveType.uint_,    13342538,    false ,false));
+            list.Add(new Fdef("criteriaId",PrimitiveType.uint_,    6261978,     false ,false));
             list.Add(new Fdef("commCellPolicyName",PrimitiveType.StringType,    9335819,     false ,false));
             list.Add(new Fdef("trackingPolicyName",PrimitiveType.PstringType,    7531764,     false ,false));
             list.Add(new Fdef("arrayName",PrimitiveType.StringType,    953476,      false ,false));
@@ -238,7 +238,7 @@ namespace ZalviMex
             list.Add(new Fdef("backupsetName",PrimitiveType.StringType,    11769355,    false ,false));
             list.Add(new Fdef("connectorName",PrimitiveType.StringType,    12711032,    false ,false));
             list.Add(new Fdef("activeDirectoryName",PrimitiveType.StringType,    9361714,     false ,false));
-            list.Add(new Fdef("workflowId",PrimitiveType.IntType,    8711482,     false ,false));
+            list.Add(new Fdef("workflowId",PrimitiveType.uint_,    8711482,     false ,false));
             list.Add(new Fdef("downloadSetName",PrimitiveType.StringType,    14307429,    false ,false));
             list.Add(new Fdef("compliancePolicyId",PrimitiveType.UintType,    15266600,    false ,false));
             list.Add(new Fdef("agentId",PrimitiveType.UintType,    12754688,    false ,false));
@@ -256,7 +256,7 @@ namespace ZalviMex
             list.Add(new Fdef("resourcePoolName",PrimitiveType.StringType,    1594101,     false ,false));
             list.Add(new Fdef("legalHoldName",PrimitiveType.StringType,    2976195,     false ,false));
             list.Add(new Fdef("seaDataSourceName",PrimitiveType.StringType,    4448959,     false ,false));
-            list.Add(new Fdef("categoryId",PrimitiveType.IntType,    4685497,     false ,false));
+            list.Add(new Fdef("categoryId",PrimitiveType.uint_,    4685497,     false ,false));
             // From here on, every entry is a ClobjectType, meaning an embedded object rather than
             // a single value. These entries come last in the table.
             list.Add(new Fdef("timeZone",PrimitiveType.ClobjectType,    3193881,     false ,false));
