@@ -18,8 +18,10 @@ namespace Backend.Tests
             };
             using (var p = Process.Start(psi))
             {
-                output = p.StandardOutput.ReadToEnd() + p.StandardError.ReadToEnd();
+                var stdout = p.StandardOutput.ReadToEndAsync();
+                var stderr = p.StandardError.ReadToEndAsync();
                 if (!p.WaitForExit(120000)) { p.Kill(); throw new TimeoutException(exe); }
+                output = stdout.Result + stderr.Result;
                 return p.ExitCode;
             }
         }

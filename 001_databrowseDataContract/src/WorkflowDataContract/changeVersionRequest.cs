@@ -37,7 +37,7 @@ namespace WorkflowDataContract
       }
       set
       {
-        // The field is a signed 64-bit value, while the engine metadata describes it as ULONG.
+        // The field is a signed 64-bit value.
         this.jobIdField = value;
         this.jobIdFieldSpecified = true;
       }
@@ -82,8 +82,7 @@ namespace WorkflowDataContract
         }
     }
     /// <summary>
-    /// The cast unboxes to long exactly. A boxed ulong or int throws InvalidCastException even
-    /// though the metadata says ULONG.
+    /// The cast unboxes to long exactly. A boxed ulong or int throws InvalidCastException.
     /// </summary>
     public override void setFieldValue(int fieldId, object fieldValue)
     { 

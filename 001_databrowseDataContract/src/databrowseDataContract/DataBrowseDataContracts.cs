@@ -427,7 +427,7 @@ namespace databrowseDataContract
     /// <summary>
     /// Describes one field by id and returns null for any id this class does not define. In these
     /// calls the fourth argument is true only for the list members and the fifth only for the
-    /// enum-typed members reported as PrimitiveType.Object.
+    /// enum-typed members.
     /// </summary>
     public override Fdef getFieldDef(int fieldId)
     {

@@ -18,8 +18,7 @@ public class ExMiningRestoreReq : CSMessageBase
     }
 #region Fields
         /// <summary>
-        /// pstSizeLimit is unsigned, but the field definitions describe it as PrimitiveType.INT.
-        /// Values above int.MaxValue may not survive a consumer that reads it as a signed int.
+        /// pstSizeLimit is unsigned, and the field definitions describe it as uint_.
         /// </summary>
         private uint pstSizeLimitField;
         

@@ -205,8 +205,7 @@ namespace databrowseDataContract
         }
 
         /// <summary>
-        /// This is unsigned, so setFieldValue needs a boxed uint exactly. The framework describes
-        /// it as INT in getFieldDef.
+        /// This is unsigned, so setFieldValue needs a boxed uint exactly.
         /// </summary>
         [XmlAttribute]
         [DataMember]
@@ -750,8 +749,8 @@ namespace databrowseDataContract
 
         /// <summary>
         /// Gives the framework's type description for one field. The fourth argument is true only
-        /// for the two list fields. Note that pageSize is described as INT and idxAppType as CHAR,
-        /// although the properties are uint and int. Any change to these must keep getAllFields in
+        /// for the two list fields. Note that idxAppType is described as CHAR, although the
+        /// property is an int. Any change to these must keep getAllFields in
         /// step.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {

@@ -37,7 +37,6 @@ namespace databrowseDataContract {
             }
         }
         /// <summary>
-        /// Declared as long here but described as UInt64 in getFieldDef and getAllFields;
         /// setFieldValue unboxes a long, so values must be supplied boxed as long.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]

@@ -71,8 +71,7 @@ namespace databrowseDataContract
             set { }
         }
         /// <summary>
-        /// fileSize is a signed long while the descriptor types it as UInt64; setFieldValue needs a
-        /// boxed long, not ulong.
+        /// fileSize is a signed long; setFieldValue needs a boxed long, not ulong.
         /// </summary>
         [XmlAttribute()]
         [DataMember()]

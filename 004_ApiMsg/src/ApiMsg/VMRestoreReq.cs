@@ -743,8 +743,7 @@ namespace ApiMsg
                     }
                     if(fieldId == 633272)
                     {
-                        // This descriptor records INT for the Int64 jobId property, but
-                        // setFieldValue still needs a boxed Int64.
+                        // setFieldValue needs a boxed Int64 for jobId.
                         return new Fdef("jobId",XmlManagedMsg.PrimitiveType.INT64,633272,false,false);
                     }
                     if(fieldId == 3827232)

@@ -27,8 +27,8 @@ namespace XmlManagedMsg
     }
 
     /// <summary>
-    /// Pull reader over JSON text for the decoders. Names are tokens of their own; commas and
-    /// colons are checked and skipped. Malformed text throws FormatException.
+    /// Pull reader over JSON text for the decoders. Names are tokens of their own; commas are
+    /// skipped and colons checked. Malformed text throws FormatException.
     /// </summary>
     public class JsonReader
     {

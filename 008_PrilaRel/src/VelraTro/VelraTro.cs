@@ -19,24 +19,4 @@ namespace VelraTro
 		api_receive_authentication_response,
 		api_receive_authentication_result
 	}
-
-	/// <summary>
-	/// Registry of the VelraTro message classes by class id. XmlManagedMsg.Initializer finds it as
-	/// "VelraTro.hashClass" in an assembly it lists; CVMetricsClient decodes into a target it builds
-	/// itself, so the XML path does not need it.
-	/// </summary>
-	public class hashClass : ProcessingInfoBase
-	{
-		public System.Collections.Generic.Dictionary<int, XmlManagedMsg.Cdef> classHash = new System.Collections.Generic.Dictionary<int, XmlManagedMsg.Cdef>();
-
-		public hashClass()
-		{
-			this.classHash.Add(2020081674, new XmlManagedMsg.Cdef("MetricServiceRequest", "VelraTro", 2020081674));
-		}
-
-		public override System.Collections.Generic.Dictionary<int, XmlManagedMsg.Cdef> getHashClass()
-		{
-			return this.classHash;
-		}
-	}
 }

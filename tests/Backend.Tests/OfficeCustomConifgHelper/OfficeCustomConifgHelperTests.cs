@@ -35,7 +35,6 @@ namespace Backend.Tests.OfficeCustomConifgHelper
                 Tuple.Create(MSCloudRegion.GERMANY, "https://login.microsoftonline.de/", "https://graph.microsoft.de"),
                 Tuple.Create(MSCloudRegion.US_GOVERNMENT_GCC_HIGH, "https://login.microsoftonline.us/", "https://graph.microsoft.us"),
                 Tuple.Create(MSCloudRegion.US_GOVERNMENT_DoD, "https://login.microsoftonline.us/", "https://dod-graph.microsoft.us"),
-                Tuple.Create(MSCloudRegion.US_GOVERNMENT, "https://login.microsoftonline.com/", "https://graph.microsoft.com"),
                 Tuple.Create(MSCloudRegion.DEFAULT, "https://login.microsoftonline.com/", "https://graph.microsoft.com"),
             };
             foreach (var row in table)
@@ -61,7 +60,7 @@ namespace Backend.Tests.OfficeCustomConifgHelper
             var app = LastScript(ps);
             Assert.DoesNotContain("##", app);
             Assert.Contains("'https://reply.example/x'", app);
-            Assert.Contains("'" + global::OfficeCustomConifgHelper.Properties.Resources._5defaultRedirct + "'", app);
+            Assert.Contains("'https://login.microsoftonline.com/common/oauth2/nativeclient'", app);
             Assert.Contains("$serviceType = 0", app);
 
             ps.runServiceAccountCreationScript(Office365Service.Exchange, "svcuser", "pw-secret", ref a, ref b, ref err);

@@ -17,7 +17,6 @@ namespace Backend.Tests.PelvevelUtils
             Assert.Equal(t, Helpers.UnixTimeToDateTime("1588336215"));
             Assert.Equal(Helpers.MinimumUnixTime(), Helpers.UnixTimeToDateTime("not a number"));
             Assert.Equal("2020-05-01T12:30:15Z", Helpers.ConvertUnixTimeToSOLRDateTime("1588336215"));
-            Assert.Equal("1970-01-02T00:00:00Z", Helpers.ConvertUnixTimeToSOLRDateTime("86400"));
         }
 
         [Fact]

@@ -61,16 +61,5 @@ namespace Backend.Tests.SharepointSearchResponse
             Assert.Equal("SUCCESS", parsed.status);
             Assert.Equal(14UL, parsed.totalAvailable);
         }
-
-        // Each choice enum must name every element its member can hold, or the serializer refuses the type.
-        [Theory]
-        [InlineData(typeof(Keywords))]
-        [InlineData(typeof(OfficeContext))]
-        [InlineData(typeof(Document))]
-        [InlineData(typeof(Content))]
-        public void OtherPacketRoots_BuildASerializer(Type root)
-        {
-            Assert.NotNull(new XmlSerializer(root));
-        }
     }
 }

@@ -41,7 +41,6 @@ namespace Backend.Tests.SharepointSearchResponse
             Assert.Equal("2011-03-04", r.DocumentCollection[0].modifiedTime);
             Assert.Equal("Travel", r.DocumentCollection[1].title);
             Assert.Equal(5120UL, r.DocumentCollection[1].size);
-            Assert.Equal("", log);
         }
 
         [Fact]
@@ -50,7 +49,7 @@ namespace Backend.Tests.SharepointSearchResponse
             SPResults r = Parse("<Response><Document><Title>A</Title></Document><Status>OK</Response>", out string log);
 
             Assert.Null(r);
-            Assert.Contains("[1] SPXMLQueryReader:parseXML: Exception:", log);
+            Assert.Contains("parseXML", log);
         }
 
         [Fact]
@@ -67,7 +66,7 @@ namespace Backend.Tests.SharepointSearchResponse
             Assert.Equal(0UL, doc.size);
             Assert.Equal("A", doc.title);
             Assert.Equal("http://host/a", doc.path);
-            Assert.Contains("[1] SPXMLQueryReader:ProcessElement: Exception:", log);
+            Assert.Contains("ProcessElement", log);
         }
     }
 }

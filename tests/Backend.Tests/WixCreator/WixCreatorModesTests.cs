@@ -55,9 +55,9 @@ namespace Backend.Tests.WixCreator
             using (var p = Process.Start(psi))
             {
                 var err = p.StandardError.ReadToEndAsync();
-                string output = p.StandardOutput.ReadToEnd();
-                p.WaitForExit();
-                return (p.ExitCode, output + err.Result);
+                var output = p.StandardOutput.ReadToEndAsync();
+                if (!p.WaitForExit(300000)) { p.Kill(); throw new TimeoutException(string.Join(" ", args)); }
+                return (p.ExitCode, output.Result + err.Result);
             }
         }
 
