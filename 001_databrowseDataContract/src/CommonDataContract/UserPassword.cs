@@ -1,4 +1,4 @@
-// Account type WeldaBex names in CommonDataContract; written from its callers.
+// Types WeldaBex (and 004, as CommonMsg) name in CommonDataContract; written from their callers.
 namespace CommonDataContract
 {
     [System.SerializableAttribute()]
@@ -10,5 +10,11 @@ namespace CommonDataContract
         {
             return new XmlManagedMsg.Cdef("UserPassword", "CommonDataContract", 9397158);
         }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute()]
+    public enum SalesforceRestoreParentType
+    {
+        UpdateAllSchemaNameEmail = 0,
     }
 }

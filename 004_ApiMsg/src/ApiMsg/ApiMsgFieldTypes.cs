@@ -96,17 +96,6 @@ namespace ApiMsg
         }
     }
 
-    [System.SerializableAttribute()]
-    [XmlManagedMsg.ProtoContract()]
-    [XmlManagedMsg.ProtoClass(1995619879)]
-    [System.Xml.Serialization.XmlRootAttribute("Api_GenericResp", Namespace="", IsNullable=false)]
-    public class GenericResp : ProcessingInfoBase
-    {
-        public override XmlManagedMsg.Cdef getClassDef()
-        {
-            return new XmlManagedMsg.Cdef("GenericResp", "ApiMsg", 1995619879);
-        }
-    }
 
     [System.SerializableAttribute()]
     [XmlManagedMsg.ProtoContract()]

@@ -2,7 +2,7 @@ namespace ApiMsg
 {
     #region
 
-    using AppMsg;
+    using AppDataContract;
     using CvEntitiesMsg;
     using System;
     using System.Collections.Generic;

@@ -2,8 +2,8 @@ namespace ApiMsg
 {
     #region
 
-    using AppMsg;
-    using CommonMsg;
+    using AppDataContract;
+    using CommonDataContract;
     using CvEntitiesMsg;
     using System;
     using System.Collections.Generic;

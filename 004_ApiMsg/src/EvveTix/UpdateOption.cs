@@ -6,7 +6,7 @@ namespace EvveTix
     using System.Xml.Serialization;
     using XmlManagedMsg;
     using CvEntitiesMsg;
-    using CommonMsg;
+    using CommonDataContract;
     using EvveTix;
 
     /// <summary>

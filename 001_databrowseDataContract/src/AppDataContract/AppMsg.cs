@@ -1,4 +1,5 @@
-namespace AppMsg
+// Types 004 names in AppMsg, the same namespace as AppDataContract; written from their callers.
+namespace AppDataContract
 {
     [System.SerializableAttribute()]
     [XmlManagedMsg.ProtoContract()]
@@ -8,7 +9,7 @@ namespace AppMsg
     {
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("AdvancedPrivacySettings", "AppMsg", 503372585);
+            return new XmlManagedMsg.Cdef("AdvancedPrivacySettings", "AppDataContract", 503372585);
         }
     }
 
@@ -20,21 +21,10 @@ namespace AppMsg
     {
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("AutoRetireDevices", "AppMsg", 515012275);
+            return new XmlManagedMsg.Cdef("AutoRetireDevices", "AppDataContract", 515012275);
         }
     }
 
-    [System.SerializableAttribute()]
-    [XmlManagedMsg.ProtoContract()]
-    [XmlManagedMsg.ProtoClass(518319640)]
-    [System.Xml.Serialization.XmlRootAttribute("App_CommCellVersionInfo", Namespace="", IsNullable=false)]
-    public class CommCellVersionInfo : ProcessingInfoBase
-    {
-        public override XmlManagedMsg.Cdef getClassDef()
-        {
-            return new XmlManagedMsg.Cdef("CommCellVersionInfo", "AppMsg", 518319640);
-        }
-    }
 
     [System.SerializableAttribute()]
     [XmlManagedMsg.ProtoContract()]
@@ -44,7 +34,7 @@ namespace AppMsg
     {
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("DBDMPolicy", "AppMsg", 503904665);
+            return new XmlManagedMsg.Cdef("DBDMPolicy", "AppDataContract", 503904665);
         }
     }
 
@@ -56,7 +46,7 @@ namespace AppMsg
     {
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("EncryptionInfo", "AppMsg", 509033201);
+            return new XmlManagedMsg.Cdef("EncryptionInfo", "AppDataContract", 509033201);
         }
     }
 
@@ -68,7 +58,7 @@ namespace AppMsg
     {
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("GlobalFiltersInfo", "AppMsg", 514611078);
+            return new XmlManagedMsg.Cdef("GlobalFiltersInfo", "AppDataContract", 514611078);
         }
     }
 
@@ -80,7 +70,7 @@ namespace AppMsg
     {
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("IdentityServer", "AppMsg", 509759937);
+            return new XmlManagedMsg.Cdef("IdentityServer", "AppDataContract", 509759937);
         }
     }
 
@@ -92,7 +82,7 @@ namespace AppMsg
     {
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("InstanceInformation", "AppMsg", 513675575);
+            return new XmlManagedMsg.Cdef("InstanceInformation", "AppDataContract", 513675575);
         }
     }
 
@@ -104,7 +94,7 @@ namespace AppMsg
     {
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("ManageInactiveDevices", "AppMsg", 507477421);
+            return new XmlManagedMsg.Cdef("ManageInactiveDevices", "AppDataContract", 507477421);
         }
     }
 
@@ -116,7 +106,7 @@ namespace AppMsg
     {
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("OrgContactInfo", "AppMsg", 504904586);
+            return new XmlManagedMsg.Cdef("OrgContactInfo", "AppDataContract", 504904586);
         }
     }
 
@@ -128,7 +118,7 @@ namespace AppMsg
     {
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("PasskeyInfo", "AppMsg", 512814684);
+            return new XmlManagedMsg.Cdef("PasskeyInfo", "AppDataContract", 512814684);
         }
     }
 
@@ -140,7 +130,7 @@ namespace AppMsg
     {
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("PasskeySettings", "AppMsg", 512343761);
+            return new XmlManagedMsg.Cdef("PasskeySettings", "AppDataContract", 512343761);
         }
     }
 
@@ -152,7 +142,7 @@ namespace AppMsg
     {
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("Privacy", "AppMsg", 511294312);
+            return new XmlManagedMsg.Cdef("Privacy", "AppDataContract", 511294312);
         }
     }
 
@@ -164,21 +154,10 @@ namespace AppMsg
     {
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("RESTAPIQuota", "AppMsg", 506215538);
+            return new XmlManagedMsg.Cdef("RESTAPIQuota", "AppDataContract", 506215538);
         }
     }
 
-    [System.SerializableAttribute()]
-    [XmlManagedMsg.ProtoContract()]
-    [XmlManagedMsg.ProtoClass(506675746)]
-    [System.Xml.Serialization.XmlRootAttribute("App_RelationshipData", Namespace="", IsNullable=false)]
-    public class RelationshipData : ProcessingInfoBase
-    {
-        public override XmlManagedMsg.Cdef getClassDef()
-        {
-            return new XmlManagedMsg.Cdef("RelationshipData", "AppMsg", 506675746);
-        }
-    }
 
     [System.SerializableAttribute()]
     [XmlManagedMsg.ProtoContract()]
@@ -188,7 +167,7 @@ namespace AppMsg
     {
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("SalesforceRecord", "AppMsg", 511959728);
+            return new XmlManagedMsg.Cdef("SalesforceRecord", "AppDataContract", 511959728);
         }
     }
 
@@ -200,7 +179,7 @@ namespace AppMsg
     {
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("SalesforceSeeding", "AppMsg", 519421266);
+            return new XmlManagedMsg.Cdef("SalesforceSeeding", "AppDataContract", 519421266);
         }
     }
 
@@ -212,14 +191,10 @@ namespace AppMsg
     {
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("SalesforceSyncDatabase", "AppMsg", 514570325);
+            return new XmlManagedMsg.Cdef("SalesforceSyncDatabase", "AppDataContract", 514570325);
         }
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute()]
-    public enum AppCategory
-    {
-    }
 
     [System.Xml.Serialization.XmlTypeAttribute()]
     public enum ClientOwnerAssignmentType

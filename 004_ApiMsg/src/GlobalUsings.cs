@@ -1,0 +1,3 @@
+// AppMsg and CommonMsg are AppDataContract and CommonDataContract (001) under the message names.
+global using AppMsg = AppDataContract;
+global using CommonMsg = CommonDataContract;
