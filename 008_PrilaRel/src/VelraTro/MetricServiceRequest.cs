@@ -42,18 +42,6 @@ namespace VelraTro
             }
         }
 
-        public bool isreqTypeSet
-        {
-            get
-            {
-                return reqTypeFieldSpecified;
-            }
-            set
-            {
-
-            }
-        }
-
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
             switch (fieldId % 10)
@@ -92,42 +80,6 @@ namespace VelraTro
             }
             base.setFieldValue(fieldId, fieldValue);
         }
-        public override void addMapEntryInField(int fieldId,object fieldKeyContent,object fieldValueContent)
-        {
-            switch (fieldId % 10)
-            {
-                default:
-                break;
-            }
-            base.addMapEntryInField(fieldId,fieldKeyContent,fieldValueContent);
-        }
-        public override object getElementInstance(int fieldId)
-        {
-            switch (fieldId % 10)
-            {
-                            default:
-                break;
-            }
-            return null;
-        }
-        public override object getMapKeyInstance(int fieldId)
-        {
-            switch (fieldId % 10)
-            {
-                            default:
-                break;
-            }
-            return null;
-        }
-        public override object getMapValueInstance(int fieldId)
-        {
-            switch (fieldId % 10)
-            {
-                            default:
-                break;
-            }
-            return null;
-        }
         public override int getNameToFieldId(String fieldName)
         {
             switch (fieldName)
@@ -161,50 +113,6 @@ namespace VelraTro
             System.Collections.Generic.List<Fdef> retVal=base.getAllFields();
             retVal.Add(new Fdef("reqType", PrimitiveType.enum_, 4209912, false, true));
             return retVal;
-        }
-        public override Attribute getFieldAttribute(int fieldId,AttributeEnum attributeName)
-        {
-            switch (fieldId % 10)
-            {
-                case 2:
-                    switch (fieldId)
-                    {
-                        case 4209912:
-                            switch(attributeName)
-                            {
-                                case AttributeEnum.ProtoMember:
-                                    return new ProtoMember(4209912);
-                                case AttributeEnum.XmlAttributeAttribute:
-                                    return new  XmlAttributeAttribute();
-                                default:
-                                    break;
-                            }
-                            break;
-                        default:
-                            break;
-                    }
-                    break;
-                default:
-                    break;
-            }
-            return base.getFieldAttribute(fieldId, attributeName);
-        }
-        public override Attribute getClassAttribute(AttributeEnum attributeName)
-        {
-            switch(attributeName)
-            {
-                case AttributeEnum.ProtoContract:
-                    return new ProtoContract();
-                case AttributeEnum.ProtoClass:
-                    return new ProtoClass(2020081674);
-                case AttributeEnum.SerializableAttribute:
-                    return new System.SerializableAttribute();
-                case AttributeEnum.XmlRootAttribute:
-                    return new System.Xml.Serialization.XmlRootAttribute("VelraTro_MetricServiceRequest") { Namespace = "", IsNullable = false };
-                    default:
-                break;
-            }
-            return null;
         }
     }
 }
