@@ -1,10 +1,10 @@
 // Stand-in for the metrics hub service: the ASP.NET SignalR 2 server that PrilaRel.CVMetricsClient
 // (Microsoft.AspNet.SignalR.Client 2.4.2) connects to. It speaks the SignalR 2 HTTP protocol on
-// 127.0.0.1 with the longPolling transport (negotiate, connect, start, poll, reconnect, send, ping,
-// abort), records each hub call the client makes, and pushes "OnReceive" messages given to it.
+// 127.0.0.1 with the longPolling transport (negotiate, connect, start, poll, send, abort),
+// records each hub call the client makes, and pushes "OnReceive" messages given to it.
 // When started with a user it asks for HTTP Basic credentials (401) and refuses wrong ones (403).
 // A request whose request line holds an absolute URI came through the client's gateway (HTTP proxy):
-// the hub serves it itself and records any proxy credentials sent with it.
+// the hub serves it itself and prints it with "(via gateway)".
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -26,24 +26,21 @@ namespace SignalRHub
         public Dictionary<string, string> Query;
         public bool ViaGateway;        // the request line held an absolute URI (sent to a proxy)
         public string User;            // user of the Basic credentials, if any
-        public string GatewayUser;     // user of the Basic proxy credentials, if any
     }
 
     /// <summary>One hub method call sent by a client ({"H","M","A","I"}).</summary>
     public class HubCall
     {
-        public string ConnectionId;
         public string Hub;
         public string Method;
         public JArray Args;
         public string Id;
     }
 
-    public class StandInHub : IDisposable
+    public class StandInHub
     {
         class Connection
         {
-            public string Id;
             public string Hub;
             public long MessageId;
             public bool Aborted;
@@ -65,7 +62,7 @@ namespace SignalRHub
 
         /// <summary>The hub calls so far, in order of arrival (a copy).</summary>
         public HubCall[] Calls { get { lock (_lock) return calls.ToArray(); } }
-        public int PollHoldMs = 5000;
+        const int PollHoldMs = 5000;
 
         public event Action<string> Log;
 
@@ -93,8 +90,6 @@ namespace SignalRHub
             try { _listener.Stop(); } catch (Exception) { }
             if (_acceptThread != null) _acceptThread.Join(2000);
         }
-
-        public void Dispose() { Stop(); }
 
         /// <summary>Queues an OnReceive call with the given argument for every live connection;
         /// returns how many connections it went to.</summary>
@@ -223,27 +218,10 @@ namespace SignalRHub
             string[] parts = requestLine.Split(' ');
             var req = new HubRequest { Verb = parts[0], RawUrl = parts.Length > 1 ? parts[1] : "/" };
 
-            if (headers.ContainsKey("Expect") && headers["Expect"].Equals("100-continue", StringComparison.OrdinalIgnoreCase))
-            {
-                byte[] cont = Encoding.ASCII.GetBytes("HTTP/1.1 100 Continue\r\n\r\n");
-                stream.Write(cont, 0, cont.Length);
-            }
             string body = "";
             string len;
             if (headers.TryGetValue("Content-Length", out len) && int.Parse(len) > 0)
                 body = Encoding.UTF8.GetString(ReadBytes(stream, int.Parse(len)));
-            else if (headers.TryGetValue("Transfer-Encoding", out len) && len.Contains("chunked"))
-            {
-                var sb = new StringBuilder();
-                int size;
-                while ((size = Convert.ToInt32(ReadLine(stream).Split(';')[0].Trim(), 16)) > 0)
-                {
-                    sb.Append(Encoding.UTF8.GetString(ReadBytes(stream, size)));
-                    ReadLine(stream);
-                }
-                ReadLine(stream);
-                body = sb.ToString();
-            }
 
             string target = req.RawUrl;
             if (target.StartsWith("http://", StringComparison.OrdinalIgnoreCase))
@@ -266,12 +244,8 @@ namespace SignalRHub
                 string pair = Encoding.UTF8.GetString(Convert.FromBase64String(auth.Substring(6).Trim()));
                 req.User = pair.Split(':')[0];
             }
-            if (headers.TryGetValue("Proxy-Authorization", out auth) && auth.StartsWith("Basic ", StringComparison.OrdinalIgnoreCase))
-                req.GatewayUser = Encoding.UTF8.GetString(Convert.FromBase64String(auth.Substring(6).Trim())).Split(':')[0];
-            headers.TryGetValue("Authorization", out auth);
             lock (_lock) { requests.Add(req); Monitor.PulseAll(_lock); }
-            Write(req.Verb + " " + req.RawUrl + (req.ViaGateway ? " (via gateway)" : "") + (req.User != null ? " (user " + req.User + ")" : "") +
-                  (req.GatewayUser != null ? " (gateway user " + req.GatewayUser + ")" : ""));
+            Write(req.Verb + " " + req.RawUrl + (req.ViaGateway ? " (via gateway)" : "") + (req.User != null ? " (user " + req.User + ")" : ""));
 
             if (_user != null && auth == null)
             {
@@ -324,9 +298,9 @@ namespace SignalRHub
                     if (req.Query.TryGetValue("connectionData", out data) && data.Length > 0)
                     {
                         JArray hubs = JArray.Parse(data);
-                        if (hubs.Count > 0) hub = (string)hubs[0]["name"] ?? (string)hubs[0]["Name"];
+                        if (hubs.Count > 0) hub = (string)hubs[0]["Name"];
                     }
-                    lock (_lock) _connections[id] = new Connection { Id = id, Hub = hub, Aborted = true };
+                    lock (_lock) _connections[id] = new Connection { Hub = hub, Aborted = true };
                     string protocol;
                     req.Query.TryGetValue("clientProtocol", out protocol);
                     reply = new JObject
@@ -338,9 +312,6 @@ namespace SignalRHub
                     }.ToString(Formatting.None);
                     return;
                 }
-                case "ping":
-                    reply = "{\"Response\":\"pong\"}";
-                    return;
             }
 
             if (conn == null)
@@ -369,7 +340,6 @@ namespace SignalRHub
                     reply = "{\"Response\":\"started\"}";
                     break;
                 case "poll":
-                case "reconnect":
                     reply = Poll(conn);
                     break;
                 case "send":
@@ -379,7 +349,7 @@ namespace SignalRHub
                     JObject inv = JObject.Parse(data ?? "{}");
                     var call = new HubCall
                     {
-                        ConnectionId = conn.Id, Hub = (string)inv["H"], Method = (string)inv["M"],
+                        Hub = (string)inv["H"], Method = (string)inv["M"],
                         Args = inv["A"] as JArray ?? new JArray(), Id = (string)inv["I"]
                     };
                     lock (_lock) { calls.Add(call); Monitor.PulseAll(_lock); }
