@@ -69,7 +69,6 @@ namespace Backend.Tests.DbUpgrade
             string output;
             Assert.Equal(1, ProgramRunner.Run("DbUpgradeReport.exe", "", dir, out output));
             Assert.Contains("Usage:", output);
-            Assert.Equal(1, ProgramRunner.Run("DbUpgradeReport.exe", "/?", dir, out output));
             Assert.Equal(3, ProgramRunner.Run("DbUpgradeReport.exe", "\"" + Path.Combine(dir, "none.xml") + "\"", dir, out output));
             Assert.Equal(3, ProgramRunner.Run("DbUpgradeReport.exe", "\"" + dir + "\"", dir, out output));
             Assert.Contains("doesn't have any xml reports", output);

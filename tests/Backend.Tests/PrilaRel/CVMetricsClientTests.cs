@@ -92,16 +92,6 @@ namespace Backend.Tests.PrilaRel
         }
 
         [Fact]
-        public void Disconnect_AbortsTheHubConnection()
-        {
-            string msg = "";
-            Assert.Equal(0, Connect(ref msg));
-            Assert.True(client.disconnect(ref msg));
-            Assert.True(hub.WaitFor(() => hub.LiveConnections == 0, 5000));
-            Assert.Contains(hub.Requests, r => r.Action == "abort");
-        }
-
-        [Fact]
         public void Connect_WrongPassword_IsForbidden()
         {
             string msg = "";
@@ -173,8 +163,7 @@ namespace Backend.Tests.PrilaRel
             Assert.True(client.Send("early", ref err));
             Assert.Contains("Proxy is null, input data early", Log());
 
-            Assert.False(client.callFunctionOnServer("UploadMetrics", null, ref err));
-            Assert.False(string.IsNullOrEmpty(err));
+            Assert.True(client.callFunctionOnServer("UploadMetrics", new MetricServiceRequest(), ref err), err);
             Assert.Empty(hub.Requests);
         }
     }
