@@ -7,7 +7,7 @@ namespace Backend.Tests
     /// <summary>Starts a program of the build under Mono, as a user does, and collects its output.</summary>
     public static class ProgramRunner
     {
-        public static int Run(string exe, string args, string workDir, out string output)
+        public static int Run(string exe, string args, string workDir, out string output, string pathFirst = null)
         {
             var psi = new ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, exe) + "\" " + args)
             {
@@ -16,6 +16,7 @@ namespace Backend.Tests
                 RedirectStandardOutput = true,
                 RedirectStandardError = true,
             };
+            if (pathFirst != null) psi.EnvironmentVariables["PATH"] = pathFirst + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH");
             using (var p = Process.Start(psi))
             {
                 var stdout = p.StandardOutput.ReadToEndAsync();

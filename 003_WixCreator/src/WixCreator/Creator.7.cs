@@ -294,7 +294,7 @@ namespace WixCreator
                 foreach (string dirPath in Directory.EnumerateDirectories(sourcePath, "*", SearchOption.AllDirectories))
                 {
                     //Skip all those directories ending with CVS
-                    if (dirPath.EndsWith("\\CVS")) continue;
+                    if (dirPath.Replace('/', '\\').EndsWith("\\CVS")) continue;
                     // Replace changes every occurrence of sourcePath in the path, not just the
                     // leading one. Paths are mapped by plain text, so sourcePath must match the
                     // form Enumerate returns.
@@ -305,7 +305,7 @@ namespace WixCreator
                 foreach (string newPath in Directory.EnumerateFiles(sourcePath, "*", SearchOption.AllDirectories))
                 {
                     //Skip all those files containing CVS\ in its path
-                    if (newPath.Contains(@"\CVS\"))
+                    if (newPath.Replace('/', '\\').Contains(@"\CVS\"))
                         continue;
                     string file = newPath.Replace(sourcePath, destinationPath);
 

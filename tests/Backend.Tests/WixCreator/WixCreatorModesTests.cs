@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
@@ -44,21 +43,8 @@ namespace Backend.Tests.WixCreator
 
         (int code, string output) Run(params string[] args)
         {
-            var psi = new ProcessStartInfo("mono", string.Join(" ", new[] { Bin("WixCreator.exe") }.Concat(args).Select(a => "\"" + a + "\"")))
-            {
-                UseShellExecute = false,
-                RedirectStandardOutput = true,
-                RedirectStandardError = true,
-                WorkingDirectory = root,
-            };
-            psi.EnvironmentVariables["PATH"] = Path.Combine(RepoRoot(), "stubs", "Robocopy") + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH");
-            using (var p = Process.Start(psi))
-            {
-                var err = p.StandardError.ReadToEndAsync();
-                var output = p.StandardOutput.ReadToEndAsync();
-                if (!p.WaitForExit(300000)) { p.Kill(); throw new TimeoutException(string.Join(" ", args)); }
-                return (p.ExitCode, output.Result + err.Result);
-            }
+            int code = ProgramRunner.Run("WixCreator.exe", string.Join(" ", args.Select(a => "\"" + a + "\"")), root, out string output, Path.Combine(RepoRoot(), "stubs", "Robocopy"));
+            return (code, output);
         }
 
         [Fact]
@@ -137,7 +123,7 @@ namespace Backend.Tests.WixCreator
             string disc1 = Path.Combine(root, "out", "AllBrands", "DISC1");
             foreach (var f in new[] { "BinaryPayload/p.cab", "BinaryPayload32/q.cab", "BinaryPayloadARM64/a.cab",
                                       "Common/Config/c.xml", "Common/Database/d.sql", "Common/OneTouch/o.iso",
-                                      "ThirdParty/Tool/t.exe", "ThirdParty/MSSQL/Express/e.exe", "ThirdParty/MSSQL/MSSQL2008_SP2/s.exe",
+                                      "ThirdParty/Tool/t.exe", "ThirdParty/MSSQL/Express/e.exe", "ThirdParty/MSSQL/Express/CVS/Entries", "ThirdParty/MSSQL/MSSQL2008_SP2/s.exe",
                                       "Setup.exe", "version.txt" })
             {
                 Put("out/AllBrands/DISC1/" + f, f);
@@ -164,7 +150,9 @@ namespace Backend.Tests.WixCreator
             Assert.False(Directory.Exists(Path.Combine(common32, "Common", "Database")));
             Assert.True(Directory.Exists(Path.Combine(Extract("Common.zip"), "Common", "Database")));
             Assert.False(Directory.Exists(Path.Combine(Extract("ThirdParty.zip"), "ThirdParty", "MSSQL")));
-            Assert.True(File.Exists(Path.Combine(Extract("MSSQLExpress.zip"), "ThirdParty", "MSSQL", "Express", "e.exe")));
+            string express = Path.Combine(Extract("MSSQLExpress.zip"), "ThirdParty", "MSSQL", "Express");
+            Assert.True(File.Exists(Path.Combine(express, "e.exe")));
+            Assert.False(Directory.Exists(Path.Combine(express, "CVS")));
             Assert.True(File.Exists(Path.Combine(Extract("RootFiles.zip"), "Setup.exe")));
         }
 
