@@ -14,1278 +14,710 @@ namespace CvEntitiesMsg {
             get { return this.shelfIdField; }
             set { this.shelfIdField = value; this.shelfIdFieldSpecified = true; }
         }
-        public bool isshelfIdSet {
-            get { return this.shelfIdFieldSpecified; }
-            set { }
-        }
         [ProtoMember(3576181)]
         public int downloadSetId {
             get { return this.downloadSetIdField; }
             set { this.downloadSetIdField = value; this.downloadSetIdFieldSpecified = true; }
-        }
-        public bool isdownloadSetIdSet {
-            get { return this.downloadSetIdFieldSpecified; }
-            set { }
         }
         [ProtoMember(2872941)]
         public string displayName {
             get { return this.displayNameField; }
             set { this.displayNameField = value; this.displayNameFieldSpecified = true; }
         }
-        public bool isdisplayNameSet {
-            get { return this.displayNameFieldSpecified; }
-            set { }
-        }
         [ProtoMember(4921603)]
         public string distributedStorageName {
             get { return this.distributedStorageNameField; }
             set { this.distributedStorageNameField = value; this.distributedStorageNameFieldSpecified = true; }
-        }
-        public bool isdistributedStorageNameSet {
-            get { return this.distributedStorageNameFieldSpecified; }
-            set { }
         }
         [ProtoMember(10972907)]
         public string srmReportSetName {
             get { return this.srmReportSetNameField; }
             set { this.srmReportSetNameField = value; this.srmReportSetNameFieldSpecified = true; }
         }
-        public bool issrmReportSetNameSet {
-            get { return this.srmReportSetNameFieldSpecified; }
-            set { }
-        }
         [ProtoMember(5415196)]
         public int LicenseId {
             get { return this.LicenseIdField; }
             set { this.LicenseIdField = value; this.LicenseIdFieldSpecified = true; }
-        }
-        public bool isLicenseIdSet {
-            get { return this.LicenseIdFieldSpecified; }
-            set { }
         }
         [ProtoMember(13502593)]
         public int replicationPairId {
             get { return this.replicationPairIdField; }
             set { this.replicationPairIdField = value; this.replicationPairIdFieldSpecified = true; }
         }
-        public bool isreplicationPairIdSet {
-            get { return this.replicationPairIdFieldSpecified; }
-            set { }
-        }
         [ProtoMember(13330075)]
         public int commCellPolicyId {
             get { return this.commCellPolicyIdField; }
             set { this.commCellPolicyIdField = value; this.commCellPolicyIdFieldSpecified = true; }
-        }
-        public bool iscommCellPolicyIdSet {
-            get { return this.commCellPolicyIdFieldSpecified; }
-            set { }
         }
         [ProtoMember(3851624)]
         public string userUPN {
             get { return this.userUPNField; }
             set { this.userUPNField = value; this.userUPNFieldSpecified = true; }
         }
-        public bool isuserUPNSet {
-            get { return this.userUPNFieldSpecified; }
-            set { }
-        }
         [ProtoMember(7028281)]
         public string commCellName {
             get { return this.commCellNameField; }
             set { this.commCellNameField = value; this.commCellNameFieldSpecified = true; }
-        }
-        public bool iscommCellNameSet {
-            get { return this.commCellNameFieldSpecified; }
-            set { }
         }
         [ProtoMember(4728604)]
         public int srmReportType {
             get { return this.srmReportTypeField; }
             set { this.srmReportTypeField = value; this.srmReportTypeFieldSpecified = true; }
         }
-        public bool issrmReportTypeSet {
-            get { return this.srmReportTypeFieldSpecified; }
-            set { }
-        }
         [ProtoMember(2586483)]
         public string reviewSetGUID {
             get { return this.reviewSetGUIDField; }
             set { this.reviewSetGUIDField = value; this.reviewSetGUIDFieldSpecified = true; }
-        }
-        public bool isreviewSetGUIDSet {
-            get { return this.reviewSetGUIDFieldSpecified; }
-            set { }
         }
         [ProtoMember(16688811)]
         public int keyProviderId {
             get { return this.keyProviderIdField; }
             set { this.keyProviderIdField = value; this.keyProviderIdFieldSpecified = true; }
         }
-        public bool iskeyProviderIdSet {
-            get { return this.keyProviderIdFieldSpecified; }
-            set { }
-        }
         [ProtoMember(15110064)]
         public int locationId {
             get { return this.locationIdField; }
             set { this.locationIdField = value; this.locationIdFieldSpecified = true; }
-        }
-        public bool islocationIdSet {
-            get { return this.locationIdFieldSpecified; }
-            set { }
         }
         [ProtoMember(7028797)]
         public string deviceControllerName {
             get { return this.deviceControllerNameField; }
             set { this.deviceControllerNameField = value; this.deviceControllerNameFieldSpecified = true; }
         }
-        public bool isdeviceControllerNameSet {
-            get { return this.deviceControllerNameFieldSpecified; }
-            set { }
-        }
         [ProtoMember(11548137)]
         public string backupsetGUID {
             get { return this.backupsetGUIDField; }
             set { this.backupsetGUIDField = value; this.backupsetGUIDFieldSpecified = true; }
-        }
-        public bool isbackupsetGUIDSet {
-            get { return this.backupsetGUIDFieldSpecified; }
-            set { }
         }
         [ProtoMember(13309585)]
         public string userEmail {
             get { return this.userEmailField; }
             set { this.userEmailField = value; this.userEmailFieldSpecified = true; }
         }
-        public bool isuserEmailSet {
-            get { return this.userEmailFieldSpecified; }
-            set { }
-        }
         [ProtoMember(5403912)]
         public string ComponentName {
             get { return this.ComponentNameField; }
             set { this.ComponentNameField = value; this.ComponentNameFieldSpecified = true; }
-        }
-        public bool isComponentNameSet {
-            get { return this.ComponentNameFieldSpecified; }
-            set { }
         }
         [ProtoMember(11339249)]
         public int scratchPoolId {
             get { return this.scratchPoolIdField; }
             set { this.scratchPoolIdField = value; this.scratchPoolIdFieldSpecified = true; }
         }
-        public bool isscratchPoolIdSet {
-            get { return this.scratchPoolIdFieldSpecified; }
-            set { }
-        }
         [ProtoMember(4137570)]
         public int mgalviVanmCellId {
             get { return this.mgalviVanmCellIdField; }
             set { this.mgalviVanmCellIdField = value; this.mgalviVanmCellIdFieldSpecified = true; }
-        }
-        public bool ismgalviVanmCellIdSet {
-            get { return this.mgalviVanmCellIdFieldSpecified; }
-            set { }
         }
         [ProtoMember(4008031)]
         public int releaseIdForPackage {
             get { return this.releaseIdForPackageField; }
             set { this.releaseIdForPackageField = value; this.releaseIdForPackageFieldSpecified = true; }
         }
-        public bool isreleaseIdForPackageSet {
-            get { return this.releaseIdForPackageFieldSpecified; }
-            set { }
-        }
         [ProtoMember(2438726)]
         public int clientId {
             get { return this.clientIdField; }
             set { this.clientIdField = value; this.clientIdFieldSpecified = true; }
-        }
-        public bool isclientIdSet {
-            get { return this.clientIdFieldSpecified; }
-            set { }
         }
         [ProtoMember(9518578)]
         public int webhookId {
             get { return this.webhookIdField; }
             set { this.webhookIdField = value; this.webhookIdFieldSpecified = true; }
         }
-        public bool iswebhookIdSet {
-            get { return this.webhookIdFieldSpecified; }
-            set { }
-        }
         [ProtoMember(16646809)]
         public int appGroupId {
             get { return this.appGroupIdField; }
             set { this.appGroupIdField = value; this.appGroupIdFieldSpecified = true; }
-        }
-        public bool isappGroupIdSet {
-            get { return this.appGroupIdFieldSpecified; }
-            set { }
         }
         [ProtoMember(4872226)]
         public string workloadRegionDisplayName {
             get { return this.workloadRegionDisplayNameField; }
             set { this.workloadRegionDisplayNameField = value; this.workloadRegionDisplayNameFieldSpecified = true; }
         }
-        public bool isworkloadRegionDisplayNameSet {
-            get { return this.workloadRegionDisplayNameFieldSpecified; }
-            set { }
-        }
         [ProtoMember(7639064)]
         public string sidbStoreName {
             get { return this.sidbStoreNameField; }
             set { this.sidbStoreNameField = value; this.sidbStoreNameFieldSpecified = true; }
-        }
-        public bool issidbStoreNameSet {
-            get { return this.sidbStoreNameFieldSpecified; }
-            set { }
         }
         [ProtoMember(2829894)]
         public int userId {
             get { return this.userIdField; }
             set { this.userIdField = value; this.userIdFieldSpecified = true; }
         }
-        public bool isuserIdSet {
-            get { return this.userIdFieldSpecified; }
-            set { }
-        }
         [ProtoMember(10827976)]
         public EntityType folderType {
             get { return this.folderTypeField; }
             set { this.folderTypeField = value; this.folderTypeFieldSpecified = true; }
-        }
-        public bool isfolderTypeSet {
-            get { return this.folderTypeFieldSpecified; }
-            set { }
         }
         [ProtoMember(16110491)]
         public string agentlessPolicyName {
             get { return this.agentlessPolicyNameField; }
             set { this.agentlessPolicyNameField = value; this.agentlessPolicyNameFieldSpecified = true; }
         }
-        public bool isagentlessPolicyNameSet {
-            get { return this.agentlessPolicyNameFieldSpecified; }
-            set { }
-        }
         [ProtoMember(5990708)]
         public int pairType {
             get { return this.pairTypeField; }
             set { this.pairTypeField = value; this.pairTypeFieldSpecified = true; }
-        }
-        public bool ispairTypeSet {
-            get { return this.pairTypeFieldSpecified; }
-            set { }
         }
         [ProtoMember(13204409)]
         public int relativeTime {
             get { return this.relativeTimeField; }
             set { this.relativeTimeField = value; this.relativeTimeFieldSpecified = true; }
         }
-        public bool isrelativeTimeSet {
-            get { return this.relativeTimeFieldSpecified; }
-            set { }
-        }
         [ProtoMember(14396074)]
         public int complianceReportId {
             get { return this.complianceReportIdField; }
             set { this.complianceReportIdField = value; this.complianceReportIdFieldSpecified = true; }
-        }
-        public bool iscomplianceReportIdSet {
-            get { return this.complianceReportIdFieldSpecified; }
-            set { }
         }
         [ProtoMember(5716005)]
         public string querySetName {
             get { return this.querySetNameField; }
             set { this.querySetNameField = value; this.querySetNameFieldSpecified = true; }
         }
-        public bool isquerySetNameSet {
-            get { return this.querySetNameFieldSpecified; }
-            set { }
-        }
         [ProtoMember(13949856)]
         public string copyName {
             get { return this.copyNameField; }
             set { this.copyNameField = value; this.copyNameFieldSpecified = true; }
-        }
-        public bool iscopyNameSet {
-            get { return this.copyNameFieldSpecified; }
-            set { }
         }
         [ProtoMember(1559918)]
         public bool NoApplicationRequired {
             get { return this.NoApplicationRequiredField; }
             set { this.NoApplicationRequiredField = value; this.NoApplicationRequiredFieldSpecified = true; }
         }
-        public bool isNoApplicationRequiredSet {
-            get { return this.NoApplicationRequiredFieldSpecified; }
-            set { }
-        }
         [ProtoMember(10644441)]
         public string applicationGUID {
             get { return this.applicationGUIDField; }
             set { this.applicationGUIDField = value; this.applicationGUIDFieldSpecified = true; }
-        }
-        public bool isapplicationGUIDSet {
-            get { return this.applicationGUIDFieldSpecified; }
-            set { }
         }
         [ProtoMember(16700290)]
         public string credentialName {
             get { return this.credentialNameField; }
             set { this.credentialNameField = value; this.credentialNameFieldSpecified = true; }
         }
-        public bool iscredentialNameSet {
-            get { return this.credentialNameFieldSpecified; }
-            set { }
-        }
         [ProtoMember(10846936)]
         public int ComponentId {
             get { return this.ComponentIdField; }
             set { this.ComponentIdField = value; this.ComponentIdFieldSpecified = true; }
-        }
-        public bool isComponentIdSet {
-            get { return this.ComponentIdFieldSpecified; }
-            set { }
         }
         [ProtoMember(4876597)]
         public int querySetId {
             get { return this.querySetIdField; }
             set { this.querySetIdField = value; this.querySetIdFieldSpecified = true; }
         }
-        public bool isquerySetIdSet {
-            get { return this.querySetIdFieldSpecified; }
-            set { }
-        }
         [ProtoMember(1009551)]
         public int serviceType {
             get { return this.serviceTypeField; }
             set { this.serviceTypeField = value; this.serviceTypeFieldSpecified = true; }
-        }
-        public bool isserviceTypeSet {
-            get { return this.serviceTypeFieldSpecified; }
-            set { }
         }
         [ProtoMember(14816354)]
         public string storagePoolName {
             get { return this.storagePoolNameField; }
             set { this.storagePoolNameField = value; this.storagePoolNameFieldSpecified = true; }
         }
-        public bool isstoragePoolNameSet {
-            get { return this.storagePoolNameFieldSpecified; }
-            set { }
-        }
         [ProtoMember(13508168)]
         public int connectorId {
             get { return this.connectorIdField; }
             set { this.connectorIdField = value; this.connectorIdFieldSpecified = true; }
-        }
-        public bool isconnectorIdSet {
-            get { return this.connectorIdFieldSpecified; }
-            set { }
         }
         [ProtoMember(8215546)]
         public int groupId {
             get { return this.groupIdField; }
             set { this.groupIdField = value; this.groupIdFieldSpecified = true; }
         }
-        public bool isgroupIdSet {
-            get { return this.groupIdFieldSpecified; }
-            set { }
-        }
         [ProtoMember(12225331)]
         public string srmTemplateName {
             get { return this.srmTemplateNameField; }
             set { this.srmTemplateNameField = value; this.srmTemplateNameFieldSpecified = true; }
-        }
-        public bool issrmTemplateNameSet {
-            get { return this.srmTemplateNameFieldSpecified; }
-            set { }
         }
         [ProtoMember(9236993)]
         public string deviceName {
             get { return this.deviceNameField; }
             set { this.deviceNameField = value; this.deviceNameFieldSpecified = true; }
         }
-        public bool isdeviceNameSet {
-            get { return this.deviceNameFieldSpecified; }
-            set { }
-        }
         [ProtoMember(9971982)]
         public string entityName {
             get { return this.entityNameField; }
             set { this.entityNameField = value; this.entityNameFieldSpecified = true; }
-        }
-        public bool isentityNameSet {
-            get { return this.entityNameFieldSpecified; }
-            set { }
         }
         [ProtoMember(16479072)]
         public string credentialGUID {
             get { return this.credentialGUIDField; }
             set { this.credentialGUIDField = value; this.credentialGUIDFieldSpecified = true; }
         }
-        public bool iscredentialGUIDSet {
-            get { return this.credentialGUIDFieldSpecified; }
-            set { }
-        }
         [ProtoMember(118942)]
         public string instanceGUID {
             get { return this.instanceGUIDField; }
             set { this.instanceGUIDField = value; this.instanceGUIDFieldSpecified = true; }
-        }
-        public bool isinstanceGUIDSet {
-            get { return this.instanceGUIDFieldSpecified; }
-            set { }
         }
         [ProtoMember(2156930)]
         public int activeDirectoryId {
             get { return this.activeDirectoryIdField; }
             set { this.activeDirectoryIdField = value; this.activeDirectoryIdFieldSpecified = true; }
         }
-        public bool isactiveDirectoryIdSet {
-            get { return this.activeDirectoryIdFieldSpecified; }
-            set { }
-        }
         [ProtoMember(2199177)]
         public string GUID {
             get { return this.GUIDField; }
             set { this.GUIDField = value; this.GUIDFieldSpecified = true; }
-        }
-        public bool isGUIDSet {
-            get { return this.GUIDFieldSpecified; }
-            set { }
         }
         [ProtoMember(5546235)]
         public SubclientType _SubclType_ {
             get { return this._SubclType_Field; }
             set { this._SubclType_Field = value; this._SubclType_FieldSpecified = true; }
         }
-        public bool is_SubclType_Set {
-            get { return this._SubclType_FieldSpecified; }
-            set { }
-        }
         [ProtoMember(11361823)]
         public string externalGroupName {
             get { return this.externalGroupNameField; }
             set { this.externalGroupNameField = value; this.externalGroupNameFieldSpecified = true; }
-        }
-        public bool isexternalGroupNameSet {
-            get { return this.externalGroupNameFieldSpecified; }
-            set { }
         }
         [ProtoMember(11064863)]
         public string userGroupName {
             get { return this.userGroupNameField; }
             set { this.userGroupNameField = value; this.userGroupNameFieldSpecified = true; }
         }
-        public bool isuserGroupNameSet {
-            get { return this.userGroupNameFieldSpecified; }
-            set { }
-        }
         [ProtoMember(3373707)]
         public string name {
             get { return this.nameField; }
             set { this.nameField = value; this.nameFieldSpecified = true; }
-        }
-        public bool isnameSet {
-            get { return this.nameFieldSpecified; }
-            set { }
         }
         [ProtoMember(11613962)]
         public string shareName {
             get { return this.shareNameField; }
             set { this.shareNameField = value; this.shareNameFieldSpecified = true; }
         }
-        public bool isshareNameSet {
-            get { return this.shareNameFieldSpecified; }
-            set { }
-        }
         [ProtoMember(3395214)]
         public int replicationGroupId {
             get { return this.replicationGroupIdField; }
             set { this.replicationGroupIdField = value; this.replicationGroupIdFieldSpecified = true; }
-        }
-        public bool isreplicationGroupIdSet {
-            get { return this.replicationGroupIdFieldSpecified; }
-            set { }
         }
         [ProtoMember(12927864)]
         public int mcpServerId {
             get { return this.mcpServerIdField; }
             set { this.mcpServerIdField = value; this.mcpServerIdFieldSpecified = true; }
         }
-        public bool ismcpServerIdSet {
-            get { return this.mcpServerIdFieldSpecified; }
-            set { }
-        }
         [ProtoMember(4535546)]
         public string permissionName {
             get { return this.permissionNameField; }
             set { this.permissionNameField = value; this.permissionNameFieldSpecified = true; }
-        }
-        public bool ispermissionNameSet {
-            get { return this.permissionNameFieldSpecified; }
-            set { }
         }
         [ProtoMember(2807701)]
         public string reviewSetName {
             get { return this.reviewSetNameField; }
             set { this.reviewSetNameField = value; this.reviewSetNameFieldSpecified = true; }
         }
-        public bool isreviewSetNameSet {
-            get { return this.reviewSetNameFieldSpecified; }
-            set { }
-        }
         [ProtoMember(1547476)]
         public string userGUID {
             get { return this.userGUIDField; }
             set { this.userGUIDField = value; this.userGUIDFieldSpecified = true; }
-        }
-        public bool isuserGUIDSet {
-            get { return this.userGUIDFieldSpecified; }
-            set { }
         }
         [ProtoMember(1804767)]
         public string reportName {
             get { return this.reportNameField; }
             set { this.reportNameField = value; this.reportNameFieldSpecified = true; }
         }
-        public bool isreportNameSet {
-            get { return this.reportNameFieldSpecified; }
-            set { }
-        }
         [ProtoMember(340160)]
         public string instanceName {
             get { return this.instanceNameField; }
             set { this.instanceNameField = value; this.instanceNameFieldSpecified = true; }
-        }
-        public bool isinstanceNameSet {
-            get { return this.instanceNameFieldSpecified; }
-            set { }
         }
         [ProtoMember(9456213)]
         public int tagId {
             get { return this.tagIdField; }
             set { this.tagIdField = value; this.tagIdFieldSpecified = true; }
         }
-        public bool istagIdSet {
-            get { return this.tagIdFieldSpecified; }
-            set { }
-        }
         [ProtoMember(10350682)]
         public string complianceReportName {
             get { return this.complianceReportNameField; }
             set { this.complianceReportNameField = value; this.complianceReportNameFieldSpecified = true; }
-        }
-        public bool iscomplianceReportNameSet {
-            get { return this.complianceReportNameFieldSpecified; }
-            set { }
         }
         [ProtoMember(14011935)]
         public string clientGroupName {
             get { return this.clientGroupNameField; }
             set { this.clientGroupNameField = value; this.clientGroupNameFieldSpecified = true; }
         }
-        public bool isclientGroupNameSet {
-            get { return this.clientGroupNameFieldSpecified; }
-            set { }
-        }
         [ProtoMember(7482296)]
         public string storagePolicyName {
             get { return this.storagePolicyNameField; }
             set { this.storagePolicyNameField = value; this.storagePolicyNameFieldSpecified = true; }
-        }
-        public bool isstoragePolicyNameSet {
-            get { return this.storagePolicyNameFieldSpecified; }
-            set { }
         }
         [ProtoMember(11057508)]
         public string providerHostName {
             get { return this.providerHostNameField; }
             set { this.providerHostNameField = value; this.providerHostNameFieldSpecified = true; }
         }
-        public bool isproviderHostNameSet {
-            get { return this.providerHostNameFieldSpecified; }
-            set { }
-        }
         [ProtoMember(13848094)]
         public string cdPolicyName {
             get { return this.cdPolicyNameField; }
             set { this.cdPolicyNameField = value; this.cdPolicyNameFieldSpecified = true; }
-        }
-        public bool iscdPolicyNameSet {
-            get { return this.cdPolicyNameFieldSpecified; }
-            set { }
         }
         [ProtoMember(1779669)]
         public string shelfName {
             get { return this.shelfNameField; }
             set { this.shelfNameField = value; this.shelfNameFieldSpecified = true; }
         }
-        public bool isshelfNameSet {
-            get { return this.shelfNameFieldSpecified; }
-            set { }
-        }
         [ProtoMember(8338863)]
         public int userGroupId {
             get { return this.userGroupIdField; }
             set { this.userGroupIdField = value; this.userGroupIdFieldSpecified = true; }
-        }
-        public bool isuserGroupIdSet {
-            get { return this.userGroupIdFieldSpecified; }
-            set { }
         }
         [ProtoMember(10742897)]
         public string drivePoolName {
             get { return this.drivePoolNameField; }
             set { this.drivePoolNameField = value; this.drivePoolNameFieldSpecified = true; }
         }
-        public bool isdrivePoolNameSet {
-            get { return this.drivePoolNameFieldSpecified; }
-            set { }
-        }
         [ProtoMember(13789703)]
         public string alertName {
             get { return this.alertNameField; }
             set { this.alertNameField = value; this.alertNameFieldSpecified = true; }
-        }
-        public bool isalertNameSet {
-            get { return this.alertNameFieldSpecified; }
-            set { }
         }
         [ProtoMember(3823340)]
         public int providerId {
             get { return this.providerIdField; }
             set { this.providerIdField = value; this.providerIdFieldSpecified = true; }
         }
-        public bool isproviderIdSet {
-            get { return this.providerIdFieldSpecified; }
-            set { }
-        }
         [ProtoMember(4820127)]
         public string runbookName {
             get { return this.runbookNameField; }
             set { this.runbookNameField = value; this.runbookNameFieldSpecified = true; }
-        }
-        public bool isrunbookNameSet {
-            get { return this.runbookNameFieldSpecified; }
-            set { }
         }
         [ProtoMember(15105854)]
         public string osType {
             get { return this.osTypeField; }
             set { this.osTypeField = value; this.osTypeFieldSpecified = true; }
         }
-        public bool isosTypeSet {
-            get { return this.osTypeFieldSpecified; }
-            set { }
-        }
         [ProtoMember(11430775)]
         public int commCellNumber {
             get { return this.commCellNumberField; }
             set { this.commCellNumberField = value; this.commCellNumberFieldSpecified = true; }
-        }
-        public bool iscommCellNumberSet {
-            get { return this.commCellNumberFieldSpecified; }
-            set { }
         }
         [ProtoMember(5024663)]
         public ulong alertId {
             get { return this.alertIdField; }
             set { this.alertIdField = value; this.alertIdFieldSpecified = true; }
         }
-        public bool isalertIdSet {
-            get { return this.alertIdFieldSpecified; }
-            set { }
-        }
         [ProtoMember(6893746)]
         public int storagePoolId {
             get { return this.storagePoolIdField; }
             set { this.storagePoolIdField = value; this.storagePoolIdFieldSpecified = true; }
-        }
-        public bool isstoragePoolIdSet {
-            get { return this.storagePoolIdFieldSpecified; }
-            set { }
         }
         [ProtoMember(11169868)]
         public string appName {
             get { return this.appNameField; }
             set { this.appNameField = value; this.appNameFieldSpecified = true; }
         }
-        public bool isappNameSet {
-            get { return this.appNameFieldSpecified; }
-            set { }
-        }
         [ProtoMember(14107697)]
         public uint roleId {
             get { return this.roleIdField; }
             set { this.roleIdField = value; this.roleIdFieldSpecified = true; }
-        }
-        public bool isroleIdSet {
-            get { return this.roleIdFieldSpecified; }
-            set { }
         }
         [ProtoMember(3416796)]
         public ulong opId {
             get { return this.opIdField; }
             set { this.opIdField = value; this.opIdFieldSpecified = true; }
         }
-        public bool isopIdSet {
-            get { return this.opIdFieldSpecified; }
-            set { }
-        }
         [ProtoMember(11829342)]
         public int entityId {
             get { return this.entityIdField; }
             set { this.entityIdField = value; this.entityIdFieldSpecified = true; }
-        }
-        public bool isentityIdSet {
-            get { return this.entityIdFieldSpecified; }
-            set { }
         }
         [ProtoMember(1768694)]
         public string userName {
             get { return this.userNameField; }
             set { this.userNameField = value; this.userNameFieldSpecified = true; }
         }
-        public bool isuserNameSet {
-            get { return this.userNameFieldSpecified; }
-            set { }
-        }
         [ProtoMember(11096389)]
         public string tagName {
             get { return this.tagNameField; }
             set { this.tagNameField = value; this.tagNameFieldSpecified = true; }
-        }
-        public bool istagNameSet {
-            get { return this.tagNameFieldSpecified; }
-            set { }
         }
         [ProtoMember(14390319)]
         public int runbookId {
             get { return this.runbookIdField; }
             set { this.runbookIdField = value; this.runbookIdFieldSpecified = true; }
         }
-        public bool isrunbookIdSet {
-            get { return this.runbookIdFieldSpecified; }
-            set { }
-        }
         [ProtoMember(11309141)]
         public StorageTypes storageType {
             get { return this.storageTypeField; }
             set { this.storageTypeField = value; this.storageTypeFieldSpecified = true; }
-        }
-        public bool isstorageTypeSet {
-            get { return this.storageTypeFieldSpecified; }
-            set { }
         }
         [ProtoMember(6235301)]
         public int reviewSetId {
             get { return this.reviewSetIdField; }
             set { this.reviewSetIdField = value; this.reviewSetIdFieldSpecified = true; }
         }
-        public bool isreviewSetIdSet {
-            get { return this.reviewSetIdFieldSpecified; }
-            set { }
-        }
         [ProtoMember(9808238)]
         public int cdPolicyId {
             get { return this.cdPolicyIdField; }
             set { this.cdPolicyIdField = value; this.cdPolicyIdFieldSpecified = true; }
-        }
-        public bool iscdPolicyIdSet {
-            get { return this.cdPolicyIdFieldSpecified; }
-            set { }
         }
         [ProtoMember(11858511)]
         public int seaDataSourceId {
             get { return this.seaDataSourceIdField; }
             set { this.seaDataSourceIdField = value; this.seaDataSourceIdFieldSpecified = true; }
         }
-        public bool isseaDataSourceIdSet {
-            get { return this.seaDataSourceIdFieldSpecified; }
-            set { }
-        }
         [ProtoMember(5893285)]
         public bool consumeLicense {
             get { return this.consumeLicenseField; }
             set { this.consumeLicenseField = value; this.consumeLicenseFieldSpecified = true; }
-        }
-        public bool isconsumeLicenseSet {
-            get { return this.consumeLicenseFieldSpecified; }
-            set { }
         }
         [ProtoMember(9046153)]
         public string appGroupName {
             get { return this.appGroupNameField; }
             set { this.appGroupNameField = value; this.appGroupNameFieldSpecified = true; }
         }
-        public bool isappGroupNameSet {
-            get { return this.appGroupNameFieldSpecified; }
-            set { }
-        }
         [ProtoMember(11510952)]
         public string companyName {
             get { return this.companyNameField; }
             set { this.companyNameField = value; this.companyNameFieldSpecified = true; }
-        }
-        public bool iscompanyNameSet {
-            get { return this.companyNameFieldSpecified; }
-            set { }
         }
         [ProtoMember(3575610)]
         public CommCellType type {
             get { return this.typeField; }
             set { this.typeField = value; this.typeFieldSpecified = true; }
         }
-        public bool istypeSet {
-            get { return this.typeFieldSpecified; }
-            set { }
-        }
         [ProtoMember(9420929)]
         public int drivePoolId {
             get { return this.drivePoolIdField; }
             set { this.drivePoolIdField = value; this.drivePoolIdFieldSpecified = true; }
-        }
-        public bool isdrivePoolIdSet {
-            get { return this.drivePoolIdFieldSpecified; }
-            set { }
         }
         [ProtoMember(790531)]
         public int queryId {
             get { return this.queryIdField; }
             set { this.queryIdField = value; this.queryIdFieldSpecified = true; }
         }
-        public bool isqueryIdSet {
-            get { return this.queryIdFieldSpecified; }
-            set { }
-        }
         [ProtoMember(14783225)]
         public int mediaTypeId {
             get { return this.mediaTypeIdField; }
             set { this.mediaTypeIdField = value; this.mediaTypeIdFieldSpecified = true; }
-        }
-        public bool ismediaTypeIdSet {
-            get { return this.mediaTypeIdFieldSpecified; }
-            set { }
         }
         [ProtoMember(4091428)]
         public int planId {
             get { return this.planIdField; }
             set { this.planIdField = value; this.planIdFieldSpecified = true; }
         }
-        public bool isplanIdSet {
-            get { return this.planIdFieldSpecified; }
-            set { }
-        }
         [ProtoMember(6306172)]
         public int containerId {
             get { return this.containerIdField; }
             set { this.containerIdField = value; this.containerIdFieldSpecified = true; }
-        }
-        public bool iscontainerIdSet {
-            get { return this.containerIdFieldSpecified; }
-            set { }
         }
         [ProtoMember(8755620)]
         public int schedulePolicyId {
             get { return this.schedulePolicyIdField; }
             set { this.schedulePolicyIdField = value; this.schedulePolicyIdFieldSpecified = true; }
         }
-        public bool isschedulePolicyIdSet {
-            get { return this.schedulePolicyIdFieldSpecified; }
-            set { }
-        }
         [ProtoMember(13304041)]
         public string mediaTypeName {
             get { return this.mediaTypeNameField; }
             set { this.mediaTypeNameField = value; this.mediaTypeNameFieldSpecified = true; }
-        }
-        public bool ismediaTypeNameSet {
-            get { return this.mediaTypeNameFieldSpecified; }
-            set { }
         }
         [ProtoMember(8065368)]
         public string compliancePolicyName {
             get { return this.compliancePolicyNameField; }
             set { this.compliancePolicyNameField = value; this.compliancePolicyNameFieldSpecified = true; }
         }
-        public bool iscompliancePolicyNameSet {
-            get { return this.compliancePolicyNameFieldSpecified; }
-            set { }
-        }
         [ProtoMember(6862156)]
         public int contentIndexingClusterId {
             get { return this.contentIndexingClusterIdField; }
             set { this.contentIndexingClusterIdField = value; this.contentIndexingClusterIdFieldSpecified = true; }
-        }
-        public bool iscontentIndexingClusterIdSet {
-            get { return this.contentIndexingClusterIdFieldSpecified; }
-            set { }
         }
         [ProtoMember(9057711)]
         public int clientGroupId {
             get { return this.clientGroupIdField; }
             set { this.clientGroupIdField = value; this.clientGroupIdFieldSpecified = true; }
         }
-        public bool isclientGroupIdSet {
-            get { return this.clientGroupIdFieldSpecified; }
-            set { }
-        }
         [ProtoMember(4526701)]
         public string srmReportName {
             get { return this.srmReportNameField; }
             set { this.srmReportNameField = value; this.srmReportNameFieldSpecified = true; }
-        }
-        public bool issrmReportNameSet {
-            get { return this.srmReportNameFieldSpecified; }
-            set { }
         }
         [ProtoMember(7396698)]
         public int shareId {
             get { return this.shareIdField; }
             set { this.shareIdField = value; this.shareIdFieldSpecified = true; }
         }
-        public bool isshareIdSet {
-            get { return this.shareIdFieldSpecified; }
-            set { }
-        }
         [ProtoMember(11667082)]
         public string criteriaName {
             get { return this.criteriaNameField; }
             set { this.criteriaNameField = value; this.criteriaNameFieldSpecified = true; }
-        }
-        public bool iscriteriaNameSet {
-            get { return this.criteriaNameFieldSpecified; }
-            set { }
         }
         [ProtoMember(4875123)]
         public string queryName {
             get { return this.queryNameField; }
             set { this.queryNameField = value; this.queryNameFieldSpecified = true; }
         }
-        public bool isqueryNameSet {
-            get { return this.queryNameFieldSpecified; }
-            set { }
-        }
         [ProtoMember(12057227)]
         public int applicationId {
             get { return this.applicationIdField; }
             set { this.applicationIdField = value; this.applicationIdFieldSpecified = true; }
-        }
-        public bool isapplicationIdSet {
-            get { return this.applicationIdFieldSpecified; }
-            set { }
         }
         [ProtoMember(7444301)]
         public int deviceControllerId {
             get { return this.deviceControllerIdField; }
             set { this.deviceControllerIdField = value; this.deviceControllerIdFieldSpecified = true; }
         }
-        public bool isdeviceControllerIdSet {
-            get { return this.deviceControllerIdFieldSpecified; }
-            set { }
-        }
         [ProtoMember(3010832)]
         public string netHostName {
             get { return this.netHostNameField; }
             set { this.netHostNameField = value; this.netHostNameFieldSpecified = true; }
-        }
-        public bool isnetHostNameSet {
-            get { return this.netHostNameFieldSpecified; }
-            set { }
         }
         [ProtoMember(8170302)]
         public string replicationGroupName {
             get { return this.replicationGroupNameField; }
             set { this.replicationGroupNameField = value; this.replicationGroupNameFieldSpecified = true; }
         }
-        public bool isreplicationGroupNameSet {
-            get { return this.replicationGroupNameFieldSpecified; }
-            set { }
-        }
         [ProtoMember(11732214)]
         public string clientName {
             get { return this.clientNameField; }
             set { this.clientNameField = value; this.clientNameFieldSpecified = true; }
-        }
-        public bool isclientNameSet {
-            get { return this.clientNameFieldSpecified; }
-            set { }
         }
         [ProtoMember(7465782)]
         public int libraryId {
             get { return this.libraryIdField; }
             set { this.libraryIdField = value; this.libraryIdFieldSpecified = true; }
         }
-        public bool islibraryIdSet {
-            get { return this.libraryIdFieldSpecified; }
-            set { }
-        }
         [ProtoMember(13699227)]
         public int backupsetId {
             get { return this.backupsetIdField; }
             set { this.backupsetIdField = value; this.backupsetIdFieldSpecified = true; }
-        }
-        public bool isbackupsetIdSet {
-            get { return this.backupsetIdFieldSpecified; }
-            set { }
         }
         [ProtoMember(14477715)]
         public int distributedStorageId {
             get { return this.distributedStorageIdField; }
             set { this.distributedStorageIdField = value; this.distributedStorageIdFieldSpecified = true; }
         }
-        public bool isdistributedStorageIdSet {
-            get { return this.distributedStorageIdFieldSpecified; }
-            set { }
-        }
         [ProtoMember(3334240)]
         public int dataSourceId {
             get { return this.dataSourceIdField; }
             set { this.dataSourceIdField = value; this.dataSourceIdFieldSpecified = true; }
-        }
-        public bool isdataSourceIdSet {
-            get { return this.dataSourceIdFieldSpecified; }
-            set { }
         }
         [ProtoMember(12831888)]
         public int instanceId {
             get { return this.instanceIdField; }
             set { this.instanceIdField = value; this.instanceIdFieldSpecified = true; }
         }
-        public bool isinstanceIdSet {
-            get { return this.instanceIdFieldSpecified; }
-            set { }
-        }
         [ProtoMember(1107017)]
         public int commCellId {
             get { return this.commCellIdField; }
             set { this.commCellIdField = value; this.commCellIdFieldSpecified = true; }
-        }
-        public bool iscommCellIdSet {
-            get { return this.commCellIdFieldSpecified; }
-            set { }
         }
         [ProtoMember(11739624)]
         public int sidbStoreId {
             get { return this.sidbStoreIdField; }
             set { this.sidbStoreIdField = value; this.sidbStoreIdFieldSpecified = true; }
         }
-        public bool issidbStoreIdSet {
-            get { return this.sidbStoreIdFieldSpecified; }
-            set { }
-        }
         [ProtoMember(11384566)]
         public string vAppName {
             get { return this.vAppNameField; }
             set { this.vAppNameField = value; this.vAppNameFieldSpecified = true; }
-        }
-        public bool isvAppNameSet {
-            get { return this.vAppNameFieldSpecified; }
-            set { }
         }
         [ProtoMember(4756244)]
         public string subclientGUID {
             get { return this.subclientGUIDField; }
             set { this.subclientGUIDField = value; this.subclientGUIDFieldSpecified = true; }
         }
-        public bool issubclientGUIDSet {
-            get { return this.subclientGUIDFieldSpecified; }
-            set { }
-        }
         [ProtoMember(8915156)]
         public string schedulePolicyName {
             get { return this.schedulePolicyNameField; }
             set { this.schedulePolicyNameField = value; this.schedulePolicyNameFieldSpecified = true; }
-        }
-        public bool isschedulePolicyNameSet {
-            get { return this.schedulePolicyNameFieldSpecified; }
-            set { }
         }
         [ProtoMember(8029732)]
         public bool clientSidePackage {
             get { return this.clientSidePackageField; }
             set { this.clientSidePackageField = value; this.clientSidePackageFieldSpecified = true; }
         }
-        public bool isclientSidePackageSet {
-            get { return this.clientSidePackageFieldSpecified; }
-            set { }
-        }
         [ProtoMember(12892827)]
         public int ermId {
             get { return this.ermIdField; }
             set { this.ermIdField = value; this.ermIdFieldSpecified = true; }
-        }
-        public bool isermIdSet {
-            get { return this.ermIdFieldSpecified; }
-            set { }
         }
         [ProtoMember(2385990)]
         public int vAppId {
             get { return this.vAppIdField; }
             set { this.vAppIdField = value; this.vAppIdFieldSpecified = true; }
         }
-        public bool isvAppIdSet {
-            get { return this.vAppIdFieldSpecified; }
-            set { }
-        }
         [ProtoMember(8629216)]
         public string locationName {
             get { return this.locationNameField; }
             set { this.locationNameField = value; this.locationNameFieldSpecified = true; }
-        }
-        public bool islocationNameSet {
-            get { return this.locationNameFieldSpecified; }
-            set { }
         }
         [ProtoMember(6345219)]
         public long planType {
             get { return this.planTypeField; }
             set { this.planTypeField = value; this.planTypeFieldSpecified = true; }
         }
-        public bool isplanTypeSet {
-            get { return this.planTypeFieldSpecified; }
-            set { }
-        }
         [ProtoMember(8754657)]
         public string scratchPoolName {
             get { return this.scratchPoolNameField; }
             set { this.scratchPoolNameField = value; this.scratchPoolNameFieldSpecified = true; }
-        }
-        public bool isscratchPoolNameSet {
-            get { return this.scratchPoolNameFieldSpecified; }
-            set { }
         }
         [ProtoMember(11755476)]
         public bool allCopies {
             get { return this.allCopiesField; }
             set { this.allCopiesField = value; this.allCopiesFieldSpecified = true; }
         }
-        public bool isallCopiesSet {
-            get { return this.allCopiesFieldSpecified; }
-            set { }
-        }
         [ProtoMember(7746078)]
         public string sourceDestinationName {
             get { return this.sourceDestinationNameField; }
             set { this.sourceDestinationNameField = value; this.sourceDestinationNameFieldSpecified = true; }
-        }
-        public bool issourceDestinationNameSet {
-            get { return this.sourceDestinationNameFieldSpecified; }
-            set { }
         }
         [ProtoMember(3754324)]
         public uint arrayId {
             get { return this.arrayIdField; }
             set { this.arrayIdField = value; this.arrayIdFieldSpecified = true; }
         }
-        public bool isarrayIdSet {
-            get { return this.arrayIdFieldSpecified; }
-            set { }
-        }
         [ProtoMember(1235580)]
         public string contentIndexingClusterName {
             get { return this.contentIndexingClusterNameField; }
             set { this.contentIndexingClusterNameField = value; this.contentIndexingClusterNameFieldSpecified = true; }
-        }
-        public bool iscontentIndexingClusterNameSet {
-            get { return this.contentIndexingClusterNameFieldSpecified; }
-            set { }
         }
         [ProtoMember(16683152)]
         public string dataSourceName {
             get { return this.dataSourceNameField; }
             set { this.dataSourceNameField = value; this.dataSourceNameFieldSpecified = true; }
         }
-        public bool isdataSourceNameSet {
-            get { return this.dataSourceNameFieldSpecified; }
-            set { }
-        }
         [ProtoMember(11027160)]
         public string ReleaseString {
             get { return this.ReleaseStringField; }
             set { this.ReleaseStringField = value; this.ReleaseStringFieldSpecified = true; }
-        }
-        public bool isReleaseStringSet {
-            get { return this.ReleaseStringFieldSpecified; }
-            set { }
         }
         [ProtoMember(9252089)]
         public int calendarId {
             get { return this.calendarIdField; }
             set { this.calendarIdField = value; this.calendarIdFieldSpecified = true; }
         }
-        public bool iscalendarIdSet {
-            get { return this.calendarIdFieldSpecified; }
-            set { }
-        }
         [ProtoMember(10037741)]
         public ulong policyId {
             get { return this.policyIdField; }
             set { this.policyIdField = value; this.policyIdFieldSpecified = true; }
-        }
-        public bool ispolicyIdSet {
-            get { return this.policyIdFieldSpecified; }
-            set { }
         }
         [ProtoMember(16493710)]
         public string dataSourceGuid {
             get { return this.dataSourceGuidField; }
             set { this.dataSourceGuidField = value; this.dataSourceGuidFieldSpecified = true; }
         }
-        public bool isdataSourceGuidSet {
-            get { return this.dataSourceGuidFieldSpecified; }
-            set { }
-        }
         [ProtoMember(9835313)]
         public EntityBaseInfo entityInfo {
             get { return this.entityInfoField; }
             set { this.entityInfoField = value; this.entityInfoFieldSpecified = true; }
-        }
-        public bool isentityInfoSet {
-            get { return this.entityInfoFieldSpecified; }
-            set { }
         }
         [ProtoMember(1242059)]
         public ClientEntity client {
             get { return this.clientField; }
             set { this.clientField = value; this.clientFieldSpecified = true; }
         }
-        public bool isclientSet {
-            get { return this.clientFieldSpecified; }
-            set { }
-        }
         [ProtoMember(5501619)]
         public UserEntity owner {
             get { return this.ownerField; }
             set { this.ownerField = value; this.ownerFieldSpecified = true; }
-        }
-        public bool isownerSet {
-            get { return this.ownerFieldSpecified; }
-            set { }
         }
         [ProtoMember(13627015)]
         public EntityFlags flags {
             get { return this.flagsField; }
             set { this.flagsField = value; this.flagsFieldSpecified = true; }
         }
-        public bool isflagsSet {
-            get { return this.flagsFieldSpecified; }
-            set { }
-        }
         [ProtoMember(11457477)]
         public SubtaskEntity subtask {
             get { return this.subtaskField; }
             set { this.subtaskField = value; this.subtaskFieldSpecified = true; }
-        }
-        public bool issubtaskSet {
-            get { return this.subtaskFieldSpecified; }
-            set { }
         }
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             switch (fieldId) {
