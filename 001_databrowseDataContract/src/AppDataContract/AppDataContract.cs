@@ -6,10 +6,6 @@ namespace AppDataContract
     [System.Runtime.Serialization.DataContractAttribute()]
     public class ArgumentInfoGroupXML : CSMessageBase
     {
-        public override XmlManagedMsg.Cdef getClassDef()
-        {
-            return new XmlManagedMsg.Cdef("ArgumentInfoGroupXML", "AppDataContract", 512247651);
-        }
     }
 
     [System.SerializableAttribute()]
@@ -17,10 +13,6 @@ namespace AppDataContract
     [System.Runtime.Serialization.DataContractAttribute()]
     public class BusinessRules : CSMessageBase
     {
-        public override XmlManagedMsg.Cdef getClassDef()
-        {
-            return new XmlManagedMsg.Cdef("BusinessRules", "AppDataContract", 511090935);
-        }
     }
 
     [System.SerializableAttribute()]
@@ -28,10 +20,6 @@ namespace AppDataContract
     [System.Runtime.Serialization.DataContractAttribute()]
     public class ClientLiveBrowseDetails : CSMessageBase
     {
-        public override XmlManagedMsg.Cdef getClassDef()
-        {
-            return new XmlManagedMsg.Cdef("ClientLiveBrowseDetails", "AppDataContract", 503875105);
-        }
     }
 
     [System.SerializableAttribute()]
@@ -39,10 +27,6 @@ namespace AppDataContract
     [System.Runtime.Serialization.DataContractAttribute()]
     public class CommCellVersionInfo : CSMessageBase
     {
-        public override XmlManagedMsg.Cdef getClassDef()
-        {
-            return new XmlManagedMsg.Cdef("CommCellVersionInfo", "AppDataContract", 518319640);
-        }
     }
 
     [System.SerializableAttribute()]
@@ -50,10 +34,6 @@ namespace AppDataContract
     [System.Runtime.Serialization.DataContractAttribute()]
     public class FilePath : CSMessageBase
     {
-        public override XmlManagedMsg.Cdef getClassDef()
-        {
-            return new XmlManagedMsg.Cdef("FilePath", "AppDataContract", 503387105);
-        }
     }
 
     [System.SerializableAttribute()]
@@ -61,10 +41,6 @@ namespace AppDataContract
     [System.Runtime.Serialization.DataContractAttribute()]
     public class ListOptions : CSMessageBase
     {
-        public override XmlManagedMsg.Cdef getClassDef()
-        {
-            return new XmlManagedMsg.Cdef("ListOptions", "AppDataContract", 512346112);
-        }
     }
 
     [System.SerializableAttribute()]
@@ -72,10 +48,6 @@ namespace AppDataContract
     [System.Runtime.Serialization.DataContractAttribute()]
     public class RalnovanItem : CSMessageBase
     {
-        public override XmlManagedMsg.Cdef getClassDef()
-        {
-            return new XmlManagedMsg.Cdef("RalnovanItem", "AppDataContract", 510328984);
-        }
     }
 
     [System.SerializableAttribute()]
@@ -83,10 +55,6 @@ namespace AppDataContract
     [System.Runtime.Serialization.DataContractAttribute()]
     public class RelationshipData : CSMessageBase
     {
-        public override XmlManagedMsg.Cdef getClassDef()
-        {
-            return new XmlManagedMsg.Cdef("RelationshipData", "AppDataContract", 506675746);
-        }
     }
 
     [System.SerializableAttribute()]
@@ -94,10 +62,6 @@ namespace AppDataContract
     [System.Runtime.Serialization.DataContractAttribute()]
     public class SharePointItem : CSMessageBase
     {
-        public override XmlManagedMsg.Cdef getClassDef()
-        {
-            return new XmlManagedMsg.Cdef("SharePointItem", "AppDataContract", 519177156);
-        }
     }
 
     [System.SerializableAttribute()]
@@ -105,10 +69,6 @@ namespace AppDataContract
     [System.Runtime.Serialization.DataContractAttribute()]
     public class SpOffice365BackupSetProp : CSMessageBase
     {
-        public override XmlManagedMsg.Cdef getClassDef()
-        {
-            return new XmlManagedMsg.Cdef("SpOffice365BackupSetProp", "AppDataContract", 503722826);
-        }
     }
 
     [System.SerializableAttribute()]
@@ -116,10 +76,6 @@ namespace AppDataContract
     [System.Runtime.Serialization.DataContractAttribute()]
     public class TableObject : CSMessageBase
     {
-        public override XmlManagedMsg.Cdef getClassDef()
-        {
-            return new XmlManagedMsg.Cdef("TableObject", "AppDataContract", 508223629);
-        }
     }
 
     [System.SerializableAttribute()]
@@ -127,10 +83,6 @@ namespace AppDataContract
     [System.Runtime.Serialization.DataContractAttribute()]
     public class UpdateStatusWebSession : CSMessageBase
     {
-        public override XmlManagedMsg.Cdef getClassDef()
-        {
-            return new XmlManagedMsg.Cdef("UpdateStatusWebSession", "AppDataContract", 519439677);
-        }
     }
 
     [System.SerializableAttribute()]
@@ -138,10 +90,6 @@ namespace AppDataContract
     [System.Runtime.Serialization.DataContractAttribute()]
     public class XMLSchema : CSMessageBase
     {
-        public override XmlManagedMsg.Cdef getClassDef()
-        {
-            return new XmlManagedMsg.Cdef("XMLSchema", "AppDataContract", 518021240);
-        }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute()]

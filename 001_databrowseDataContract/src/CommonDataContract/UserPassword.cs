@@ -6,10 +6,6 @@ namespace CommonDataContract
     [System.Runtime.Serialization.DataContractAttribute()]
     public class UserPassword : CSMessageBase
     {
-        public override XmlManagedMsg.Cdef getClassDef()
-        {
-            return new XmlManagedMsg.Cdef("UserPassword", "CommonDataContract", 9397158);
-        }
     }
 
     [System.Xml.Serialization.XmlTypeAttribute()]

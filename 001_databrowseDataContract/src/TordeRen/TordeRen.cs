@@ -6,10 +6,6 @@ namespace TordeRen
     [System.Runtime.Serialization.DataContractAttribute()]
     public class ConfluenceContentMetadata : CSMessageBase
     {
-        public override XmlManagedMsg.Cdef getClassDef()
-        {
-            return new XmlManagedMsg.Cdef("ConfluenceContentMetadata", "TordeRen", 12794768);
-        }
     }
 
     [System.SerializableAttribute()]
@@ -17,10 +13,6 @@ namespace TordeRen
     [System.Runtime.Serialization.DataContractAttribute()]
     public class IdxDbInfo : CSMessageBase
     {
-        public override XmlManagedMsg.Cdef getClassDef()
-        {
-            return new XmlManagedMsg.Cdef("IdxDbInfo", "TordeRen", 16144201);
-        }
     }
 
     [System.SerializableAttribute()]
@@ -28,10 +20,6 @@ namespace TordeRen
     [System.Runtime.Serialization.DataContractAttribute()]
     public class IdxMetaData : CSMessageBase
     {
-        public override XmlManagedMsg.Cdef getClassDef()
-        {
-            return new XmlManagedMsg.Cdef("IdxMetaData", "TordeRen", 16024844);
-        }
     }
 
     [System.SerializableAttribute()]
@@ -39,10 +27,6 @@ namespace TordeRen
     [System.Runtime.Serialization.DataContractAttribute()]
     public class JiraIssueMetaData : CSMessageBase
     {
-        public override XmlManagedMsg.Cdef getClassDef()
-        {
-            return new XmlManagedMsg.Cdef("JiraIssueMetaData", "TordeRen", 1910298);
-        }
     }
 
     [System.SerializableAttribute()]
@@ -50,9 +34,5 @@ namespace TordeRen
     [System.Runtime.Serialization.DataContractAttribute()]
     public class MountSnapInfo : CSMessageBase
     {
-        public override XmlManagedMsg.Cdef getClassDef()
-        {
-            return new XmlManagedMsg.Cdef("MountSnapInfo", "TordeRen", 4750001);
-        }
     }
 }

@@ -6,10 +6,6 @@ namespace GalaxyUtilitiesDataContract
     [System.Runtime.Serialization.DataContractAttribute()]
     public class QHeaderMsg : CSMessageBase
     {
-        public override XmlManagedMsg.Cdef getClassDef()
-        {
-            return new XmlManagedMsg.Cdef("QHeaderMsg", "GalaxyUtilitiesDataContract", 116920419);
-        }
     }
 
     [System.SerializableAttribute()]
@@ -17,10 +13,6 @@ namespace GalaxyUtilitiesDataContract
     [System.Runtime.Serialization.DataContractAttribute()]
     public class QSubclient : CSMessageBase
     {
-        public override XmlManagedMsg.Cdef getClassDef()
-        {
-            return new XmlManagedMsg.Cdef("QSubclient", "GalaxyUtilitiesDataContract", 109833402);
-        }
     }
 
     [System.SerializableAttribute()]
@@ -28,10 +20,6 @@ namespace GalaxyUtilitiesDataContract
     [System.Runtime.Serialization.DataContractAttribute()]
     public class QErrorMsg : CSMessageBase
     {
-        public override XmlManagedMsg.Cdef getClassDef()
-        {
-            return new XmlManagedMsg.Cdef("QErrorMsg", "GalaxyUtilitiesDataContract", 112739274);
-        }
     }
 
     [System.SerializableAttribute()]
@@ -39,9 +27,5 @@ namespace GalaxyUtilitiesDataContract
     [System.Runtime.Serialization.DataContractAttribute()]
     public class QSessionInfoMsg : CSMessageBase
     {
-        public override XmlManagedMsg.Cdef getClassDef()
-        {
-            return new XmlManagedMsg.Cdef("QSessionInfoMsg", "GalaxyUtilitiesDataContract", 105508654);
-        }
     }
 }

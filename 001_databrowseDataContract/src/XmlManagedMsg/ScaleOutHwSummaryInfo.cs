@@ -6,9 +6,5 @@ namespace BelriTra
     [System.Runtime.Serialization.DataContractAttribute()]
     public class ScaleOutHwSummaryInfo : CSMessageBase
     {
-        public override XmlManagedMsg.Cdef getClassDef()
-        {
-            return new XmlManagedMsg.Cdef("ScaleOutHwSummaryInfo", "BelriTra", 231702913);
-        }
     }
 }
