@@ -274,7 +274,7 @@ public class WorkFlowEngine : CSMessageBase
     {
         switch (attributeName)
         {
-            case AttributeEnum.IMWSDataContractAttribute:
+            case AttributeEnum.attMsgBase:
                 return new XmlManagedMsg.IMWSDataContract();
             case AttributeEnum.attSerializable:
                 return new System.SerializableAttribute();

@@ -376,7 +376,7 @@ private System.Collections.Generic.List<WorkflowExecuteContainer> containerField
                     switch (attributeName) {
                         case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
-                        case XmlManagedMsg.AttributeEnum.DORMENODataMemberAttribute:
+                        case XmlManagedMsg.AttributeEnum.DataMember:
                             return new XmlManagedMsg.DORMENODataMember();
                     }
                     return null;
@@ -388,7 +388,7 @@ private System.Collections.Generic.List<WorkflowExecuteContainer> containerField
                     switch (attributeName) {
                         case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
-                        case XmlManagedMsg.AttributeEnum.DORMENODataMemberAttribute:
+                        case XmlManagedMsg.AttributeEnum.DataMember:
                             return new XmlManagedMsg.DORMENODataMember();
                     }
                     return null;
@@ -400,7 +400,7 @@ private System.Collections.Generic.List<WorkflowExecuteContainer> containerField
                     switch (attributeName) {
                         case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
-                        case XmlManagedMsg.AttributeEnum.DORMENODataMemberAttribute:
+                        case XmlManagedMsg.AttributeEnum.DataMember:
                             return new XmlManagedMsg.DORMENODataMember();
                     }
                     return null;
@@ -412,7 +412,7 @@ private System.Collections.Generic.List<WorkflowExecuteContainer> containerField
                     switch (attributeName) {
                         case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
-                        case XmlManagedMsg.AttributeEnum.DORMENODataMemberAttribute:
+                        case XmlManagedMsg.AttributeEnum.DataMember:
                             return new XmlManagedMsg.DORMENODataMember();
                     }
                     return null;
@@ -428,7 +428,7 @@ private System.Collections.Generic.List<WorkflowExecuteContainer> containerField
                             // This list type name differs from the ListAttribute on the container
                             // property, which names WorkflowDataContract.WorkflowExecuteContainer.
                             return new XmlManagedMsg.ListAttribute("WorkflowMsg.WorkflowExecuteContainer");
-                        case XmlManagedMsg.AttributeEnum.DORMENODataMemberAttribute:
+                        case XmlManagedMsg.AttributeEnum.DataMember:
                             return new XmlManagedMsg.DORMENODataMember();
                     }
                     return null;
@@ -447,7 +447,7 @@ private System.Collections.Generic.List<WorkflowExecuteContainer> containerField
     /// </summary>
     public override System.Attribute getClassAttribute (XmlManagedMsg.AttributeEnum attributeName) {
         switch (attributeName) {
-            case XmlManagedMsg.AttributeEnum.MiraToAttribute:
+            case XmlManagedMsg.AttributeEnum.DataContract:
                 return new XmlManagedMsg.MiraTo();
             case XmlManagedMsg.AttributeEnum.Serializable:
                 return new System.SerializableAttribute();

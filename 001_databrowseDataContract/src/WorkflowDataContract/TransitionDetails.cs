@@ -169,7 +169,7 @@ namespace WorkflowDataContract {
                             case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
 
-                            case XmlManagedMsg.AttributeEnum.DORMENODataMemberAttribute:
+                            case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                                 return new XmlManagedMsg.DORMENODataMember();
 
                             default:
@@ -184,7 +184,7 @@ namespace WorkflowDataContract {
                             case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
 
-                            case XmlManagedMsg.AttributeEnum.DORMENODataMemberAttribute:
+                            case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                                 return new XmlManagedMsg.DORMENODataMember();
 
                             default:

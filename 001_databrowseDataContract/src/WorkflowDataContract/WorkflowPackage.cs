@@ -320,7 +320,7 @@ namespace WorkflowDataContract {
                                 // reading attributes through this method sees the name given here.
                                 return new XmlManagedMsg.ListAttribute("WorkflowMsg.UtilityPackage");
 
-                            case XmlManagedMsg.AttributeEnum.DORMENODataMemberAttribute:
+                            case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                                 // The data-member attribute returned here is DORMENODataMember,
                                 // not the System.Runtime.Serialization DataMemberAttribute that is
                                 // on the property.
@@ -343,7 +343,7 @@ namespace WorkflowDataContract {
                             case XmlManagedMsg.AttributeEnum.LIST:
                                 return new XmlManagedMsg.ListAttribute("WorkflowMsg.ActivityPackage");
 
-                            case XmlManagedMsg.AttributeEnum.DORMENODataMemberAttribute:
+                            case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                                 return new XmlManagedMsg.DORMENODataMember();
 
                             default:
@@ -363,7 +363,7 @@ namespace WorkflowDataContract {
                             case XmlManagedMsg.AttributeEnum.LIST:
                                 return new XmlManagedMsg.ListAttribute("WorkflowMsg.ActionHandler");
 
-                            case XmlManagedMsg.AttributeEnum.DORMENODataMemberAttribute:
+                            case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                                 return new XmlManagedMsg.DORMENODataMember();
 
                             default:
@@ -383,7 +383,7 @@ namespace WorkflowDataContract {
                             case XmlManagedMsg.AttributeEnum.LIST:
                                 return new XmlManagedMsg.ListAttribute("String");
 
-                            case XmlManagedMsg.AttributeEnum.DORMENODataMemberAttribute:
+                            case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                                 return new XmlManagedMsg.DORMENODataMember();
 
                             default:

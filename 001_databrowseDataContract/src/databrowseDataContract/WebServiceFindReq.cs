@@ -547,7 +547,7 @@ namespace databrowseDataContract
                     return new XmlManagedMsg.IMWSDataContract();
                 case XmlManagedMsg.AttributeEnum.DotNetSerializable:
                     return new System.SerializableAttribute();
-                case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
+                case XmlManagedMsg.AttributeEnum.Xml:
                     return new System.Xml.Serialization.XmlRootAttribute("databrowse_WebServiceFindReq") { Namespace = "", IsNullable = false }; 
             }
             return null;

@@ -75,7 +75,7 @@ namespace ApiMsg {
         /// bools, the zero enum value for enums, and null for strings, messages and lists. The
         /// matching flag is what separates an assigned default from no value at all.
         /// </summary>
-        private CvEntitiesMsg.PlanEntity parentField;
+        private DorreTo.PlanEntity parentField;
         
         private int numCopiesField;
         
@@ -99,9 +99,9 @@ namespace ApiMsg {
         
         private bool isElasticField;
         
-        private System.Collections.Generic.List<CvEntitiesMsg.PermissionEntity> permissionsField;
+        private System.Collections.Generic.List<DorreTo.PermissionEntity> permissionsField;
         
-        private CvEntitiesMsg.PlanEntity planField;
+        private DorreTo.PlanEntity planField;
         
         private int numAssocEntitiesField;
         
@@ -121,9 +121,9 @@ namespace ApiMsg {
         
         private int rpoInMinutesField;
         
-        private CvEntitiesMsg.EntityType entityTypeSelectedForJobStartTimeField;
+        private DorreTo.EntityType entityTypeSelectedForJobStartTimeField;
         
-        private CvEntitiesMsg.UserEntity planOwnerField;
+        private DorreTo.UserEntity planOwnerField;
         
         private int numUsersField;
         
@@ -136,7 +136,7 @@ namespace ApiMsg {
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=39714976L)]
         [XmlManagedMsg.ProtoMember(11208874L)]
-        public CvEntitiesMsg.PlanEntity parent {
+        public DorreTo.PlanEntity parent {
             get {
                 return this.parentField;
             }
@@ -395,7 +395,7 @@ namespace ApiMsg {
         [XmlManagedMsg.ListAttribute("CvEntitiesMsg.PermissionEntity")]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=39714975L)]
         [XmlManagedMsg.ProtoMember(9630852L)]
-        public System.Collections.Generic.List<CvEntitiesMsg.PermissionEntity> permissions {
+        public System.Collections.Generic.List<DorreTo.PermissionEntity> permissions {
             get {
                 return this.permissionsField;
             }
@@ -419,7 +419,7 @@ namespace ApiMsg {
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=39714967L)]
         [XmlManagedMsg.ProtoMember(3443497L)]
-        public CvEntitiesMsg.PlanEntity plan {
+        public DorreTo.PlanEntity plan {
             get {
                 return this.planField;
             }
@@ -620,7 +620,7 @@ namespace ApiMsg {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.ProtoMember(1523683L)]
-        public CvEntitiesMsg.EntityType entityTypeSelectedForJobStartTime {
+        public DorreTo.EntityType entityTypeSelectedForJobStartTime {
             get {
                 return this.entityTypeSelectedForJobStartTimeField;
             }
@@ -640,7 +640,7 @@ namespace ApiMsg {
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=39714973L)]
         [XmlManagedMsg.ProtoMember(7473418L)]
-        public CvEntitiesMsg.UserEntity planOwner {
+        public DorreTo.UserEntity planOwner {
             get {
                 return this.planOwnerField;
             }
@@ -742,7 +742,7 @@ namespace ApiMsg {
                     }
                     if ((fieldId == 9630852)) {
                         if ((this.permissions == null)) {
-                            fieldValue = new System.Collections.Generic.List<CvEntitiesMsg.PermissionEntity>();
+                            fieldValue = new System.Collections.Generic.List<DorreTo.PermissionEntity>();
                             return false;
                         }
                         fieldValue = this.permissions;
@@ -766,7 +766,7 @@ namespace ApiMsg {
                 case 4:
                     if ((fieldId == 11208874)) {
                         if ((this.parent == null)) {
-                            fieldValue = new CvEntitiesMsg.PlanEntity();
+                            fieldValue = new DorreTo.PlanEntity();
                             return false;
                         }
                         fieldValue = this.parent;
@@ -827,7 +827,7 @@ namespace ApiMsg {
                     }
                     if ((fieldId == 3443497)) {
                         if ((this.plan == null)) {
-                            fieldValue = new CvEntitiesMsg.PlanEntity();
+                            fieldValue = new DorreTo.PlanEntity();
                             return false;
                         }
                         fieldValue = this.plan;
@@ -849,7 +849,7 @@ namespace ApiMsg {
                     }
                     if ((fieldId == 7473418)) {
                         if ((this.planOwner == null)) {
-                            fieldValue = new CvEntitiesMsg.UserEntity();
+                            fieldValue = new DorreTo.UserEntity();
                             return false;
                         }
                         fieldValue = this.planOwner;
@@ -914,7 +914,7 @@ namespace ApiMsg {
                     if ((fieldId == 9630852)) {
                         // The list is stored by reference, not copied. Later changes the caller
                         // makes to that list show up in this message.
-                        this.permissions = ((System.Collections.Generic.List<CvEntitiesMsg.PermissionEntity>)(fieldValue));
+                        this.permissions = ((System.Collections.Generic.List<DorreTo.PermissionEntity>)(fieldValue));
                         return;
                     }
                     if ((fieldId == 1024272)) {
@@ -931,7 +931,7 @@ namespace ApiMsg {
                         return;
                     }
                     if ((fieldId == 1523683)) {
-                        this.entityTypeSelectedForJobStartTime = ((CvEntitiesMsg.EntityType)(fieldValue));
+                        this.entityTypeSelectedForJobStartTime = ((DorreTo.EntityType)(fieldValue));
                         return;
                     }
                     break;
@@ -939,7 +939,7 @@ namespace ApiMsg {
                     if ((fieldId == 11208874)) {
                         // For message and list fields a null fieldValue casts without error. The
                         // field becomes null and is still flagged as specified.
-                        this.parent = ((CvEntitiesMsg.PlanEntity)(fieldValue));
+                        this.parent = ((DorreTo.PlanEntity)(fieldValue));
                         return;
                     }
                     if ((fieldId == 5334294)) {
@@ -981,7 +981,7 @@ namespace ApiMsg {
                         return;
                     }
                     if ((fieldId == 3443497)) {
-                        this.plan = ((CvEntitiesMsg.PlanEntity)(fieldValue));
+                        this.plan = ((DorreTo.PlanEntity)(fieldValue));
                         return;
                     }
                     if ((fieldId == 6024437)) {
@@ -999,7 +999,7 @@ namespace ApiMsg {
                         return;
                     }
                     if ((fieldId == 7473418)) {
-                        this.planOwner = ((CvEntitiesMsg.UserEntity)(fieldValue));
+                        this.planOwner = ((DorreTo.UserEntity)(fieldValue));
                         return;
                     }
                     break;
@@ -1032,7 +1032,7 @@ namespace ApiMsg {
             switch ((fieldId % 10)) {
                 case 2:
                     if ((fieldId == 9630852)) {
-                        return new CvEntitiesMsg.PermissionEntity();
+                        return new DorreTo.PermissionEntity();
                     }
                     break;
                 case 6:

@@ -897,11 +897,11 @@ namespace EvveTix {
                     case 8: {
                             if (fieldId == 9017228) {
                                 // Same rule as for the list. A null logTimeRange comes back as a
-                                // new CvEntitiesMsg.GallaTo with a false result, so callers never see
+                                // new DorreTo.GallaTo with a false result, so callers never see
                                 // null for this field. That instance is not stored here, and
                                 // filling it in has no effect on this object.
                                 if (logTimeRange == null) {
-                                    fieldValue = new CvEntitiesMsg.GallaTo();
+                                    fieldValue = new DorreTo.GallaTo();
                                     return false;
                                 }
                                 fieldValue = logTimeRange;
@@ -948,7 +948,7 @@ namespace EvveTix {
             /// so the boxed type must match exactly. A boxed int passed for a uint field such as
             /// olderThanDays, or for a long field such as endLSN, throws InvalidCastException. Null
             /// passed for any bool, uint or long field throws NullReferenceException. The string,
-            /// list and CvEntitiesMsg.GallaTo fields accept null.
+            /// list and DorreTo.GallaTo fields accept null.
             /// </summary>
             public override void setFieldValue(int fieldId, Object fieldValue) {
                 switch (fieldId % 10) {
@@ -1067,7 +1067,7 @@ namespace EvveTix {
                             if (fieldId == 9017228) {
                                 // Stores the instance itself, not a copy. Null is accepted here,
                                 // but getFieldValue then reports the field as unset.
-                                logTimeRange = (CvEntitiesMsg.GallaTo)fieldValue;
+                                logTimeRange = (DorreTo.GallaTo)fieldValue;
                                 return;
                             }
                             if (fieldId == 10888448) {
@@ -1315,7 +1315,7 @@ namespace EvveTix {
                             }
                         case 8: {
                                 if (fieldId == 9017228) {
-                                    // PMessage marks the nested CvEntitiesMsg.GallaTo value. This is
+                                    // PMessage marks the nested DorreTo.GallaTo value. This is
                                     // the only field whose getFieldValue may return a fresh
                                     // instance of a message type.
                                     return new Fdef("logTimeRange", PrimitiveType.PMessage, 9017228, false, false);

@@ -1007,7 +1007,7 @@ public Boolean isimportScriptSet {
 public override Cdef getClassDef () {
 	// 1818167333 also appears in the ProtoClass attribute and in getClassAttribute; all three must
 	// stay the same.
-	return new Cdef("CustomReport", "ReportPlusMsg", (int)1818167333L);  
+	return new Cdef("CustomReport", "ReportPlusMsg", (UInt64)1818167333L);  
 }
 
 /// <summary>

@@ -114,7 +114,7 @@ namespace CvEntitiesMsg
         /// </summary>
         [XmlManagedMsg.CommandParamAttribute(useDefault=true)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.DefaultValueAttribute(defaultValue=CvEntitiesMsg.EntityType.ARRAY_STORAGEPOOL_ENTITY)]
+        [XmlManagedMsg.DefaultValueAttribute(defaultValue=DorreTo.EntityType.ARRAY_STORAGEPOOL_ENTITY)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1761608310)]
         [XmlManagedMsg.ProtoMember(12041062)]
         public EntityType _type_
@@ -419,7 +419,7 @@ namespace CvEntitiesMsg
                     if ((fieldId == 9835313)) {
                         // Same rule as for tags: null yields a fresh empty instance and false.
                         if ((this.entityInfo == null)) {
-                            fieldValue = new CvEntitiesMsg.EntityBaseInfo();
+                            fieldValue = new DorreTo.EntityBaseInfo();
                             return false;
                         }
                         fieldValue = this.entityInfo;
@@ -435,7 +435,7 @@ namespace CvEntitiesMsg
                 case 5:
                     if ((fieldId == 13627015)) {
                         if ((this.flags == null)) {
-                            fieldValue = new CvEntitiesMsg.EntityFlags();
+                            fieldValue = new DorreTo.EntityFlags();
                             return false;
                         }
                         fieldValue = this.flags;
@@ -443,7 +443,7 @@ namespace CvEntitiesMsg
                     }
                     if ((fieldId == 12311315)) {
                         if ((this.globalConfigInfo == null)) {
-                            fieldValue = new CvEntitiesMsg.GlobalConfigInfo();
+                            fieldValue = new DorreTo.GlobalConfigInfo();
                             return false;
                         }
                         fieldValue = this.globalConfigInfo;
@@ -755,7 +755,7 @@ namespace CvEntitiesMsg
                                 tmp2 = new XmlManagedMsg.DefaultValueAttribute();
                                 // Must match both the property attribute and the field
                                 // initializer.
-                                tmp2.defaultValue = CvEntitiesMsg.EntityType.ARRAY_STORAGEPOOL_ENTITY;
+                                tmp2.defaultValue = DorreTo.EntityType.ARRAY_STORAGEPOOL_ENTITY;
                                 return (tmp2);
                             case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
                                 XmlManagedMsg.LocaleMsgAttribute tmp3;

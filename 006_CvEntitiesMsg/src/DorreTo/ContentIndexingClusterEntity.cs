@@ -61,7 +61,7 @@ namespace CvEntitiesMsg
 
         private bool contentIndexingClusterNameFieldSpecified;
 
-        private System.Collections.Generic.List<CvEntitiesMsg.Tag> tagsField;
+        private System.Collections.Generic.List<DorreTo.Tag> tagsField;
 
         private bool tagsFieldSpecified;
 
@@ -104,7 +104,7 @@ namespace CvEntitiesMsg
         [DefaultValue(defaultValue = EntityType.CONTENT_INDEXING_CLUSTER_ENTITY)]
         [LocaleMsg(messageId = 1761607834)]
         [ProtoMember(12041062)]
-        public CvEntitiesMsg.EntityType _type_
+        public DorreTo.EntityType _type_
         {
             get
             {
@@ -190,7 +190,7 @@ namespace CvEntitiesMsg
 
         [XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [ProtoMember(9835313)]
-        public CvEntitiesMsg.EntityBaseInfo entityInfo
+        public DorreTo.EntityBaseInfo entityInfo
         {
             get
             {
@@ -216,7 +216,7 @@ namespace CvEntitiesMsg
 
         [XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [ProtoMember(13627015)]
-        public CvEntitiesMsg.EntityFlags flags
+        public DorreTo.EntityFlags flags
         {
             get
             {
@@ -270,7 +270,7 @@ namespace CvEntitiesMsg
 
         [XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [ProtoMember(12311315)]
-        public CvEntitiesMsg.GlobalConfigInfo globalConfigInfo
+        public DorreTo.GlobalConfigInfo globalConfigInfo
         {
             get
             {
@@ -353,7 +353,7 @@ namespace CvEntitiesMsg
         [XmlElement("tags", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [List("CvEntitiesMsg.Tag")]
         [ProtoMember(3552281)]
-        public System.Collections.Generic.List<CvEntitiesMsg.Tag> tags
+        public System.Collections.Generic.List<DorreTo.Tag> tags
         {
             get
             {
@@ -413,7 +413,7 @@ namespace CvEntitiesMsg
                             // property   : tags
                             if (this.tags == null)
                             {
-                                fieldValue = new System.Collections.Generic.List<CvEntitiesMsg.Tag>();
+                                fieldValue = new System.Collections.Generic.List<DorreTo.Tag>();
                                 return false;
                             }
 
@@ -457,7 +457,7 @@ namespace CvEntitiesMsg
                             // property   : entityInfo
                             if (this.entityInfo == null)
                             {
-                                fieldValue = new CvEntitiesMsg.EntityBaseInfo();
+                                fieldValue = new DorreTo.EntityBaseInfo();
                                 return false;
                             }
 
@@ -475,7 +475,7 @@ namespace CvEntitiesMsg
                             // property   : flags
                             if (this.flags == null)
                             {
-                                fieldValue = new CvEntitiesMsg.EntityFlags();
+                                fieldValue = new DorreTo.EntityFlags();
                                 return false;
                             }
 
@@ -488,7 +488,7 @@ namespace CvEntitiesMsg
                             // property   : globalConfigInfo
                             if (this.globalConfigInfo == null)
                             {
-                                fieldValue = new CvEntitiesMsg.GlobalConfigInfo();
+                                fieldValue = new DorreTo.GlobalConfigInfo();
                                 return false;
                             }
 
@@ -561,7 +561,7 @@ namespace CvEntitiesMsg
                         if (fieldId == 3552281)
                         {
                             // property   : tags
-                            this.tags = (System.Collections.Generic.List<CvEntitiesMsg.Tag>)fieldValue;
+                            this.tags = (System.Collections.Generic.List<DorreTo.Tag>)fieldValue;
                             return;
                         }
 
@@ -580,7 +580,7 @@ namespace CvEntitiesMsg
                         if (fieldId == 12041062)
                         {
                             // property   : _type_
-                            this._type_ = (CvEntitiesMsg.EntityType)fieldValue;
+                            this._type_ = (DorreTo.EntityType)fieldValue;
                             return;
                         }
 
@@ -599,7 +599,7 @@ namespace CvEntitiesMsg
                         if (fieldId == 9835313)
                         {
                             // property   : entityInfo
-                            this.entityInfo = (CvEntitiesMsg.EntityBaseInfo)fieldValue;
+                            this.entityInfo = (DorreTo.EntityBaseInfo)fieldValue;
                             return;
                         }
 
@@ -611,14 +611,14 @@ namespace CvEntitiesMsg
                         if (fieldId == 13627015)
                         {
                             // property   : flags
-                            this.flags = (CvEntitiesMsg.EntityFlags)fieldValue;
+                            this.flags = (DorreTo.EntityFlags)fieldValue;
                             return;
                         }
 
                         if (fieldId == 12311315)
                         {
                             // property   : globalConfigInfo
-                            this.globalConfigInfo = (CvEntitiesMsg.GlobalConfigInfo)fieldValue;
+                            this.globalConfigInfo = (DorreTo.GlobalConfigInfo)fieldValue;
                             return;
                         }
 
@@ -684,7 +684,7 @@ namespace CvEntitiesMsg
                         if (fieldId == 3552281)
                         {
                             // property   : tags
-                            return new CvEntitiesMsg.Tag();
+                            return new DorreTo.Tag();
                         }
 
                         break;

@@ -20,19 +20,19 @@ namespace CvEntitiesMsg {
         private bool _type_FieldSpecified;
         private string newNameField;
         private bool newNameFieldSpecified;
-        private CvEntitiesMsg.EntityBaseInfo entityInfoField;
+        private DorreTo.EntityBaseInfo entityInfoField;
         private bool entityInfoFieldSpecified;
-        private CvEntitiesMsg.EntityFlags flagsField;
+        private DorreTo.EntityFlags flagsField;
         private bool flagsFieldSpecified;
         private string GUIDField;
         private bool GUIDFieldSpecified;
-        private CvEntitiesMsg.GlobalConfigInfo globalConfigInfoField;
+        private DorreTo.GlobalConfigInfo globalConfigInfoField;
         private bool globalConfigInfoFieldSpecified;
         private string workloadRegionDisplayNameField;
         private bool workloadRegionDisplayNameFieldSpecified;
         private string ermConnectorNameField;
         private bool ermConnectorNameFieldSpecified;
-        private List<CvEntitiesMsg.Tag> tagsField;
+        private List<DorreTo.Tag> tagsField;
         private bool tagsFieldSpecified;
         private int ermIdField;
         private bool ermIdFieldSpecified;
@@ -109,7 +109,7 @@ namespace CvEntitiesMsg {
 
         [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [ProtoMember(9835313)]
-        public CvEntitiesMsg.EntityBaseInfo entityInfo {
+        public DorreTo.EntityBaseInfo entityInfo {
             get {
                 return this.entityInfoField;
             }
@@ -129,7 +129,7 @@ namespace CvEntitiesMsg {
 
         [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [ProtoMember(13627015)]
-        public CvEntitiesMsg.EntityFlags flags {
+        public DorreTo.EntityFlags flags {
             get {
                 return this.flagsField;
             }
@@ -175,7 +175,7 @@ namespace CvEntitiesMsg {
 
         [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [ProtoMember(12311315)]
-        public CvEntitiesMsg.GlobalConfigInfo globalConfigInfo {
+        public DorreTo.GlobalConfigInfo globalConfigInfo {
             get {
                 return this.globalConfigInfoField;
             }
@@ -237,7 +237,7 @@ namespace CvEntitiesMsg {
         [ListAttribute("CvEntitiesMsg.Tag")]
         [XmlElementAttribute("tags",Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [ProtoMember(3552281)]
-        public List<CvEntitiesMsg.Tag> tags {
+        public List<DorreTo.Tag> tags {
             get {
                 return this.tagsField;
             }
@@ -324,7 +324,7 @@ namespace CvEntitiesMsg {
                         // A null entityInfo yields a new empty EntityBaseInfo with false, in the
                         // same way as tags.
                         if ((entityInfo == null)) {
-                            fieldValue = new CvEntitiesMsg.EntityBaseInfo();
+                            fieldValue = new DorreTo.EntityBaseInfo();
                             return false;
                         }
                         else {
@@ -346,7 +346,7 @@ namespace CvEntitiesMsg {
                         // A null flags object yields a new EntityFlags with false, so callers
                         // never receive null for this field.
                         if ((flags == null)) {
-                            fieldValue = new CvEntitiesMsg.EntityFlags();
+                            fieldValue = new DorreTo.EntityFlags();
                             return false;
                         }
                         else {
@@ -358,7 +358,7 @@ namespace CvEntitiesMsg {
                         // A null globalConfigInfo yields a new GlobalConfigInfo with false, in the
                         // same way as flags.
                         if ((globalConfigInfo == null)) {
-                            fieldValue = new CvEntitiesMsg.GlobalConfigInfo();
+                            fieldValue = new DorreTo.GlobalConfigInfo();
                             return false;
                         }
                         else {
@@ -427,7 +427,7 @@ namespace CvEntitiesMsg {
                         return ;
                     }
                     if ((fieldId == 9835313)) {
-                        entityInfo = ((CvEntitiesMsg.EntityBaseInfo)(fieldValue));
+                        entityInfo = ((DorreTo.EntityBaseInfo)(fieldValue));
                         return ;
                     }
                     break;
@@ -441,11 +441,11 @@ namespace CvEntitiesMsg {
                 }
                 case 5: {
                     if ((fieldId == 13627015)) {
-                        flags = ((CvEntitiesMsg.EntityFlags)(fieldValue));
+                        flags = ((DorreTo.EntityFlags)(fieldValue));
                         return ;
                     }
                     if ((fieldId == 12311315)) {
-                        globalConfigInfo = ((CvEntitiesMsg.GlobalConfigInfo)(fieldValue));
+                        globalConfigInfo = ((DorreTo.GlobalConfigInfo)(fieldValue));
                         return ;
                     }
                     break;
@@ -487,7 +487,7 @@ namespace CvEntitiesMsg {
 			switch(fieldId % 10) {
                case 1: {
                     if ((fieldId == 3552281)) {
-                        return new CvEntitiesMsg.Tag();
+                        return new DorreTo.Tag();
                     }
                     break;
                 }

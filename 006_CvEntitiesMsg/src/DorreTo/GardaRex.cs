@@ -98,11 +98,11 @@ namespace CvEntitiesMsg {
         /// </summary>
         [XmlManagedMsg.SuppressAttribute()]
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.DefaultValueAttribute(defaultValue=CvEntitiesMsg.EntityType.TIME_ZONE)]
+        [XmlManagedMsg.DefaultValueAttribute(defaultValue=DorreTo.EntityType.TIME_ZONE)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1761607987L)]
         [XmlManagedMsg.CommandParamAttribute(useDefault=true)]
         [XmlManagedMsg.ProtoMember(12041062L)]
-        public CvEntitiesMsg.EntityType _type_ {
+        public DorreTo.EntityType _type_ {
             get {
                 return this._type_Field;
             }
@@ -142,7 +142,7 @@ namespace CvEntitiesMsg {
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ProtoMember(9835313L)]
-        public CvEntitiesMsg.EntityBaseInfo entityInfo {
+        public DorreTo.EntityBaseInfo entityInfo {
             get {
                 return this.entityInfoField;
             }
@@ -214,7 +214,7 @@ namespace CvEntitiesMsg {
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ProtoMember(13627015L)]
-        public CvEntitiesMsg.EntityFlags flags {
+        public DorreTo.EntityFlags flags {
             get {
                 return this.flagsField;
             }
@@ -259,7 +259,7 @@ namespace CvEntitiesMsg {
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ProtoMember(12311315L)]
-        public CvEntitiesMsg.GlobalConfigInfo globalConfigInfo {
+        public DorreTo.GlobalConfigInfo globalConfigInfo {
             get {
                 return this.globalConfigInfoField;
             }
@@ -371,7 +371,7 @@ namespace CvEntitiesMsg {
                     // A null reference yields a default instance and false, even if the setter was
                     // called with null. The caller gets an object but must read it as not set.
                     if (entityInfo == null) {
-                        fieldValue = new CvEntitiesMsg.EntityBaseInfo();
+                        fieldValue = new DorreTo.EntityBaseInfo();
                         return false;
                     }
                     fieldValue = entityInfo;
@@ -389,7 +389,7 @@ namespace CvEntitiesMsg {
                     // Same null rule as entityInfo: an empty EntityFlags is handed back and false
                     // is returned, whatever the specified flag says.
                     if (flags == null) {
-                        fieldValue = new CvEntitiesMsg.EntityFlags();
+                        fieldValue = new DorreTo.EntityFlags();
                         return false;
                     }
                     fieldValue = flags;
@@ -399,7 +399,7 @@ namespace CvEntitiesMsg {
                     // Same null rule: an empty GlobalConfigInfo is handed back with false when the
                     // field holds null.
                     if (globalConfigInfo == null) {
-                        fieldValue = new CvEntitiesMsg.GlobalConfigInfo();
+                        fieldValue = new DorreTo.GlobalConfigInfo();
                         return false;
                     }
                     fieldValue = globalConfigInfo;
@@ -709,7 +709,7 @@ namespace CvEntitiesMsg {
                     case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute ();
                     case XmlManagedMsg.AttributeEnum.DefaultValueAttribute:
-                        return new XmlManagedMsg.DefaultValueAttribute () {defaultValue=CvEntitiesMsg.EntityType.TIME_ZONE};
+                        return new XmlManagedMsg.DefaultValueAttribute () {defaultValue=DorreTo.EntityType.TIME_ZONE};
                     case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
                         return new XmlManagedMsg.LocaleMsgAttribute () {messageId=1761607987};
                     case XmlManagedMsg.AttributeEnum.CommandParamAttribute:

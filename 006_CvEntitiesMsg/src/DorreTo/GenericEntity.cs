@@ -860,7 +860,7 @@ namespace CvEntitiesMsg {
         [DefaultValue(defaultValue = EntityType.ROOT_ENTITY)]
         [LocaleMsg(messageId=1761607954)]
         [ProtoMember(12041062)]
-        public CvEntitiesMsg.EntityType _type_ {
+        public DorreTo.EntityType _type_ {
             get {
                 return this._type_Field;
             }

@@ -612,7 +612,7 @@ namespace CvEntitiesMsg {
                 case 1:
                     if (fieldId == 3552281L) {
                         // tags is the only repeated field here. Its element type is given by the
-                        // List attribute as CvEntitiesMsg.Tag.
+                        // List attribute as DorreTo.Tag.
                         return new XmlManagedMsg.Fdef("tags",XmlManagedMsg.PrimitiveType.class_,3552281,true,false);
                     }
                             break;

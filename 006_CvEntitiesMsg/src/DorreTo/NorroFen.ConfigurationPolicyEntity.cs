@@ -334,7 +334,7 @@ namespace CvEntitiesMsg
         [XmlElementAttribute("tags",Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [List("CvEntitiesMsg.Tag")]
         [ProtoMember(3552281L)]
-        public List<CvEntitiesMsg.Tag > tags
+        public List<DorreTo.Tag > tags
         {
             get
             {
@@ -349,7 +349,7 @@ namespace CvEntitiesMsg
             }
         }
         [XmlIgnore]
-        private List<CvEntitiesMsg.Tag > tagsField;
+        private List<DorreTo.Tag > tagsField;
 
         [XmlIgnore]
         bool tagsFieldSpecified;

@@ -414,7 +414,7 @@ public partial class SRMReportsEntity : ProcessingInfoBase {
                 {
                     if (tags == null)
                     {
-                        fieldValue = new List<CvEntitiesMsg.Tag>();
+                        fieldValue = new List<DorreTo.Tag>();
                         return false;
                     }
                     fieldValue = tags;
@@ -462,7 +462,7 @@ public partial class SRMReportsEntity : ProcessingInfoBase {
                 {
                     if (flags == null)
                     {
-                        fieldValue = new CvEntitiesMsg.EntityFlags();
+                        fieldValue = new DorreTo.EntityFlags();
                         return false;
                     }
                     fieldValue = flags;
@@ -472,7 +472,7 @@ public partial class SRMReportsEntity : ProcessingInfoBase {
                 {
                     if (globalConfigInfo == null)
                     {
-                        fieldValue = new CvEntitiesMsg.GlobalConfigInfo();
+                        fieldValue = new DorreTo.GlobalConfigInfo();
                         return false;
                     }
                     fieldValue = globalConfigInfo;
@@ -521,7 +521,7 @@ public partial class SRMReportsEntity : ProcessingInfoBase {
                 }
                 if (fieldId == 3552281)
                 {
-                    tags = (List<CvEntitiesMsg.Tag>)fieldValue;
+                    tags = (List<DorreTo.Tag>)fieldValue;
                     return;
                 }
                 break;
@@ -540,7 +540,7 @@ public partial class SRMReportsEntity : ProcessingInfoBase {
             case 3:
                 if (fieldId == 9835313)
                 {
-                    entityInfo = (CvEntitiesMsg.EntityBaseInfo)fieldValue;
+                    entityInfo = (DorreTo.EntityBaseInfo)fieldValue;
                     return;
                 }
                 if (fieldId == 16304203)
@@ -559,12 +559,12 @@ public partial class SRMReportsEntity : ProcessingInfoBase {
             case 5:
                 if (fieldId == 13627015)
                 {
-                    flags = (CvEntitiesMsg.EntityFlags)fieldValue;
+                    flags = (DorreTo.EntityFlags)fieldValue;
                     return;
                 }
                 if (fieldId == 12311315)
                 {
-                    globalConfigInfo = (CvEntitiesMsg.GlobalConfigInfo)fieldValue;
+                    globalConfigInfo = (DorreTo.GlobalConfigInfo)fieldValue;
                     return;
                 }
                 break;
@@ -607,7 +607,7 @@ public partial class SRMReportsEntity : ProcessingInfoBase {
             case 1:
                 if (fieldId == 3552281) // tags
                 {
-                    return new CvEntitiesMsg.Tag();
+                    return new DorreTo.Tag();
                 }
                 return null;
             default:
@@ -799,7 +799,7 @@ public partial class SRMReportsEntity : ProcessingInfoBase {
                         case AttributeEnum.XmlAttributeAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         case AttributeEnum.DefaultValueAttribute:
-                            return new DefaultValueAttribute{defaultValue=CvEntitiesMsg.EntityType.SRM_REPORTS_ENTITY};
+                            return new DefaultValueAttribute{defaultValue=DorreTo.EntityType.SRM_REPORTS_ENTITY};
                         case AttributeEnum.LocaleMsgAttribute:
                             return new LocaleMsgAttribute{messageId=1761607893};
                         case AttributeEnum.ProtoMember:

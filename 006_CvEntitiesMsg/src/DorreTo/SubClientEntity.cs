@@ -93,7 +93,7 @@ public class  SubClientEntity : ProcessingInfoBase
     private bool globalConfigInfoFieldSpecified;
     private string workloadRegionDisplayNameField;
     private bool workloadRegionDisplayNameFieldSpecified;
-    private List<CvEntitiesMsg.Tag> tagsField;
+    private List<DorreTo.Tag> tagsField;
     private bool tagsFieldSpecified;
     /// <summary>
     /// This holds the enum's default value until assigned. The DefaultValue attribute on the
@@ -603,7 +603,7 @@ public class  SubClientEntity : ProcessingInfoBase
     [XmlElement("tags", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [ProtoMember(3552281)]
     [List("CvEntitiesMsg.Tag")]
-    public List<CvEntitiesMsg.Tag> tags {
+    public List<DorreTo.Tag> tags {
         get {
             return tagsField;
         } set {

@@ -114,9 +114,9 @@ namespace CvEntitiesMsg
         [global::XmlManagedMsg.CommandParam(useDefault=true)]
         [global::XmlManagedMsg.LocaleMsg(messageId=1761608317L)]
         [global::XmlManagedMsg.Suppress()]
-        [global::XmlManagedMsg.DefaultValue(defaultValue=CvEntitiesMsg.EntityType.SYNC_WEBFOLDER_ENTITY)]
+        [global::XmlManagedMsg.DefaultValue(defaultValue=DorreTo.EntityType.SYNC_WEBFOLDER_ENTITY)]
         [global::XmlManagedMsg.ProtoMember(12041062L)]
-        public CvEntitiesMsg.EntityType _type_
+        public DorreTo.EntityType _type_
         {
             get
             {
@@ -608,7 +608,7 @@ namespace CvEntitiesMsg
             {
                 case (3552281 % 10):
                     if ((fieldId == 3552281)) {
-                        return new CvEntitiesMsg.Tag();
+                        return new DorreTo.Tag();
                     }
                     // Another id ending in 1 is not a list field of this class, so it gets null
                     // rather than falling through.
@@ -802,7 +802,7 @@ namespace CvEntitiesMsg
                             case global::XmlManagedMsg.AttributeEnum.CommandParamAttribute:
                                 return new global::XmlManagedMsg.CommandParamAttribute(){useDefault=true};
                             case global::XmlManagedMsg.AttributeEnum.DefaultValueAttribute:
-                                return new global::XmlManagedMsg.DefaultValueAttribute(){defaultValue=CvEntitiesMsg.EntityType.SYNC_WEBFOLDER_ENTITY};
+                                return new global::XmlManagedMsg.DefaultValueAttribute(){defaultValue=DorreTo.EntityType.SYNC_WEBFOLDER_ENTITY};
                             case global::XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
                                 return new global::XmlManagedMsg.LocaleMsgAttribute(){messageId=1761608317L};
                             case global::XmlManagedMsg.AttributeEnum.ProtoMember:

@@ -323,7 +323,7 @@ namespace CvEntitiesMsg
                         // false, so it can iterate without a null check. That list is not stored,
                         // so adding to it does not change this entity.
                         if (this.tags == null) {
-                            fieldValue = new System.Collections.Generic.List<CvEntitiesMsg.Tag>();
+                            fieldValue = new System.Collections.Generic.List<DorreTo.Tag>();
                             return false;
                         }
                         else {
@@ -360,7 +360,7 @@ namespace CvEntitiesMsg
                         // false, not as null. The new instance is not assigned back, and
                         // isentityInfoSet stays as it was.
                         if (this.entityInfo == null) {
-                            fieldValue = new CvEntitiesMsg.EntityBaseInfo();
+                            fieldValue = new DorreTo.EntityBaseInfo();
                             return false;
                         }
                         else {
@@ -374,7 +374,7 @@ namespace CvEntitiesMsg
                         // Same rule as entityInfo: a null flags is reported as a new unstored
                         // EntityFlags and false.
                         if (this.flags == null) {
-                            fieldValue = new CvEntitiesMsg.EntityFlags();
+                            fieldValue = new DorreTo.EntityFlags();
                             return false;
                         }
                         else {
@@ -386,7 +386,7 @@ namespace CvEntitiesMsg
                         // Same rule as entityInfo: a null globalConfigInfo is reported as a new
                         // unstored GlobalConfigInfo and false.
                         if (this.globalConfigInfo == null) {
-                            fieldValue = new CvEntitiesMsg.GlobalConfigInfo();
+                            fieldValue = new DorreTo.GlobalConfigInfo();
                             return false;
                         }
                         else {
@@ -431,7 +431,7 @@ namespace CvEntitiesMsg
                         // A null list is stored as given and marks tags as specified.
                         // getFieldValue still reports false for it, because it checks for null
                         // before it checks the flag.
-                        this.tags = (System.Collections.Generic.List<CvEntitiesMsg.Tag>)fieldValue;
+                        this.tags = (System.Collections.Generic.List<DorreTo.Tag>)fieldValue;
                         return;
                     }
                     break;
@@ -443,7 +443,7 @@ namespace CvEntitiesMsg
                         return;
                     }
                     if (fieldId == 12041062) {
-                        this._type_ = (CvEntitiesMsg.EntityType)fieldValue;
+                        this._type_ = (DorreTo.EntityType)fieldValue;
                         return;
                     }
                     if (fieldId == 6970012) {
@@ -457,17 +457,17 @@ namespace CvEntitiesMsg
                         return;
                     }
                     if (fieldId == 9835313) {
-                        this.entityInfo = (CvEntitiesMsg.EntityBaseInfo)fieldValue;
+                        this.entityInfo = (DorreTo.EntityBaseInfo)fieldValue;
                         return;
                     }
                     break;
                 case 5:
                     if (fieldId == 13627015) {
-                        this.flags = (CvEntitiesMsg.EntityFlags)fieldValue;
+                        this.flags = (DorreTo.EntityFlags)fieldValue;
                         return;
                     }
                     if (fieldId == 12311315) {
-                        this.globalConfigInfo = (CvEntitiesMsg.GlobalConfigInfo)fieldValue;
+                        this.globalConfigInfo = (DorreTo.GlobalConfigInfo)fieldValue;
                         return;
                     }
                     break;
@@ -505,7 +505,7 @@ namespace CvEntitiesMsg
             switch (fieldId % 10) {
                 case 1:
                     if (fieldId == 3552281) {
-                        return new CvEntitiesMsg.Tag();
+                        return new DorreTo.Tag();
                     }
                     break;
             }

@@ -249,7 +249,7 @@ namespace CvEntitiesMsg {
         }
         
         /// <summary>
-        /// The XML element for each tag is named "tags", and the List attribute names CvEntitiesMsg.Tag
+        /// The XML element for each tag is named "tags", and the List attribute names DorreTo.Tag
         /// as the item type that getElementInstance creates.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("tags", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
