@@ -886,7 +886,7 @@ namespace databrowseDataContract {
 		}
 
 		/// <summary>
-		/// Enum-typed attribute. setFieldValue unboxes it as ThreatBrowseType, so
+		/// Enum-typed attribute. setFieldValue unboxes it as XmlManagedMsg.ThreatBrowseType, so
 		/// callers must box that exact enum type.
 		/// </summary>
 		[System.Xml.Serialization.XmlAttributeAttribute()]
@@ -2332,7 +2332,7 @@ namespace databrowseDataContract {
 		}
 
 		/// <summary>
-		/// findVersions enum. setFieldValue unboxes it as findVersions.
+		/// findVersions enum. setFieldValue unboxes it as XmlManagedMsg.findVersions.
 		/// </summary>
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		[System.Runtime.Serialization.DataMemberAttribute()]
@@ -2535,7 +2535,7 @@ namespace databrowseDataContract {
 		}
 
 		/// <summary>
-		/// BrowseFromJobType enum. setFieldValue unboxes it as BrowseFromJobType.
+		/// BrowseFromJobType enum. setFieldValue unboxes it as XmlManagedMsg.BrowseFromJobType.
 		/// </summary>
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		[System.Runtime.Serialization.DataMemberAttribute()]

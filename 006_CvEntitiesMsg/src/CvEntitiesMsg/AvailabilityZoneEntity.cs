@@ -717,7 +717,7 @@ namespace CvEntitiesMsg
                     }
                     if (fieldId == 12041062)
                     {
-                        // _type_ is the only field marked as an enum (last argument true), here and in
+                        // _type_ is the only field marked mapped: true, in this method and in
                         // getAllFields. Keep that consistent if it changes.
                         return new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.enum_, 12041062u, false, true);
                     }

@@ -532,7 +532,7 @@ namespace CvEntitiesMsg {
       switch (fieldId % 10) {
       case 0:
         if (fieldId == 3575610) {
-          // type and _type_ are the only fields marked as enums (the last argument true).
+          // type and _type_ are the only fields marked isRequired:true, and both are enums.
           return new Fdef("type", PrimitiveType.enum_, 3575610, false, true);
         }
         if (fieldId == 3823340) {
