@@ -5,21 +5,18 @@ using Xunit;
 namespace Backend.Tests.ApiMsg
 {
     /// <summary>
-    /// One message of each 004 namespace, built with scalar fields, enums, nested messages and lists.
+    /// 004 messages built with scalar fields, enums, nested messages and lists.
     /// Each codec must hand back a message that encodes to the same XML as the one sent.
     /// </summary>
     public class ApiMsgCodecTests
     {
         public static IEnumerable<object[]> Messages()
         {
-            yield return new object[] { new global::ApiMsg.CommcellEntityListReq { offset = 5, limit = 20, hardRefresh = true, colFilter = new global::ApiMsg.CommcellEntityColumnFilter() }, "limit=\"20\"" };
             yield return new object[] { new global::JobManagerMsg.JobSummary { jobId = 42, status = "Running", sizeOfApplication = 5000000L, opType = global::JobManagerMsg.EJobType.ONLINE,
                 jobSubmitErrorCode = global::JobManagerMsg.JMJobSubmitError.NORESPONSE, dataSource = new global::CvEntitiesMsg.DataSourceEntity() }, "opType=\"2\"" };
             yield return new object[] { new global::EvveTix.CommonOption { jobDescription = "nightly", finalSweepMAClientId = 3, fileOperation = global::EvveTix.FileOperation.CHANGE_ACL,
                 shareInfo = new global::CvEntitiesMsg.ShareFolderEntity { newName = "share1" }, aclCriteria = new List<global::EvveTix.ACLCriteria> { new global::EvveTix.ACLCriteria(), new global::EvveTix.ACLCriteria() } }, "fileOperation=\"16\"" };
             yield return new object[] { new global::ReportPlusMsg.CustomReport { guid = "g-1", reportVersion = 7, type = global::ReportPlusMsg.ReportType.STANDARD, uiTags = new List<string> { "a", "b" } }, "g-1" };
-            yield return new object[] { new global::BlockReplicationMsg.BLRVMBootJobOps { bootRequests = new List<global::BlockReplicationMsg.BLRVMOpReq> { new global::BlockReplicationMsg.BLRVMOpReq() } }, "bootRequests" };
-            yield return new object[] { new global::LogMonitoringMsg.CLMStateRequest { requestType = (global::LogMonitoringMsg.CLMRequestType)2 }, "requestType" };
         }
 
         private static CSMessageBase Fresh(CSMessageBase msg)

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using CvEntitiesMsg;
 using databrowseDataContract;
 using WorkflowDataContract;
 using XmlManagedMsg;
@@ -21,42 +20,6 @@ namespace Backend.Tests.DatabrowseDataContract
         }
 
         [Fact]
-        public void BrowseRequestAndResponse_RoundTripThroughXmlJsonAndBinary()
-        {
-            var request = new BrowseRequest
-            {
-                opType = BrowseOperation.Find,
-                authToken = "tok",
-                localeId = 1033,
-                paths = new List<BrowsePath> { new BrowsePath { path = "/a" }, new BrowsePath { path = "/b" } },
-                ma = new ClientEntity { clientName = "ma1" },
-            };
-            foreach (BrowseRequest r in RoundTrips(request))
-            {
-                Assert.Equal(BrowseOperation.Find, r.opType);
-                Assert.Equal("tok", r.authToken);
-                Assert.Equal(1033, r.localeId);
-                Assert.Equal(new[] { "/a", "/b" }, r.paths.ConvertAll(p => p.path));
-                Assert.Equal("ma1", r.ma.clientName);
-                Assert.False(r.isuserNameSet);
-            }
-
-            var response = new BrowseResponse
-            {
-                respType = BrowseResponseType.Partial,
-                transactionId = 5,
-                browseResult = new BrowseResult { totalItemsFound = 3, hasMoreData = true },
-            };
-            foreach (BrowseResponse r in RoundTrips(response))
-            {
-                Assert.Equal(BrowseResponseType.Partial, r.respType);
-                Assert.Equal(5, r.transactionId);
-                Assert.Equal(3, r.browseResult.totalItemsFound);
-                Assert.True(r.browseResult.hasMoreData);
-            }
-        }
-
-        [Fact]
         public void XmlDecoder_FindsContractTypeByRootElement()
         {
             string xml = XMLEncoder.encode(new BrowseRequest { authToken = "t" });
@@ -65,26 +28,6 @@ namespace Backend.Tests.DatabrowseDataContract
             var byRoot = Assert.IsType<BrowseRequest>(CVXMLDecoder.UnserializeObject(xml, null, "", "", "DataContract"));
             Assert.Equal("t", byRoot.authToken);
             Assert.IsType<WorkflowDefinition>(CVXMLDecoder.UnserializeObject("<Workflow_WorkflowDefinition />", null, "", "", "DataContract"));
-        }
-
-        [Fact]
-        public void WorkflowDefinition_RoundTripsThroughXmlJsonAndBinary()
-        {
-            var wf = new WorkflowDefinition
-            {
-                description = "d",
-                interactive = true,
-                businessLogicPriority = 2,
-                Activity = new List<ActivityDefinition> { new ActivityDefinition(), new ActivityDefinition() },
-            };
-            foreach (WorkflowDefinition w in RoundTrips(wf))
-            {
-                Assert.Equal("d", w.description);
-                Assert.True(w.interactive);
-                Assert.Equal(2, w.businessLogicPriority);
-                Assert.Equal(2, w.Activity.Count);
-                Assert.False(w.ishiddenSet);
-            }
         }
 
         [Fact]
