@@ -747,14 +747,14 @@ public class PopupInputRequest : CSMessageBase
 				{
 					if(fieldId==5381810)
 					{
-						// Entity fields are tagged with type code 13, strings with 8, bools with
-						// 11, ints with 1 and the long with 5.
-						return new XmlManagedMsg.Fdef("submittedBy",((XmlManagedMsg.PrimitiveType)(13)), 5381810,false,false);
+						// Entity fields are tagged class_, strings string_, bools boolean_, ints
+						// int_ and the long longlong_.
+						return new XmlManagedMsg.Fdef("submittedBy",XmlManagedMsg.PrimitiveType.class_, 5381810,false,false);
 					}
 					else
 					if(fieldId==542350)
 					{
-						return new XmlManagedMsg.Fdef("commCell",((XmlManagedMsg.PrimitiveType)(13)), 542350,false,false);
+						return new XmlManagedMsg.Fdef("commCell",XmlManagedMsg.PrimitiveType.class_, 542350,false,false);
 					}
 				}
 				break;
@@ -762,12 +762,12 @@ public class PopupInputRequest : CSMessageBase
 				{
 					if(fieldId==947181)
 					{
-						return new XmlManagedMsg.Fdef("inputXml",((XmlManagedMsg.PrimitiveType)(8)), 947181,false,false);
+						return new XmlManagedMsg.Fdef("inputXml",XmlManagedMsg.PrimitiveType.string_, 947181,false,false);
 					}
 					else
 					if(fieldId==3817041)
 					{
-						return new XmlManagedMsg.Fdef("sessionId",((XmlManagedMsg.PrimitiveType)(8)), 3817041,false,false);
+						return new XmlManagedMsg.Fdef("sessionId",XmlManagedMsg.PrimitiveType.string_, 3817041,false,false);
 					}
 				}
 				break;
@@ -775,17 +775,17 @@ public class PopupInputRequest : CSMessageBase
 				{
 					if(fieldId==12619562)
 					{
-						return new XmlManagedMsg.Fdef("contextId",((XmlManagedMsg.PrimitiveType)(8)), 12619562,false,false);
+						return new XmlManagedMsg.Fdef("contextId",XmlManagedMsg.PrimitiveType.string_, 12619562,false,false);
 					}
 					else
 					if(fieldId==633272)
 					{
-						return new XmlManagedMsg.Fdef("jobId",((XmlManagedMsg.PrimitiveType)(5)), 633272,false,false);
+						return new XmlManagedMsg.Fdef("jobId",XmlManagedMsg.PrimitiveType.longlong_, 633272,false,false);
 					}
 					else
 					if(fieldId==3112502)
 					{
-						return new XmlManagedMsg.Fdef("action",((XmlManagedMsg.PrimitiveType)(8)), 3112502,false,false);
+						return new XmlManagedMsg.Fdef("action",XmlManagedMsg.PrimitiveType.string_, 3112502,false,false);
 					}
 				}
 				break;
@@ -793,12 +793,12 @@ public class PopupInputRequest : CSMessageBase
 				{
 					if(fieldId==11548533)
 					{
-						return new XmlManagedMsg.Fdef("waitForResponse",((XmlManagedMsg.PrimitiveType)(11)), 11548533,false,false);
+						return new XmlManagedMsg.Fdef("waitForResponse",XmlManagedMsg.PrimitiveType.boolean_, 11548533,false,false);
 					}
 					else
 					if(fieldId==5049003)
 					{
-						return new XmlManagedMsg.Fdef("okClicked",((XmlManagedMsg.PrimitiveType)(11)), 5049003,false,false);
+						return new XmlManagedMsg.Fdef("okClicked",XmlManagedMsg.PrimitiveType.boolean_, 5049003,false,false);
 					}
 				}
 				break;
@@ -806,7 +806,7 @@ public class PopupInputRequest : CSMessageBase
 				{
 					if(fieldId==13027414)
 					{
-						return new XmlManagedMsg.Fdef("processStepId",((XmlManagedMsg.PrimitiveType)(1)), 13027414,false,false);
+						return new XmlManagedMsg.Fdef("processStepId",XmlManagedMsg.PrimitiveType.int_, 13027414,false,false);
 					}
 				}
 				break;
@@ -814,7 +814,7 @@ public class PopupInputRequest : CSMessageBase
 				{
 					if(fieldId==10311836)
 					{
-						return new XmlManagedMsg.Fdef("disconnect",((XmlManagedMsg.PrimitiveType)(11)), 10311836,false,false);
+						return new XmlManagedMsg.Fdef("disconnect",XmlManagedMsg.PrimitiveType.boolean_, 10311836,false,false);
 					}
 				}
 				break;
@@ -822,7 +822,7 @@ public class PopupInputRequest : CSMessageBase
 				{
 					if(fieldId==4682408)
 					{
-						return new XmlManagedMsg.Fdef("verificationCode",((XmlManagedMsg.PrimitiveType)(8)), 4682408,false,false);
+						return new XmlManagedMsg.Fdef("verificationCode",XmlManagedMsg.PrimitiveType.string_, 4682408,false,false);
 					}
 				}
 				break;
@@ -830,12 +830,12 @@ public class PopupInputRequest : CSMessageBase
 				{
 					if(fieldId==11488609)
 					{
-						return new XmlManagedMsg.Fdef("timeout",((XmlManagedMsg.PrimitiveType)(1)), 11488609,false,false);
+						return new XmlManagedMsg.Fdef("timeout",XmlManagedMsg.PrimitiveType.int_, 11488609,false,false);
 					}
 					else
 					if(fieldId==1242059)
 					{
-						return new XmlManagedMsg.Fdef("client",((XmlManagedMsg.PrimitiveType)(13)), 1242059,false,false);
+						return new XmlManagedMsg.Fdef("client",XmlManagedMsg.PrimitiveType.class_, 1242059,false,false);
 					}
 				}
 				break;
@@ -852,20 +852,20 @@ public class PopupInputRequest : CSMessageBase
 			// Every one of the 14 properties is listed once here. A field added to the class but
 			// left out of this list is absent from anything built from it.
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();	
-			allFields.Add(new XmlManagedMsg.Fdef("disconnect",((XmlManagedMsg.PrimitiveType)(11)), 10311836,false,false ));
-			allFields.Add(new XmlManagedMsg.Fdef("inputXml",((XmlManagedMsg.PrimitiveType)(8)), 947181,false,false ));
-			allFields.Add(new XmlManagedMsg.Fdef("waitForResponse",((XmlManagedMsg.PrimitiveType)(11)), 11548533,false,false ));
-			allFields.Add(new XmlManagedMsg.Fdef("okClicked",((XmlManagedMsg.PrimitiveType)(11)), 5049003,false,false ));
-			allFields.Add(new XmlManagedMsg.Fdef("contextId",((XmlManagedMsg.PrimitiveType)(8)), 12619562,false,false ));
-			allFields.Add(new XmlManagedMsg.Fdef("sessionId",((XmlManagedMsg.PrimitiveType)(8)), 3817041,false,false ));
-			allFields.Add(new XmlManagedMsg.Fdef("timeout",((XmlManagedMsg.PrimitiveType)(1)), 11488609,false,false ));
-			allFields.Add(new XmlManagedMsg.Fdef("verificationCode",((XmlManagedMsg.PrimitiveType)(8)), 4682408,false,false ));
-			allFields.Add(new XmlManagedMsg.Fdef("processStepId",((XmlManagedMsg.PrimitiveType)(1)), 13027414,false,false ));
-			allFields.Add(new XmlManagedMsg.Fdef("jobId",((XmlManagedMsg.PrimitiveType)(5)), 633272,false,false ));
-			allFields.Add(new XmlManagedMsg.Fdef("action",((XmlManagedMsg.PrimitiveType)(8)), 3112502,false,false ));
-			allFields.Add(new XmlManagedMsg.Fdef("submittedBy",((XmlManagedMsg.PrimitiveType)(13)), 5381810,false,false ));
-			allFields.Add(new XmlManagedMsg.Fdef("commCell",((XmlManagedMsg.PrimitiveType)(13)), 542350,false,false ));
-			allFields.Add(new XmlManagedMsg.Fdef("client",((XmlManagedMsg.PrimitiveType)(13)), 1242059,false,false ));
+			allFields.Add(new XmlManagedMsg.Fdef("disconnect",XmlManagedMsg.PrimitiveType.boolean_, 10311836,false,false ));
+			allFields.Add(new XmlManagedMsg.Fdef("inputXml",XmlManagedMsg.PrimitiveType.string_, 947181,false,false ));
+			allFields.Add(new XmlManagedMsg.Fdef("waitForResponse",XmlManagedMsg.PrimitiveType.boolean_, 11548533,false,false ));
+			allFields.Add(new XmlManagedMsg.Fdef("okClicked",XmlManagedMsg.PrimitiveType.boolean_, 5049003,false,false ));
+			allFields.Add(new XmlManagedMsg.Fdef("contextId",XmlManagedMsg.PrimitiveType.string_, 12619562,false,false ));
+			allFields.Add(new XmlManagedMsg.Fdef("sessionId",XmlManagedMsg.PrimitiveType.string_, 3817041,false,false ));
+			allFields.Add(new XmlManagedMsg.Fdef("timeout",XmlManagedMsg.PrimitiveType.int_, 11488609,false,false ));
+			allFields.Add(new XmlManagedMsg.Fdef("verificationCode",XmlManagedMsg.PrimitiveType.string_, 4682408,false,false ));
+			allFields.Add(new XmlManagedMsg.Fdef("processStepId",XmlManagedMsg.PrimitiveType.int_, 13027414,false,false ));
+			allFields.Add(new XmlManagedMsg.Fdef("jobId",XmlManagedMsg.PrimitiveType.longlong_, 633272,false,false ));
+			allFields.Add(new XmlManagedMsg.Fdef("action",XmlManagedMsg.PrimitiveType.string_, 3112502,false,false ));
+			allFields.Add(new XmlManagedMsg.Fdef("submittedBy",XmlManagedMsg.PrimitiveType.class_, 5381810,false,false ));
+			allFields.Add(new XmlManagedMsg.Fdef("commCell",XmlManagedMsg.PrimitiveType.class_, 542350,false,false ));
+			allFields.Add(new XmlManagedMsg.Fdef("client",XmlManagedMsg.PrimitiveType.class_, 1242059,false,false ));
 			return allFields;	
 		}
 

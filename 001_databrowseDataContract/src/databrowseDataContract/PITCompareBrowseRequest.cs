@@ -192,17 +192,17 @@ namespace databrowseDataContract {
             switch(fieldId % 10) {
                 case 3:
                     switch(fieldId) {
-                        case 8789953: return new XmlManagedMsg.Fdef("timeRange1",(XmlManagedMsg.PrimitiveType)13,(uint)8789953,false,false);
+                        case 8789953: return new XmlManagedMsg.Fdef("timeRange1",XmlManagedMsg.PrimitiveType.class_,(uint)8789953,false,false);
                         default: return null;
                     }
                 case 4:
                     switch(fieldId) {
-                        case 8789954: return new XmlManagedMsg.Fdef("timeRange2",(XmlManagedMsg.PrimitiveType)13,(uint)8789954,false,false);
+                        case 8789954: return new XmlManagedMsg.Fdef("timeRange2",XmlManagedMsg.PrimitiveType.class_,(uint)8789954,false,false);
                         default: return null;
                     }
                 case 8:
                     switch(fieldId) {
-                        case 14718388: return new XmlManagedMsg.Fdef("browseReq",(XmlManagedMsg.PrimitiveType)13,(uint)14718388,false,false);
+                        case 14718388: return new XmlManagedMsg.Fdef("browseReq",XmlManagedMsg.PrimitiveType.class_,(uint)14718388,false,false);
                         default: return null;
                     }
                 default: return null;
@@ -214,9 +214,9 @@ namespace databrowseDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fl = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fl.Add(new XmlManagedMsg.Fdef("browseReq",(XmlManagedMsg.PrimitiveType)13,(uint)14718388,false,false));
-            fl.Add(new XmlManagedMsg.Fdef("timeRange2",(XmlManagedMsg.PrimitiveType)13,(uint)8789954,false,false));
-            fl.Add(new XmlManagedMsg.Fdef("timeRange1",(XmlManagedMsg.PrimitiveType)13,(uint)8789953,false,false));
+            fl.Add(new XmlManagedMsg.Fdef("browseReq",XmlManagedMsg.PrimitiveType.class_,(uint)14718388,false,false));
+            fl.Add(new XmlManagedMsg.Fdef("timeRange2",XmlManagedMsg.PrimitiveType.class_,(uint)8789954,false,false));
+            fl.Add(new XmlManagedMsg.Fdef("timeRange1",XmlManagedMsg.PrimitiveType.class_,(uint)8789953,false,false));
             return fl;
         }
         /// <summary>

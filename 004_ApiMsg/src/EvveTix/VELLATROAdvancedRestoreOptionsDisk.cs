@@ -287,7 +287,7 @@ namespace EvveTix
         }
 
         /// <summary>
-        /// The type code 8 is used for every string field and for replicaZones, and 5 only for the
+        /// string_ is used for every string field and for replicaZones, and longlong_ only for the
         /// long diskSizeMB. replicaZones is the only field whose fourth argument is true, matching
         /// its List attribute.
         /// </summary>
@@ -295,22 +295,22 @@ namespace EvveTix
             var k = fieldId % 10;
             switch (k) {
                 case 1:
-                    if (fieldId == 13008211) return new Fdef("diskSizeMB", (PrimitiveType)5, 13008211, false, false);
+                    if (fieldId == 13008211) return new Fdef("diskSizeMB", PrimitiveType.longlong_, 13008211, false, false);
                     break;
                 case 3:
-                    if (fieldId == 16304203) return new Fdef("newName", (PrimitiveType)8, 16304203, false, false);
-                    if (fieldId == 14902103) return new Fdef("Datastore", (PrimitiveType)8, 14902103, false, false);
+                    if (fieldId == 16304203) return new Fdef("newName", PrimitiveType.string_, 16304203, false, false);
+                    if (fieldId == 14902103) return new Fdef("Datastore", PrimitiveType.string_, 14902103, false, false);
                     break;
                 case 5:
-                    if (fieldId == 8527155) return new Fdef("DestinationPath", (PrimitiveType)8, 8527155, false, false);
+                    if (fieldId == 8527155) return new Fdef("DestinationPath", PrimitiveType.string_, 8527155, false, false);
                     break;
                 case 7:
-                    if (fieldId == 3373707) return new Fdef("name", (PrimitiveType)8, 3373707, false, false);
-                    if (fieldId == 9797197) return new Fdef("DisplayName", (PrimitiveType)8, 9797197, false, false);
+                    if (fieldId == 3373707) return new Fdef("name", PrimitiveType.string_, 3373707, false, false);
+                    if (fieldId == 9797197) return new Fdef("DisplayName", PrimitiveType.string_, 9797197, false, false);
                     break;
                 case 9:
-                    if (fieldId == 6898799) return new Fdef("replicaZones", (PrimitiveType)8, 6898799, true, false);
-                    if (fieldId == 2787239) return new Fdef("availabilityZone", (PrimitiveType)8, 2787239, false, false);
+                    if (fieldId == 6898799) return new Fdef("replicaZones", PrimitiveType.string_, 6898799, true, false);
+                    if (fieldId == 2787239) return new Fdef("availabilityZone", PrimitiveType.string_, 2787239, false, false);
                     break;
             }
             return base.getFieldDef(fieldId);
@@ -323,14 +323,14 @@ namespace EvveTix
         /// </summary>
         public override List<Fdef> getAllFields() {
             var allFields = base.getAllFields();
-            allFields.Add(new Fdef("DestinationPath", (PrimitiveType)8, 8527155, false, false));
-            allFields.Add(new Fdef("newName", (PrimitiveType)8, 16304203, false, false));
-            allFields.Add(new Fdef("Datastore", (PrimitiveType)8, 14902103, false, false));
-            allFields.Add(new Fdef("diskSizeMB", (PrimitiveType)5, 13008211, false, false));
-            allFields.Add(new Fdef("name", (PrimitiveType)8, 3373707, false, false));
-            allFields.Add(new Fdef("DisplayName", (PrimitiveType)8, 9797197, false, false));
-            allFields.Add(new Fdef("availabilityZone", (PrimitiveType)8, 2787239, false, false));
-            allFields.Add(new Fdef("replicaZones", (PrimitiveType)8, 6898799, true, false));
+            allFields.Add(new Fdef("DestinationPath", PrimitiveType.string_, 8527155, false, false));
+            allFields.Add(new Fdef("newName", PrimitiveType.string_, 16304203, false, false));
+            allFields.Add(new Fdef("Datastore", PrimitiveType.string_, 14902103, false, false));
+            allFields.Add(new Fdef("diskSizeMB", PrimitiveType.longlong_, 13008211, false, false));
+            allFields.Add(new Fdef("name", PrimitiveType.string_, 3373707, false, false));
+            allFields.Add(new Fdef("DisplayName", PrimitiveType.string_, 9797197, false, false));
+            allFields.Add(new Fdef("availabilityZone", PrimitiveType.string_, 2787239, false, false));
+            allFields.Add(new Fdef("replicaZones", PrimitiveType.string_, 6898799, true, false));
             return allFields;
         }
 

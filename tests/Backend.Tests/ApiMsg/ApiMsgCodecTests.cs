@@ -17,6 +17,8 @@ namespace Backend.Tests.ApiMsg
                 jobSubmitErrorCode = global::JobManagerMsg.JMJobSubmitError.NORESPONSE, dataSource = new global::CvEntitiesMsg.DataSourceEntity() }, "opType=\"2\"" };
             yield return new object[] { new global::EvveTix.CommonOption { jobDescription = "nightly", finalSweepMAClientId = 3, fileOperation = global::EvveTix.FileOperation.CHANGE_ACL,
                 shareInfo = new global::CvEntitiesMsg.ShareFolderEntity { newName = "share1" }, aclCriteria = new List<global::EvveTix.ACLCriteria> { new global::EvveTix.ACLCriteria(), new global::EvveTix.ACLCriteria() } }, "fileOperation=\"16\"" };
+            yield return new object[] { new global::EvveTix.SendLogFilesOption { multiJobIds = new List<long> { 5000000000L, 7L } }, "5000000000" };
+            yield return new object[] { new global::EvveTix.VELLATROAdvancedRestoreOptionsDisk { diskSizeMB = 5000000000L, name = "disk1", replicaZones = new List<string> { "z1", "z2" } }, "<replicaZones" };
             yield return new object[] { new global::ReportPlusMsg.CustomReport { guid = "g-1", reportVersion = 7, type = global::ReportPlusMsg.ReportType.STANDARD, uiTags = new List<string> { "a", "b" } }, "g-1" };
             yield return new object[] { new global::BlockReplicationMsg.BLRVMBootJobOps { bootRequests = new List<global::BlockReplicationMsg.BLRVMOpReq> { new global::BlockReplicationMsg.BLRVMOpReq() } }, "bootRequests" };
             yield return new object[] { new global::LogMonitoringMsg.CLMStateRequest { requestType = (global::LogMonitoringMsg.CLMRequestType)2 }, "requestType" };
@@ -53,6 +55,14 @@ namespace Backend.Tests.ApiMsg
             Assert.Equal("queued", back.jobPendingReason);
             Assert.NotNull(back.storagePolicy);
             Assert.IsType<global::ApiMsg.CommcellEntityListReq>(XMLDecoder.ReadXml("<Api_CommcellEntityListReq offset=\"1\" />", null));
+        }
+
+        [Fact]
+        public void EncodeForLogging_MasksNoFieldOfVellatroDisk()
+        {
+            string logged = XMLEncoder.encodeForLogging(new global::EvveTix.VELLATROAdvancedRestoreOptionsDisk { name = "disk1", Datastore = "ds" });
+            Assert.Contains("name=\"disk1\"", logged);
+            Assert.Contains("Datastore=\"ds\"", logged);
         }
     }
 }

@@ -98,5 +98,23 @@ namespace Backend.Tests.DatabrowseDataContract
                 Assert.NotNull(c.MediaAgent);
             }
         }
+
+        [Fact]
+        public void NumberedAndUInt64FieldKinds_RoundTripThroughXmlJsonAndBinary()
+        {
+            var popup = new PopupInputRequest { timeout = 30, jobId = 5000000000L, waitForResponse = true, inputXml = "<x/>", submittedBy = new UserEntity { userName = "u" } };
+            foreach (PopupInputRequest p in RoundTrips(popup))
+            {
+                Assert.Equal(30, p.timeout);
+                Assert.Equal(5000000000L, p.jobId);
+                Assert.True(p.waitForResponse);
+                Assert.Equal("<x/>", p.inputXml);
+                Assert.Equal("u", p.submittedBy.userName);
+            }
+            foreach (PITCompareBrowseRequest p in RoundTrips(new PITCompareBrowseRequest { browseReq = new BrowseRequest { authToken = "t" } }))
+                Assert.Equal("t", p.browseReq.authToken);
+            foreach (WellaZo.LicTypeToToken t in RoundTrips(new WellaZo.LicTypeToToken { licType = 7, tokens = 100 }))
+                Assert.Equal(new ulong[] { 7, 100 }, new[] { t.licType, t.tokens });
+        }
     }
 }
