@@ -96,6 +96,7 @@ namespace XmlManagedMsg
 
             if (isEmpty)
             {
+                jsonWriter.EndScope();
                 return;
             }
 

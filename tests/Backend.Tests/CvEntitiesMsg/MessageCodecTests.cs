@@ -114,6 +114,7 @@ namespace Backend.Tests.CvEntitiesMsg
             string typed = XMLToJson.Convert("<CvEntities_UserEntity userName=\"ann\" userId=\"12\" />");
             Assert.Contains("\"userId\":12", typed);
             Assert.Contains("\"userName\":\"ann\"", typed);
+            Assert.Equal("{\"userName\":\"ann\",\"userId\":12}", typed);
 
             Assert.Equal("{\"b\":[1,2]}", XMLToJson.Convert("<a><b>1</b><b>2</b></a>"));
         }
