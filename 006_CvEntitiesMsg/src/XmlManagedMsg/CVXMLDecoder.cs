@@ -79,8 +79,9 @@ namespace XmlManagedMsg
         }
         /// <summary>
         /// Reads the text child of an element whose value is held as text instead of a "val"
-        /// attribute. Returns null when the element is empty with no attributes or its first child
-        /// is not text; in those cases the reader is not moved.
+        /// attribute, or of its "val" child as a list item is written in element form. Returns null
+        /// when the element is empty with no attributes or its first child is not text; in those
+        /// cases the reader is not moved.
         /// </summary>
         private string ReadElementBasedTagTextValue()
         {
@@ -92,6 +93,8 @@ namespace XmlManagedMsg
                     {
                         return reader.Value;
                     }
+                    if (reader.NodeType == XmlNodeType.Element && reader.Name == "val")
+                        return ReadElementBasedTagTextValue();
                 }
             }
             return null;

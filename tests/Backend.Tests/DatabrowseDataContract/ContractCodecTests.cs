@@ -116,5 +116,14 @@ namespace Backend.Tests.DatabrowseDataContract
             foreach (WellaZo.LicTypeToToken t in RoundTrips(new WellaZo.LicTypeToToken { licType = 7, tokens = 100 }))
                 Assert.Equal(new ulong[] { 7, 100 }, new[] { t.licType, t.tokens });
         }
+
+        [Fact]
+        public void ElementFormStringList_DecodesItsItems()
+        {
+            string xml = XMLEncoder.encode(new Configuration { name = "cfg", values = new List<string> { "a", "b" } }, true);
+            Assert.Contains("<val>a</val>", xml);
+            var back = (Configuration)XMLDecoder.Unserialize(xml, new Configuration());
+            Assert.Equal(new[] { "a", "b" }, back.values);
+        }
     }
 }
