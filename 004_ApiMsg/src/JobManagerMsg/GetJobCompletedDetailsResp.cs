@@ -34,11 +34,11 @@ namespace JobManagerMsg {
             switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 3267670)) {
-                        // A null list yields an empty Job array, not a List, and returns false
-                        // whatever the specified flag says. The return value reports whether the
-                        // field was set.
+                        // A null list yields an empty List<Job> and returns false whatever the
+                        // specified flag says. The return value reports whether the field was
+                        // set.
                         if ((this.jobs == null)) {
-                            fieldValue = new Job[0];
+                            fieldValue = new List<Job>();
                             return false;
                         }
                         fieldValue = this.jobs;
@@ -48,7 +48,7 @@ namespace JobManagerMsg {
                 case 4:
                     if ((fieldId == 4446644)) {
                         if ((this.jobDays == null)) {
-                            fieldValue = new JobDaysMap[0];
+                            fieldValue = new List<JobDaysMap>();
                             return false;
                         }
                         fieldValue = this.jobDays;
@@ -63,10 +63,8 @@ namespace JobManagerMsg {
             switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 3267670)) {
-                        // The cast needs a List<Job> or null; an array such as the one
-                        // getFieldValue returns for a null list throws InvalidCastException.
-                        // Assigning through the property marks the field as specified, even for
-                        // null.
+                        // The cast needs a List<Job> or null. Assigning through the property
+                        // marks the field as specified, even for null.
                         this.jobs = ((List<Job>)(fieldValue));
                         return;
                     }

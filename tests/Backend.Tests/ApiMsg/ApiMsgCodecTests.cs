@@ -19,6 +19,7 @@ namespace Backend.Tests.ApiMsg
                 shareInfo = new global::CvEntitiesMsg.ShareFolderEntity { newName = "share1" }, aclCriteria = new List<global::EvveTix.ACLCriteria> { new global::EvveTix.ACLCriteria(), new global::EvveTix.ACLCriteria() } }, "fileOperation=\"16\"" };
             yield return new object[] { new global::EvveTix.SendLogFilesOption { multiJobIds = new List<long> { 5000000000L, 7L } }, "5000000000" };
             yield return new object[] { new global::EvveTix.VELLATROAdvancedRestoreOptionsDisk { diskSizeMB = 5000000000L, name = "disk1", replicaZones = new List<string> { "z1", "z2" } }, "<replicaZones" };
+            yield return new object[] { new global::JobManagerMsg.GetJobCompletedDetailsResp { jobs = new List<global::JobManagerMsg.Job> { new global::JobManagerMsg.Job() } }, "<jobs" };
             yield return new object[] { new global::ReportPlusMsg.CustomReport { guid = "g-1", reportVersion = 7, type = global::ReportPlusMsg.ReportType.STANDARD, uiTags = new List<string> { "a", "b" } }, "g-1" };
             yield return new object[] { new global::BlockReplicationMsg.BLRVMBootJobOps { bootRequests = new List<global::BlockReplicationMsg.BLRVMOpReq> { new global::BlockReplicationMsg.BLRVMOpReq() } }, "bootRequests" };
             yield return new object[] { new global::LogMonitoringMsg.CLMStateRequest { requestType = (global::LogMonitoringMsg.CLMRequestType)2 }, "requestType" };
