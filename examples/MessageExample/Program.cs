@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using XmlManagedMsg;
 
@@ -19,7 +20,11 @@ class Program
             string xml = File.ReadAllText(args[0]);
             object message = XMLDecoder.ReadXml(xml, null);
             if (message == null) // contracts: databrowse_X names databrowseDataContract.X
-                message = CVXMLDecoder.UnserializeObject(xml, null, "", "", "DataContract");
+            {
+                // An unknown namespace throws KeyNotFoundException, an unknown class ArgumentNullException.
+                try { message = CVXMLDecoder.UnserializeObject(xml, null, "", "", "DataContract"); }
+                catch (Exception e) when (e is KeyNotFoundException || e is ArgumentNullException) { }
+            }
             if (!(message is CSMessageBase))
             {
                 Console.Error.WriteLine("No message class for the root element of " + args[0]);
