@@ -41,5 +41,32 @@ namespace Backend.Tests.DatabrowseDataContract
                 Assert.NotNull(c.MediaAgent);
             }
         }
+
+        [Fact]
+        public void NumberedAndUInt64FieldKinds_RoundTripThroughXmlJsonAndBinary()
+        {
+            var popup = new PopupInputRequest { timeout = 30, jobId = 5000000000L, waitForResponse = true, inputXml = "<x/>", submittedBy = new UserEntity { userName = "u" } };
+            foreach (PopupInputRequest p in RoundTrips(popup))
+            {
+                Assert.Equal(30, p.timeout);
+                Assert.Equal(5000000000L, p.jobId);
+                Assert.True(p.waitForResponse);
+                Assert.Equal("<x/>", p.inputXml);
+                Assert.Equal("u", p.submittedBy.userName);
+            }
+            foreach (PITCompareBrowseRequest p in RoundTrips(new PITCompareBrowseRequest { browseReq = new BrowseRequest { authToken = "t" } }))
+                Assert.Equal("t", p.browseReq.authToken);
+            foreach (WellaZo.LicTypeToToken t in RoundTrips(new WellaZo.LicTypeToToken { licType = 7, tokens = 100 }))
+                Assert.Equal(new ulong[] { 7, 100 }, new[] { t.licType, t.tokens });
+        }
+
+        [Fact]
+        public void ElementFormStringList_DecodesItsItems()
+        {
+            string xml = XMLEncoder.encode(new Configuration { name = "cfg", values = new List<string> { "a", "b" } }, true);
+            Assert.Contains("<val>a</val>", xml);
+            var back = (Configuration)XMLDecoder.Unserialize(xml, new Configuration());
+            Assert.Equal(new[] { "a", "b" }, back.values);
+        }
     }
 }
