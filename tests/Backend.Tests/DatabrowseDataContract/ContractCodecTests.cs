@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using CvEntitiesMsg;
 using databrowseDataContract;
 using WorkflowDataContract;
 using XmlManagedMsg;
