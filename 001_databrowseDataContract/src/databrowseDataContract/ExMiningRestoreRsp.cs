@@ -134,7 +134,7 @@ namespace databrowseDataContract
             return  0;
         }
         /// <summary>
-        /// The descriptor types restoreJobId as UInt64 although the property is a signed long; the
+        /// The descriptor types restoreJobId as longlong_, as the property is a signed long; the
         /// ids and flags here must stay in step with getAllFields.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {

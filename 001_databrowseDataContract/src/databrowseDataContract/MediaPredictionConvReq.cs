@@ -97,7 +97,7 @@ namespace databrowseDataContract {
             }
         }
         /// <summary>
-        /// Unsigned on the wire and in the field definition (UInt32), so values above int.MaxValue
+        /// Unsigned on the wire and in the field definition (uint_), so values above int.MaxValue
         /// must not pass through an int.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]

@@ -138,15 +138,15 @@ namespace CvEntitiesMsg
             list.Add(new Fdef("runbookName",PrimitiveType.StringType,    4820127,     false , false           ));
             list.Add(new Fdef("osType",PrimitiveType.StringType,    15105854,    false , false           ));
             list.Add(new Fdef("commCellNumber",PrimitiveType.UintType,    11430775,    false , false           ));
-            // alertId is a LongType, while most ids here are UintType. Giving it the same kind as
+            // alertId is a ulong_, while most ids here are UintType. Giving it the same kind as
             // its neighbours would change how it is encoded.
             list.Add(new Fdef("alertId",PrimitiveType.ulong_,    5024663,     false , false           ));
             list.Add(new Fdef("storagePoolId",PrimitiveType.UintType,    6893746,     false , false           ));
             list.Add(new Fdef("appName",PrimitiveType.StringType,    11169868,    false , false           ));
-            // roleId uses IntType, not UintType. The same applies to arrayId, permissionId,
-            // criteriaId, workflowId and categoryId, so signed values are kept for these fields.
+            // roleId uses uint_, not UintType. The same applies to arrayId, permissionId,
+            // criteriaId, workflowId and categoryId, so unsigned values are kept for these fields.
             list.Add(new Fdef("roleId",PrimitiveType.uint_,    14107697,    false , false           ));
-            // opId and policyId are LongType, unlike most other ids in this table.
+            // opId and policyId are ulong_, unlike most other ids in this table.
             list.Add(new Fdef("opId",PrimitiveType.ulong_,    3416796,     false , false           ));
             list.Add(new Fdef("entityId",PrimitiveType.UintType,    11829342,    false , false           ));
             list.Add(new Fdef("userName",PrimitiveType.PstringType,    1768694,     false , false           ));
@@ -205,7 +205,7 @@ namespace CvEntitiesMsg
             list.Add(new Fdef("dataSourceName",PrimitiveType.StringType,    16683152,    false ,false));
             list.Add(new Fdef("ReleaseString",PrimitiveType.StringType,    11027160,    false ,false));
             list.Add(new Fdef("calendarId",PrimitiveType.UintType,    9252089,     false ,false));
-            // policyId is a LongType, while the related ids, such as storagePolicyId and
+            // policyId is a ulong_, while the related ids, such as storagePolicyId and
             // schedulePolicyId, are UintType.
             list.Add(new Fdef("policyId",PrimitiveType.ulong_,    10037741,    false ,false));
             list.Add(new Fdef("dataSourceGuid",PrimitiveType.StringType,    16493710,    false ,false));
