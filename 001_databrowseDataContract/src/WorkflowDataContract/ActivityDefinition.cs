@@ -1297,7 +1297,7 @@ namespace WorkflowDataContract {
                             case AttributeEnum.XmlElement: return new XmlElementAttribute("transition"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                             // This is the only case besides inputs that answers to
                             // AttributeEnum.List.
-                            case AttributeEnum.List: return new ListAttribute("WorkflowMsg.TransitionDefinition");
+                            case AttributeEnum.List: return new ListAttribute("WorkflowDataContract.TransitionDefinition");
                             case AttributeEnum.DORMENODataMember: return new DORMENODataMember();
                         }
                     }
