@@ -1058,9 +1058,9 @@ namespace WorkflowDataContract
                             switch (attributeName)
                             {
                                 case AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute("failures") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                                // The list element type name given here is not the one in the List
+                                // The list element type name given here is the one in the List
                                 // attribute on the failures property.
-                                case AttributeEnum.List: return new ListAttribute("WorkflowMsg.MessageContainer");
+                                case AttributeEnum.List: return new ListAttribute("WorkflowDataContract.MessageContainer");
                                 case AttributeEnum.IMWSDataMember: return new IMWSDataMember();
                             }
                             break;
