@@ -511,7 +511,7 @@ namespace WorkflowDataContract {
                     if (fieldId == 5864104) return new Fdef("enableOTP", PrimitiveType.Boolean, 5864104, false, false);
                     break;
                 case 7:
-                    if (fieldId == 12053727) return new Fdef("errorMessage", PrimitiveType.Byte, 12053727, false, false);
+                    if (fieldId == 12053727) return new Fdef("errorMessage", PrimitiveType.String, 12053727, false, false);
                     break;
                 case 9:
                     if (fieldId == 1242059) return new Fdef("client", PrimitiveType.Complex, 1242059, false, false);
@@ -531,7 +531,7 @@ namespace WorkflowDataContract {
             fieldList.Add(new Fdef("jobId", PrimitiveType.Int64, 633272, false, false));
             fieldList.Add(new Fdef("enableOTP", PrimitiveType.Boolean, 5864104, false, false));
             fieldList.Add(new Fdef("uniqueName", PrimitiveType.String, 5188092, false, false));
-            fieldList.Add(new Fdef("errorMessage", PrimitiveType.Byte, 12053727, false, false));
+            fieldList.Add(new Fdef("errorMessage", PrimitiveType.String, 12053727, false, false));
             fieldList.Add(new Fdef("errorCode", PrimitiveType.Int32, 10268693, false, false));
             fieldList.Add(new Fdef("contextId", PrimitiveType.String, 12619562, false, false));
             fieldList.Add(new Fdef("sessionId", PrimitiveType.String, 3817041, false, false));
