@@ -914,7 +914,7 @@ namespace WorkflowDataContract
                             return new System.Xml.Serialization.XmlElementAttribute("nextActivities"){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                         }
                         else if(attributeName == XmlManagedMsg.AttributeEnum.IMWSLIST) {
-                            return new XmlManagedMsg.ListAttribute("WorkflowMsg.ActivityDefinition");
+                            return new XmlManagedMsg.ListAttribute("WorkflowDataContract.ActivityDefinition");
                         }
                         else if(attributeName == XmlManagedMsg.AttributeEnum.DATAMEMBER) {
                             return new XmlManagedMsg.IMWSDataMember();
