@@ -1182,7 +1182,7 @@ namespace WorkflowDataContract
                             // container.
                             return new System.Xml.Serialization.XmlElementAttribute("activities" ){ Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                         case XmlManagedMsg.AttributeEnum.ATT_LIST: 
-                            return new ListAttribute("WorkflowMsg.DebugActivity"); 
+                            return new ListAttribute("WorkflowDataContract.DebugActivity"); 
                         case XmlManagedMsg.AttributeEnum.ATT_DATA_MEMBER: 
                             return new IMWSDataMember(); 
                         default: return null;
