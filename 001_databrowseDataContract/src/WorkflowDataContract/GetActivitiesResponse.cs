@@ -168,9 +168,9 @@ namespace WorkflowDataContract {
                                 case global::XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                     return new System.Xml.Serialization.XmlElementAttribute("activities") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 case global::XmlManagedMsg.AttributeEnum.ListAttribute:
-                                    // The type name in this ListAttribute differs from the List
+                                    // The type name in this ListAttribute matches the List
                                     // attribute on the activities property.
-                                    return new global::XmlManagedMsg.ListAttribute("WorkflowMsg.Activity");
+                                    return new global::XmlManagedMsg.ListAttribute("WorkflowDataContract.Activity");
                                 case global::XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute:
                                     return new global::XmlManagedMsg.IMWSDataMember();
                                 default :
