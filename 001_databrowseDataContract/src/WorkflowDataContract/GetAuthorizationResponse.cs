@@ -311,10 +311,10 @@ namespace WorkflowDataContract {
                     case XmlManagedMsg.AttributeEnum.XMLELEMENT:
                         return new System.Xml.Serialization.XmlElementAttribute("authorizations") {
                                 Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                    // The type name given here differs from the one in the ListAttribute on the
-                    // property, so the two places do not agree on the element type.
+                    // The type name given here matches the one in the ListAttribute on the
+                    // property, so the two places agree on the element type.
                     case XmlManagedMsg.AttributeEnum.LIST:
-                        return new XmlManagedMsg.ListAttribute("WorkflowMsg.AuthorizationContainer");
+                        return new XmlManagedMsg.ListAttribute("WorkflowDataContract.AuthorizationContainer");
                     case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                         return new XmlManagedMsg.IMWSDataMember();
                     }
