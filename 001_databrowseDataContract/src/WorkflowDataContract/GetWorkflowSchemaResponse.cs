@@ -144,7 +144,7 @@ namespace WorkflowDataContract
 						case XmlManagedMsg.AttributeEnum.XmlElement:
 							return new XmlElementAttribute("schemas"){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
 						case XmlManagedMsg.AttributeEnum.List:
-							return new XmlManagedMsg.ListAttribute("WorkflowMsg.WorkflowSchema");
+							return new XmlManagedMsg.ListAttribute("WorkflowDataContract.WorkflowSchema");
 						case XmlManagedMsg.AttributeEnum.IMWSDataMember:
 							return new XmlManagedMsg.IMWSDataMember();
 						default :return null;
