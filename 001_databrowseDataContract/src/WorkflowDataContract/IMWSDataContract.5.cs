@@ -434,7 +434,7 @@ namespace WorkflowDataContract
 			        if(10268693U==fieldId) return new XmlManagedMsg.Fdef("errorCode",XmlManagedMsg.PrimitiveType.Int, 10268693U,false,false);
 			        else return null;
 		        case 7:
-			        if(12053727U==fieldId) return new XmlManagedMsg.Fdef("errorMessage",XmlManagedMsg.PrimitiveType.Date, 12053727U,false,false);
+			        if(12053727U==fieldId) return new XmlManagedMsg.Fdef("errorMessage",XmlManagedMsg.PrimitiveType.String, 12053727U,false,false);
 			        else return null;
 	        }
         }
@@ -447,7 +447,7 @@ namespace WorkflowDataContract
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef>  list=new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             list.Add(new XmlManagedMsg.Fdef("jobId",XmlManagedMsg.PrimitiveType.Long, 633272U,false,false));
-            list.Add(new XmlManagedMsg.Fdef("errorMessage",XmlManagedMsg.PrimitiveType.Date, 12053727U,false,false));
+            list.Add(new XmlManagedMsg.Fdef("errorMessage",XmlManagedMsg.PrimitiveType.String, 12053727U,false,false));
             list.Add(new XmlManagedMsg.Fdef("errorCode",XmlManagedMsg.PrimitiveType.Int, 10268693U,false,false));
             list.Add(new XmlManagedMsg.Fdef("contextId",XmlManagedMsg.PrimitiveType.String, 12619562U,false,false));
             return list;
@@ -641,7 +641,7 @@ namespace WorkflowDataContract
 				        switch(attributeName)
 				        {
                             case XmlManagedMsg.AttributeEnum.SystemXmlSerializationXmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute("results") {  Form =  System.Xml.Schema.XmlSchemaForm.Unqualified };
-					        case XmlManagedMsg.AttributeEnum.XmlManagedMsgListAttribute: return new XmlManagedMsg.ListAttribute("WorkflowMsg.BulkDeploymentResult");
+					        case XmlManagedMsg.AttributeEnum.XmlManagedMsgListAttribute: return new XmlManagedMsg.ListAttribute("WorkflowDataContract.BulkDeploymentResult");
 					        case XmlManagedMsg.AttributeEnum.WorkflowDataContractIMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
 					        default: return null;
 				        }
