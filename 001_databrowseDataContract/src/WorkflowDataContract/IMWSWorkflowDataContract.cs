@@ -789,7 +789,7 @@ public override bool getFieldValue(int fieldId, ref Object fieldValue)
 								case AttributeEnum.XmlElement:
 											return new System.Xml.Serialization.XmlElementAttribute("files") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 									case AttributeEnum.ListAttribute:
-										return new ListAttribute("WorkflowMsg.FileCopyArgument");
+										return new ListAttribute("WorkflowDataContract.FileCopyArgument");
 									case AttributeEnum.IMWSDataMember:
 										return new IMWSDataMember();
 								default:
