@@ -977,7 +977,7 @@ case XmlManagedMsg.AttributeEnum.XmlElement:
 // The element name must stay equal to the one in the XmlElementAttribute on the actions property.
 return new System.Xml.Serialization.XmlElementAttribute("actions") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 case XmlManagedMsg.AttributeEnum.List:
-return new XmlManagedMsg.ListAttribute("WorkflowMsg.InputAction");
+return new XmlManagedMsg.ListAttribute("WorkflowDataContract.InputAction");
 case XmlManagedMsg.AttributeEnum.DataMember:
 return new XmlManagedMsg.IMWSDataMember();
 }
