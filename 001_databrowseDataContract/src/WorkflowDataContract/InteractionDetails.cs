@@ -1309,7 +1309,7 @@ namespace WorkflowDataContract {
                                 // XmlElementAttribute on the property.
                                 return new System.Xml.Serialization.XmlElementAttribute("responses") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.tListAttribute:
-                                return new XmlManagedMsg.ListAttribute("WorkflowMsg.InteractionResponse");
+                                return new XmlManagedMsg.ListAttribute("WorkflowDataContract.InteractionResponse");
                             case XmlManagedMsg.AttributeEnum.tIMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
