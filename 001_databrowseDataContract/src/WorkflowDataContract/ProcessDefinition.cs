@@ -208,10 +208,9 @@ namespace WorkflowDataContract
 											Form = System.Xml.Schema.XmlSchemaForm.Unqualified
 										};
 									case XmlManagedMsg.AttributeEnum.ListAttr:
-										// This names "WorkflowMsg.ActivityDefinition", while the
-										// attribute on the Activity property names
-										// "WorkflowDataContract.ActivityDefinition".
-										return new XmlManagedMsg.ListAttribute("WorkflowMsg.ActivityDefinition");
+										// This names the same element type as the attribute on
+										// the Activity property.
+										return new XmlManagedMsg.ListAttribute("WorkflowDataContract.ActivityDefinition");
 									case XmlManagedMsg.AttributeEnum.IMWSMsgDataMemberAttr:
 										return new XmlManagedMsg.IMWSDataMember ();
 								}
