@@ -559,7 +559,7 @@ namespace WorkflowDataContract {
                                 // XmlElement("variables") declared on the property.
                                 return new System.Xml.Serialization.XmlElementAttribute("variables") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case (AttributeEnum.ListType):
-                                return new ListAttribute("WorkflowMsg.WorkflowVariable");
+                                return new ListAttribute("WorkflowDataContract.WorkflowVariable");
 
                             case (AttributeEnum.DataMember):
                                 return new IMWSDataMember();
