@@ -476,7 +476,7 @@ public class WorkflowDeployments: CSMessageBase
                     // wrapper.
                     return (new XmlElementAttribute("deployments") { Form = XmlSchemaForm.Unqualified });
                 case AttributeEnum.ManagedListAttribute:
-                    return (new ListAttribute("WorkflowMsg.WorkflowDeployment"));
+                    return (new ListAttribute("WorkflowDataContract.WorkflowDeployment"));
                 case AttributeEnum.IMWSDataMember:
                     return (new IMWSDataMember());
 				default: 
