@@ -679,7 +679,7 @@ namespace WorkflowDataContract
                                 return new System.Xml.Serialization.XmlElementAttribute("linksChanged") {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
-                                return new XmlManagedMsg.ListAttribute("WorkflowMsg.TransitionDetails");
+                                return new XmlManagedMsg.ListAttribute("WorkflowDataContract.TransitionDetails");
 
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -711,7 +711,7 @@ namespace WorkflowDataContract
                                 return new System.Xml.Serialization.XmlElementAttribute("linksAdded") {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
-                                return new XmlManagedMsg.ListAttribute("WorkflowMsg.TransitionDetails");
+                                return new XmlManagedMsg.ListAttribute("WorkflowDataContract.TransitionDetails");
 
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -746,7 +746,7 @@ namespace WorkflowDataContract
                                 return new System.Xml.Serialization.XmlElementAttribute("linksDeleted") {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
-                                return new XmlManagedMsg.ListAttribute("WorkflowMsg.TransitionDetails");
+                                return new XmlManagedMsg.ListAttribute("WorkflowDataContract.TransitionDetails");
 
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
