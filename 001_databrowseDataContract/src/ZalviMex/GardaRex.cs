@@ -1033,7 +1033,7 @@ namespace ZalviMex
                             // TimeZoneName
                             case 12798564:
                                 {
-                                    return new XmlManagedMsg.Fdef("TimeZoneName", XmlManagedMsg.PrimitiveType.B, 12798564U, false, false);
+                                    return new XmlManagedMsg.Fdef("TimeZoneName", XmlManagedMsg.PrimitiveType.S, 12798564U, false, false);
                                 }
                         }
 
@@ -1105,7 +1105,7 @@ namespace ZalviMex
             fields.Add(new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.ENUM, 12041062U, false, true));
             fields.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.S, 16304203U, false, false));
             fields.Add(new XmlManagedMsg.Fdef("TimeZoneID", XmlManagedMsg.PrimitiveType.UL, 12844820U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("TimeZoneName", XmlManagedMsg.PrimitiveType.B, 12798564U, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("TimeZoneName", XmlManagedMsg.PrimitiveType.S, 12798564U, false, false));
             fields.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.S, 2199177U, false, false));
             fields.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.S, 4872226U, false, false));
             fields.Add(new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.CLASS, 9835313U, false, false));
@@ -1171,7 +1171,7 @@ namespace ZalviMex
                                             }
                                         case XmlManagedMsg.AttributeEnum.ListClass:
                                             {
-                                                return new XmlManagedMsg.ListAttribute("NorroFenMsg.Tag");
+                                                return new XmlManagedMsg.ListAttribute("ZalviMex.Tag");
                                             }
                                         case XmlManagedMsg.AttributeEnum.DataMember:
                                             {
