@@ -668,7 +668,7 @@ namespace ZalviMex
                                 attr = new System.Xml.Serialization.XmlElementAttribute("tags") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 break;
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
-                                attr = new XmlManagedMsg.ListAttribute("NorroFenMsg.Tag");
+                                attr = new XmlManagedMsg.ListAttribute("ZalviMex.Tag");
                                 break;
                             case XmlManagedMsg.AttributeEnum.DataMember:
                                 attr = new XmlManagedMsg.IMWSDataMember();
