@@ -238,7 +238,7 @@ namespace databrowseDataContract
                                     
                                     };
                                 case XmlManagedMsg.AttributeEnum.ListAttribute:
-                                    return new XmlManagedMsg.ListAttribute ("databrowseMsg.AdDataPathContents") 
+                                    return new XmlManagedMsg.ListAttribute ("databrowseDataContract.AdDataPathContents") 
                                     {
                                     
                                     };
