@@ -1022,7 +1022,7 @@ namespace databrowseDataContract {
 								// a repeated aFileFilter element.
 								return new System.Xml.Serialization.XmlElementAttribute("aFileFilter"){ Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 							case XmlManagedMsg.AttributeEnum.ListAttrib:
-								return new XmlManagedMsg.ListAttribute("databrowseMsg.AFileFilterEntry");
+								return new XmlManagedMsg.ListAttribute("databrowseDataContract.AFileFilterEntry");
 							case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttrib:
 								return new XmlManagedMsg.IMWSDataMember();
 						}
@@ -1104,7 +1104,7 @@ namespace databrowseDataContract {
 								// a repeated additionalFlags element.
 								return new System.Xml.Serialization.XmlElementAttribute("additionalFlags"){ Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 							case XmlManagedMsg.AttributeEnum.ListAttrib:
-								return new XmlManagedMsg.ListAttribute("databrowseMsg.AdditionalFlag");
+								return new XmlManagedMsg.ListAttribute("databrowseDataContract.AdditionalFlag");
 							case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttrib:
 								return new XmlManagedMsg.IMWSDataMember();
 						}
