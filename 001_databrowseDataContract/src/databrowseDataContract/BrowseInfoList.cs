@@ -405,10 +405,10 @@ namespace databrowseDataContract
                                 return new System.Xml.Serialization.XmlElementAttribute("browseInfoList") {
                                     Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                             case XmlManagedMsg.AttributeEnum.ATTR_IMWS_LIST:
-                                // This list type name uses the databrowseMsg namespace, while the
-                                // attribute on the property names
+                                // This list type name matches the attribute on the property,
+                                // which names
                                 // databrowseDataContract.BrowseInfo.
-                                return new XmlManagedMsg.ListAttribute("databrowseMsg.BrowseInfo");
+                                return new XmlManagedMsg.ListAttribute("databrowseDataContract.BrowseInfo");
                             case XmlManagedMsg.AttributeEnum.ATTR_IMWS_MEMBER:
                                 return new IMWSDataMember();
                         }
