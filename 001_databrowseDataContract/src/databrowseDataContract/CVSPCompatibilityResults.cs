@@ -129,8 +129,8 @@ namespace databrowseDataContract
 	}
 
 	/// <summary>
-	/// SOAPArray names the element type as "databrowseMsg.CVSPCompatibilityItemResult", while the
-	/// declared attribute on the property uses the DataContract namespace.
+	/// SOAPArray names the element type as "databrowseDataContract.CVSPCompatibilityItemResult", the
+	/// same as the declared attribute on the property.
 	/// </summary>
 	public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
         switch (fieldId % 10) {
@@ -140,7 +140,7 @@ namespace databrowseDataContract
 		case XmlManagedMsg.AttributeEnum.SOAPElement: 
 		return new System.Xml.Serialization.XmlElementAttribute("compatibilityItemResults") {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
 		case XmlManagedMsg.AttributeEnum.SOAPArray: 
-		return new XmlManagedMsg.ListAttribute("databrowseMsg.CVSPCompatibilityItemResult");
+		return new XmlManagedMsg.ListAttribute("databrowseDataContract.CVSPCompatibilityItemResult");
 		case XmlManagedMsg.AttributeEnum.IMWSDataMember: 
 		return new XmlManagedMsg.IMWSDataMember();
 	}
