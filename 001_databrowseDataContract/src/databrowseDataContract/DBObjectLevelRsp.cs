@@ -305,7 +305,7 @@ namespace databrowseDataContract {
                                 return new System.Xml.Serialization.XmlElementAttribute("schemaTablesMap") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             }
                             case XmlManagedMsg.AttributeEnum.ListAttr: {
-                                return new XmlManagedMsg.ListAttribute("databrowseMsg.SchemaTableMapping");
+                                return new XmlManagedMsg.ListAttribute("databrowseDataContract.SchemaTableMapping");
                             }
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
                                 return new XmlManagedMsg.IMWSDataMember();
