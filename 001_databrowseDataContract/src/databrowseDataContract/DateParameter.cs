@@ -792,9 +792,9 @@ public override XmlManagedMsg.Cdef getClassDef()
                            return new System.Xml.Serialization.XmlElementAttribute("subFacets") { Form = XmlSchemaForm.Unqualified } ;
 
                         case XmlManagedMsg.AttributeEnum.List:
-                           // This type name differs from the ListAttribute on the property, so a
+                           // This type name repeats the ListAttribute on the property, so a
                            // change to either one does not update the other.
-                           return new XmlManagedMsg.ListAttribute("databrowseMsg.FacetInfo");
+                           return new XmlManagedMsg.ListAttribute("databrowseDataContract.FacetInfo");
 
                         case XmlManagedMsg.AttributeEnum.DataMember:
                            return new XmlManagedMsg.IMWSDataMember();
