@@ -208,7 +208,7 @@ using System.Runtime.Serialization;
                                     case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                         return new System.Xml.Serialization.XmlElementAttribute("subFacets") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                     case XmlManagedMsg.AttributeEnum.ListAttribute:
-                                        return new XmlManagedMsg.ListAttribute("databrowseMsg.FacetInfo");
+                                        return new XmlManagedMsg.ListAttribute("databrowseDataContract.FacetInfo");
                                     case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                         return new XmlManagedMsg.IMWSDataMember();
                                     default:
