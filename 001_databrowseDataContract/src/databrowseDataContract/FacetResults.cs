@@ -194,7 +194,7 @@ namespace databrowseDataContract {
                                 attribute1.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                 return attribute1;
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
-                                return new XmlManagedMsg.ListAttribute("databrowseMsg.StatsInfo");
+                                return new XmlManagedMsg.ListAttribute("databrowseDataContract.StatsInfo");
                             case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
@@ -209,7 +209,7 @@ namespace databrowseDataContract {
                                 attribute3.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                 return attribute3;
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
-                                return new XmlManagedMsg.ListAttribute("databrowseMsg.FacetInfo");
+                                return new XmlManagedMsg.ListAttribute("databrowseDataContract.FacetInfo");
                             case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
