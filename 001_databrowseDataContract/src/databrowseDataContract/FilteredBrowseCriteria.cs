@@ -212,9 +212,9 @@ namespace databrowseDataContract
                      case AttributeEnum.XmlElementAttribute:
                         return new XmlElementAttribute("filteredBrowseCriteriaValue") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                      case AttributeEnum.ListAttribute:
-                        // The namespace in this ListAttribute differs from the one on the
+                        // The namespace in this ListAttribute matches the one on the
                         // property.
-                        return new ListAttribute("databrowseMsg.FilteredBrowseCriteriaValue");
+                        return new ListAttribute("databrowseDataContract.FilteredBrowseCriteriaValue");
                      case AttributeEnum.DataMemberAttribute:
                         return new IMWSDataMember();
                      default:
