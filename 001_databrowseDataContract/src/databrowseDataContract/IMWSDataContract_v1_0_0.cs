@@ -951,10 +951,10 @@ namespace databrowseDataContract
 				                fieldAttribute856082.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
 				                return fieldAttribute856082;
 				            case AttributeEnum.LIST:
-				                // The type name given here differs from the one in the
+				                // The type name given here matches the one in the
 				                // ListAttribute on the property; both reach the serializer through
 				                // different routes.
-				                XmlManagedMsg.ListAttribute listAttribute856082 = new XmlManagedMsg.ListAttribute("databrowseMsg.BrowseData");
+				                XmlManagedMsg.ListAttribute listAttribute856082 = new XmlManagedMsg.ListAttribute("databrowseDataContract.BrowseData");
 				                return listAttribute856082;
 				            case AttributeEnum.DATA_MEMBER:
 				                IMWSDataMember dataMember856082 = new IMWSDataMember();
