@@ -818,11 +818,10 @@ public class Query : CSMessageBase {
 							Form = System.Xml.Schema.XmlSchemaForm.Unqualified
 						};
 					case AttributeEnum.ListAttribute:
-						// This names the element type as "databrowseMsg.Criteria", while the
-						// ListAttribute on the whereClause property names it as
-						// "databrowseDataContract.Criteria". The builder and the reflection path
-						// therefore see different type names.
-						return new XmlManagedMsg.ListAttribute("databrowseMsg.Criteria");
+						// This names the element type as "databrowseDataContract.Criteria", as the
+						// ListAttribute on the whereClause property does. The builder and the
+						// reflection path therefore see the same type name.
+						return new XmlManagedMsg.ListAttribute("databrowseDataContract.Criteria");
 					case AttributeEnum.IMWSDataMember:
 						return new XmlManagedMsg.IMWSDataMember();
 					default:
@@ -840,7 +839,7 @@ public class Query : CSMessageBase {
 							Form = System.Xml.Schema.XmlSchemaForm.Unqualified
 						};
 					case AttributeEnum.ListAttribute:
-						return new XmlManagedMsg.ListAttribute("databrowseMsg.SelectItem");
+						return new XmlManagedMsg.ListAttribute("databrowseDataContract.SelectItem");
 					case AttributeEnum.IMWSDataMember:
 						return new XmlManagedMsg.IMWSDataMember();
 					default:
