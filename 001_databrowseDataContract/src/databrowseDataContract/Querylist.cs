@@ -152,7 +152,7 @@ namespace databrowseDataContract {
                             Form=System.Xml.Schema.XmlSchemaForm.Unqualified,
                         };
                     case XmlManagedMsg.AttributeEnum.list:
-                        return new XmlManagedMsg.ListAttribute("databrowseMsg.Query");
+                        return new XmlManagedMsg.ListAttribute("databrowseDataContract.Query");
                     case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                         return new XmlManagedMsg.IMWSDataMember();
                     default:
