@@ -625,10 +625,10 @@ namespace databrowseDataContract
                             case XmlManagedMsg.AttributeEnum.XmlElement_eta:
                                 return new System.Xml.Serialization.XmlElementAttribute("subFacets") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.List_eta:
-                                // The namespace in this type name differs from the one in the
+                                // The namespace in this type name matches the one in the
                                 // ListAttribute on the subFacets property, so the two metadata
-                                // sources do not agree.
-                                return new XmlManagedMsg.ListAttribute("databrowseMsg.FacetInfo");
+                                // sources agree.
+                                return new XmlManagedMsg.ListAttribute("databrowseDataContract.FacetInfo");
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember_eta:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
