@@ -140,10 +140,9 @@ namespace databrowseDataContract
                                 case XmlManagedMsg.AttributeEnum.XmlElement: 
                                      return new System.Xml.Serialization.XmlElementAttribute("tasks") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                                 case XmlManagedMsg.AttributeEnum.List: 
-                                    // This names databrowseMsg.RestoreVectorTask, while the
-                                    // property's own List attribute names
-                                    // databrowseDataContract.RestoreVectorTask.
-                                    return new ListAttribute("databrowseMsg.RestoreVectorTask");
+                                    // This names databrowseDataContract.RestoreVectorTask, as the
+                                    // property's own List attribute does.
+                                    return new ListAttribute("databrowseDataContract.RestoreVectorTask");
                                 case XmlManagedMsg.AttributeEnum.DataMember: 
                                     return new IMWSDataMember();
                             } // switch  (attributeName) 
