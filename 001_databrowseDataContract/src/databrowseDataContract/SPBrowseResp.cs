@@ -267,9 +267,9 @@ list.Add(new XmlManagedMsg.Fdef("spCreateRecoveryPointResponse", XmlManagedMsg.P
 		case XmlManagedMsg.AttributeEnum.SOAPElement: 
 		return new System.Xml.Serialization.XmlElementAttribute("dataPathContents") {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
 		case XmlManagedMsg.AttributeEnum.SOAPArray: 
-		// The list type name given here differs from the one in the property's ListAttribute
-		// above. Either could be used, depending on which path reads the attributes.
-		return new XmlManagedMsg.ListAttribute("databrowseMsg.SPDataPathContents");
+		// The list type name given here matches the one in the property's ListAttribute
+		// above, whichever path reads the attributes.
+		return new XmlManagedMsg.ListAttribute("databrowseDataContract.SPDataPathContents");
 		case XmlManagedMsg.AttributeEnum.IMWSDataMember: 
 		return new XmlManagedMsg.IMWSDataMember();
 	}
