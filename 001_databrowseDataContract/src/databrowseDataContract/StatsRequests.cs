@@ -165,7 +165,7 @@ namespace databrowseDataContract
 
         /// <summary>
         /// Runtime copy of the property attributes. The list attribute here uses
-        /// databrowseMsg.StatsInfo, unlike the databrowseDataContract name on the property.
+        /// databrowseDataContract.StatsInfo, the same name as on the property.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
@@ -180,7 +180,7 @@ namespace databrowseDataContract
                                 return new System.Xml.Serialization.XmlElementAttribute("statsRequest") {
                                     Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                             case XmlManagedMsg.AttributeEnum.ATTR_IMWS_LIST:
-                                return new XmlManagedMsg.ListAttribute("databrowseMsg.StatsInfo");
+                                return new XmlManagedMsg.ListAttribute("databrowseDataContract.StatsInfo");
                             case XmlManagedMsg.AttributeEnum.ATTR_IMWS_MEMBER:
                                 return new IMWSDataMember();
                         }
