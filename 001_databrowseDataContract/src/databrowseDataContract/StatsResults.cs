@@ -178,7 +178,7 @@ namespace databrowseDataContract
                                 return new System.Xml.Serialization.XmlElementAttribute("statsResult") {
                                     Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                             case XmlManagedMsg.AttributeEnum.ATTR_IMWS_LIST:
-                                return new XmlManagedMsg.ListAttribute("databrowseMsg.StatsInfo");
+                                return new XmlManagedMsg.ListAttribute("databrowseDataContract.StatsInfo");
                             case XmlManagedMsg.AttributeEnum.ATTR_IMWS_MEMBER:
                                 return new IMWSDataMember();
                         }
