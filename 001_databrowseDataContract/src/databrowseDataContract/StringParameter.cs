@@ -467,11 +467,10 @@ namespace databrowseDataContract
                           case XmlManagedMsg.AttributeEnum.XmlElement_eta:
                               return new System.Xml.Serialization.XmlElementAttribute("subFacets") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                         case XmlManagedMsg.AttributeEnum.List_eta:
-                            // The type name passed here uses a different namespace from the
-                            // ListAttribute on the subFacets property. Which one the serializer
-                            // uses depends on whether it reads this method or the property
-                            // metadata.
-                            return new XmlManagedMsg.ListAttribute("databrowseMsg.FacetInfo");
+                            // The type name passed here matches the ListAttribute on the
+                            // subFacets property, so the serializer gets the same type whether
+                            // it reads this method or the property metadata.
+                            return new XmlManagedMsg.ListAttribute("databrowseDataContract.FacetInfo");
                         case XmlManagedMsg.AttributeEnum.IMWSDataMember_eta:
                             return new XmlManagedMsg.IMWSDataMember();
                       }
