@@ -1018,7 +1018,7 @@ namespace databrowseDataContract {
 
                             case AttributeEnum.List:
                             {
-                                return new XmlManagedMsg.ListAttribute("databrowseMsg.CheckPointInfoPerCycle");
+                                return new XmlManagedMsg.ListAttribute("databrowseDataContract.CheckPointInfoPerCycle");
                             }
 
                             case AttributeEnum.IMWSDataMember:
