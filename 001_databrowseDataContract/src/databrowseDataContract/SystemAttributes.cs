@@ -1059,10 +1059,9 @@ namespace databrowseDataContract {
                                 xeat.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                 return xeat;
                             case XmlManagedMsg.AttributeEnum.XMA_LISTATTRIBUTE:
-                                // The type name given here differs from the one in the
-                                // ListAttribute on the entityList property. Code that reads one of
-                                // them will not see the other.
-                                XmlManagedMsg.ListAttribute fElmimWSList = new XmlManagedMsg.ListAttribute("databrowseMsg.EntityWithFilters");
+                                // The type name given here matches the one in the
+                                // ListAttribute on the entityList property.
+                                XmlManagedMsg.ListAttribute fElmimWSList = new XmlManagedMsg.ListAttribute("databrowseDataContract.EntityWithFilters");
                                 return fElmimWSList;
                             case XmlManagedMsg.AttributeEnum.XMA_IMWSDATAMEMBER:
                                 XmlManagedMsg.IMWSDataMember fEimWSDataMember = new XmlManagedMsg.IMWSDataMember();
