@@ -1142,7 +1142,7 @@ public class UserAttributes : CSMessageBase
 					case AttributeEnum.XmlElementClass:
 						return new System.Xml.Serialization.XmlElementAttribute("queries") {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					case AttributeEnum.ListClass:
-						return new XmlManagedMsg.ListAttribute("databrowseMsg.Query");
+						return new XmlManagedMsg.ListAttribute("databrowseDataContract.Query");
 					case AttributeEnum.DataMemberClass:
 						return new XmlManagedMsg.IMWSDataMember();
 							}
@@ -1154,7 +1154,7 @@ public class UserAttributes : CSMessageBase
 					case AttributeEnum.XmlElementClass:
 						return new System.Xml.Serialization.XmlElementAttribute("filterPaths") {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					case AttributeEnum.ListClass:
-						return new XmlManagedMsg.ListAttribute("databrowseMsg.BrowsePath");
+						return new XmlManagedMsg.ListAttribute("databrowseDataContract.BrowsePath");
 					case AttributeEnum.DataMemberClass:
 						return new XmlManagedMsg.IMWSDataMember();
 							}
@@ -1166,7 +1166,7 @@ public class UserAttributes : CSMessageBase
 					case AttributeEnum.XmlElementClass:
 						return new System.Xml.Serialization.XmlElementAttribute("paths") {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					case AttributeEnum.ListClass:
-						return new XmlManagedMsg.ListAttribute("databrowseMsg.BrowsePath");
+						return new XmlManagedMsg.ListAttribute("databrowseDataContract.BrowsePath");
 					case AttributeEnum.DataMemberClass:
 						return new XmlManagedMsg.IMWSDataMember();
 							}
