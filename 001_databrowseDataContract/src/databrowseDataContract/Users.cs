@@ -214,7 +214,7 @@ namespace databrowseDataContract
                                 case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                     return new System.Xml.Serialization.XmlElementAttribute("usersDetails") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 case XmlManagedMsg.AttributeEnum.ListAttribute:
-                                    return new XmlManagedMsg.ListAttribute("databrowseMsg.UserDetailItem");
+                                    return new XmlManagedMsg.ListAttribute("databrowseDataContract.UserDetailItem");
                                 case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default:
