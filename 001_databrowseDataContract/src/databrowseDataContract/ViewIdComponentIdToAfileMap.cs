@@ -325,10 +325,10 @@ namespace databrowseDataContract
                             case XmlManagedMsg.AttributeEnum.XML_ELEMENT_ATTRIBUTE:
                                 return new System.Xml.Serialization.XmlElementAttribute("pathToAfileMap") {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                             case XmlManagedMsg.AttributeEnum.LIST:
-                                // The type name given here differs in namespace from the
-                                // ListAttribute on the property, which names
+                                // The type name given here matches the ListAttribute on the
+                                // property, which names
                                 // databrowseDataContract.PathToAfileMap.
-                                return new XmlManagedMsg.ListAttribute("databrowseMsg.PathToAfileMap");
+                                return new XmlManagedMsg.ListAttribute("databrowseDataContract.PathToAfileMap");
                             case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
