@@ -3343,11 +3343,10 @@
 									case AttributeEnum.IdsList:
 									{
 
-										// Item type name returned through this lookup. It is not
-										// the same string as the ListAttribute on the sortFields
-										// property, so the result depends on which of the two a
-										// serializer reads.
-										ListAttribute attribute = new ListAttribute("databrowseMsg.SortField");
+										// Item type name returned through this lookup. It is the
+										// same string as the ListAttribute on the sortFields
+										// property.
+										ListAttribute attribute = new ListAttribute("databrowseDataContract.SortField");
 
 										return attribute;
 									}
