@@ -349,9 +349,9 @@ namespace databrowseDataContract
                      case AttributeEnum.XmlElementAttribute:
                         return new XmlElementAttribute("webBrowseItem") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                      case AttributeEnum.ListAttribute:
-                        // The ListAttribute namespace here differs from the one on the property
+                        // The ListAttribute namespace here matches the one on the property
                         // declaration.
-                        return new ListAttribute("databrowseMsg.WebBrowseItem");
+                        return new ListAttribute("databrowseDataContract.WebBrowseItem");
                      case AttributeEnum.DataMemberAttribute:
                         return new IMWSDataMember();
                      default:
