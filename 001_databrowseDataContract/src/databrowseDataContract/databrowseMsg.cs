@@ -984,7 +984,7 @@ namespace databrowseDataContract {
 					// The element name is fixed as "queryList", the same name given on the
 					// property attribute.
 					case AttributeEnum.xmlElement: return new System.Xml.Serialization.XmlElementAttribute("queryList"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-					case AttributeEnum.xmlArray: return new ListAttribute("databrowseMsg.FileQueryItem");
+					case AttributeEnum.xmlArray: return new ListAttribute("databrowseDataContract.FileQueryItem");
 					case AttributeEnum.IMWSDataMember: return new IMWSDataMember();
  					default: return null; 
 				}}
