@@ -117,16 +117,19 @@ namespace WixClass
                     return null;
                 }
 
-                // The exit is awaited before the redirected streams are read.
+                // The redirected streams are read to the end before the exit is awaited.
+                string errors = null;
+                var errorReader = new System.Threading.Thread(() => errors = process.StandardError.ReadToEnd());
+                errorReader.Start();
+                var output = process.StandardOutput.ReadToEnd();
+                errorReader.Join();
                 process.WaitForExit();
 
                 if (bLogStandardOutput)
                 {
-                    var output = process.StandardOutput.ReadToEnd();
                     if (!string.IsNullOrWhiteSpace(output))
                         Utils.Log(output, true);
 
-                    var errors = process.StandardError.ReadToEnd();
                     if (!string.IsNullOrWhiteSpace(errors))
                         Utils.Log(errors, true);
                 }
@@ -134,6 +137,9 @@ namespace WixClass
 
                 if (bLogCommandline)
                     Utils.Log("Process ExitCode: " + process.ExitCode.ToString(), true);
+
+                if (!bLogStandardOutput)
+                    return new System.IO.StreamReader(new System.IO.MemoryStream(process.StandardOutput.CurrentEncoding.GetBytes(output)), process.StandardOutput.CurrentEncoding);
 
                 return process.StandardOutput;
             }
