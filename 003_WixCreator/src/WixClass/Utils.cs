@@ -173,9 +173,8 @@ namespace WixClass
                 {
                     var xmlSerializer = new XmlSerializer(obj.GetType());
                     xmlSerializer.Serialize(streamWriter, obj);
-                    // The bytes are decoded as ASCII whatever encoding the writer used, so any
-                    // non-ASCII character in a serialized value comes out altered.
-                    var xml = Encoding.ASCII.GetString(memoryStream.ToArray());
+                    // The bytes are decoded as UTF-8, the encoding the writer uses by default.
+                    var xml = Encoding.UTF8.GetString(memoryStream.ToArray());
                     // Removes the xsi and xsd declarations XmlSerializer adds to the root, so the
                     // element is emitted without them; the match is an exact string, so a change
                     // in order or spacing would leave them in.
@@ -193,9 +192,9 @@ namespace WixClass
         /// <returns>An object transformed from the XML element</returns>
         public static T FromXElement<T>(this XElement xElement)
         {
-            // The element is re-encoded as ASCII before deserializing, so non-ASCII text does not
-            // survive the round trip.
-            using (var memoryStream = new MemoryStream(Encoding.ASCII.GetBytes(xElement.ToString())))
+            // The element is re-encoded as UTF-8 before deserializing, so non-ASCII text survives
+            // the round trip.
+            using (var memoryStream = new MemoryStream(Encoding.UTF8.GetBytes(xElement.ToString())))
             {
                 var xmlSerializer = new XmlSerializer(typeof(T));
                 return (T)xmlSerializer.Deserialize(memoryStream);
