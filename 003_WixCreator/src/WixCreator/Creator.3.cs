@@ -336,7 +336,8 @@ namespace WixCreator
                             // then the x86 platform tasks run. It must be joined before
                             // DoCommomTasks, because the bundle and BinaryInfo steps read the
                             // finished DVD tree.
-                            System.Threading.Thread miscThread = new System.Threading.Thread(() => { creator.CopyMiscFilesToDVD(); });
+                            bool miscCopied = false;
+                            System.Threading.Thread miscThread = new System.Threading.Thread(() => { miscCopied = creator.CopyMiscFilesToDVD(); });
                             miscThread.Name = "CopyMisc";
                             miscThread.Start();
 
@@ -351,6 +352,10 @@ namespace WixCreator
                             }
 
                             miscThread.Join();
+                            if (!miscCopied)
+                            {
+                                goto Failed;
+                            }
                         }
                         else
                         {
