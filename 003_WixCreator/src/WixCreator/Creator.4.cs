@@ -767,7 +767,7 @@ namespace WixCreator
 
                         file.Name = parts.Last();
                         // Example: "Bin\Sub\a.dll" gives Name "a.dll" and TargetDir "\Bin\Sub".
-                        file.TargetDir = "\\" + path.Replace(file.Name, "").TrimEnd('\\');
+                        file.TargetDir = "\\" + path.Substring(0, path.Length - file.Name.Length).TrimEnd('\\');
                         file.Source = Path.Combine(stubFilesDir, path);
                         file.FilePath = file.Source;
                         file.PackageId = nSimPackageId;
@@ -850,8 +850,8 @@ namespace WixCreator
                         // Example: "HKLM\SOFTWARE\PelveVel Systems\Galaxy\[INSTANCENAME]\X\v"
                         // gives Root "HKLM" and Name "v", and the key becomes the NotInUse base
                         // key followed by "\X".
-                        path = fullpath.Replace(stubRegistry.Name, "").TrimEnd('\\');
-                        path = path.Replace(stubRegistry.Root, "").TrimStart('\\'); //now the path is relative to the root key
+                        path = fullpath.Substring(0, fullpath.Length - stubRegistry.Name.Length).TrimEnd('\\');
+                        path = path.Substring(stubRegistry.Root.Length).TrimStart('\\'); //now the path is relative to the root key
                         path = path.Replace("SOFTWARE\\PelveVel Systems\\Galaxy\\[INSTANCENAME]", baseInstallationKey); //Here we replace the relative path with fullpath
 
                         stubRegistry.Key = path;
