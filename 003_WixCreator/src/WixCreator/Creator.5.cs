@@ -112,11 +112,11 @@ namespace WixCreator
                 {
                     Utils.Log("Start SignBinaries", true);
 
-                    // Unlike the other steps, this command has no "amd64 &" prefix, so the script
-                    // path itself is the first command given to the batch file.
+                    // Like the other steps, this command has the "amd64 &" prefix, so the script
+                    // runs after the batch file has set up the environment.
                     args = string.Format
                         (
-                         "\"{0}\\AutomationTools\\BinaryValidation\\PkgSignBinaries\\SignBinaries.py\" \"{1}\" 3 > \"{2}\\SignAllBinaries.log\" ",
+                         "amd64 & \"{0}\\AutomationTools\\BinaryValidation\\PkgSignBinaries\\SignBinaries.py\" \"{1}\" 3 > \"{2}\\SignAllBinaries.log\" ",
                          sourceTreePath,
                          filesDir,
                          logsDir
