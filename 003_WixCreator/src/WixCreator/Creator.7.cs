@@ -496,6 +496,14 @@ namespace WixCreator
                 Directory.CreateDirectory(oneTouchSEEimageFiles);
                 Directory.CreateDirectory(oneTouchBaseFolder);
 
+                // The fallback changes winpePath for the rest of this method. The registry file
+                // copy, the WinPE copy, the parent lookup, the mount scripts and the unmount below
+                // all use the new value.
+                if (!Directory.Exists(winpePath))
+                {
+                    winpePath = @"\\fileserver.example\softdist\SWLibrary\WinPE\WinPE5.0";
+                }
+
                 // Copy required files from x:\Files to x:\Files\OneTouch\SEE\BOOT_IMAGE\mount\CVBMR\OneTouch\Base
                 if (!File.Exists(checkpointDir + @"\OneTouch_CopyBinaries"))
                 {
@@ -541,13 +549,6 @@ namespace WixCreator
 
                 if (!File.Exists(checkpointDir + @"\OneTouch_CopyWinPEFiles"))
                 {
-                    // The fallback changes winpePath for the rest of this method. The parent
-                    // lookup, the mount scripts and the unmount below all use the new value.
-                    if (!Directory.Exists(winpePath))
-                    {
-                        winpePath = @"\\fileserver.example\softdist\SWLibrary\WinPE\WinPE5.0";
-                    }
-
                     CopyDirectory((platformId == 1) ? Path.Combine(winpePath, "onetouch32") : Path.Combine(winpePath, "onetouchx64"), Path.Combine(filesDirectory, "OneTouch", "SEE"), true);
 
                     File.Create(checkpointDir + @"\OneTouch_CopyWinPEFiles");
@@ -565,7 +566,8 @@ namespace WixCreator
                     // Mount, copy, unmount and cleanup must run in this order. The msiexec
                     // extraction below writes into the mounted image folder, and boot.wim is
                     // deleted only after the unmount.
-                    Compiler.ExecuteProcess(Path.Combine(winpePath, "MountScripts", "mount.bat"), "", "", true, true);
+                    if (Compiler.ExecuteProcess(Path.Combine(winpePath, "MountScripts", "mount.bat"), "", "", true, true) != 0)
+                        return false;
 
                     File.Create(checkpointDir + @"\OneTouch_MountWIM");
                 }
@@ -573,9 +575,12 @@ namespace WixCreator
                 if (!File.Exists(checkpointDir + @"\OneTouch_CopyBaseFiles"))
                 {
                     // Install platform specific msi
-                    Compiler.ExecuteProcess(@"msiexec.exe", string.Format("/a \"{0}\" TARGETDIR=\"{1}\" /qn", Path.Combine(_dvdPath, BinaryPayloadFolder, "WindowsFileSystemiDataAgentCore.msi"), oneTouchSEEimageFiles), "", true, true);
-                    Compiler.ExecuteProcess(@"msiexec.exe", string.Format("/a \"{0}\" TARGETDIR=\"{1}\" /qn", Path.Combine(_dvdPath, BinaryPayloadFolder, "WindowsFileSystemiDataAgentAdvanced.msi"), oneTouchSEEimageFiles), "", true, true);
-                    Compiler.ExecuteProcess(@"msiexec.exe", string.Format("/a \"{0}\" TARGETDIR=\"{1}\" /qn", Path.Combine(_dvdPath, BinaryPayloadFolder, "MediaAgent.msi"), oneTouchSEEimageFiles), "", true, true);
+                    if (Compiler.ExecuteProcess(@"msiexec.exe", string.Format("/a \"{0}\" TARGETDIR=\"{1}\" /qn", Path.Combine(_dvdPath, BinaryPayloadFolder, "WindowsFileSystemiDataAgentCore.msi"), oneTouchSEEimageFiles), "", true, true) != 0)
+                        return false;
+                    if (Compiler.ExecuteProcess(@"msiexec.exe", string.Format("/a \"{0}\" TARGETDIR=\"{1}\" /qn", Path.Combine(_dvdPath, BinaryPayloadFolder, "WindowsFileSystemiDataAgentAdvanced.msi"), oneTouchSEEimageFiles), "", true, true) != 0)
+                        return false;
+                    if (Compiler.ExecuteProcess(@"msiexec.exe", string.Format("/a \"{0}\" TARGETDIR=\"{1}\" /qn", Path.Combine(_dvdPath, BinaryPayloadFolder, "MediaAgent.msi"), oneTouchSEEimageFiles), "", true, true) != 0)
+                        return false;
 
                     DeleteFile(Path.Combine(oneTouchSEEimageFiles, "WindowsFileSystemiDataAgentCore.msi"));
                     DeleteFile(Path.Combine(oneTouchSEEimageFiles, "WindowsFileSystemiDataAgentAdvanced.msi"));
