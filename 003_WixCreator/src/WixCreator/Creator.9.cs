@@ -215,7 +215,7 @@ namespace WixCreator
             // outfilename may carry a directory, e.g. "out\Boot" gives out\Boot.exe, and that
             // folder is created when missing.
             string OuputFolder = Path.GetDirectoryName(OutputFragment);
-            if (!Directory.Exists(OuputFolder))
+            if (!string.IsNullOrEmpty(OuputFolder) && !Directory.Exists(OuputFolder))
             {
                 Directory.CreateDirectory(OuputFolder);
             }
@@ -279,6 +279,11 @@ namespace WixCreator
                                                 " \"{6}\"", oemname, Foldername, ICONPATH, 3, OutputFragment,
                                                 installerfolder, nsiFile);
                     returnValue = WixClass.Compiler.ExecuteProcess(makeNsisPath, args, "", true, true);
+                    if (returnValue != 0)
+                    {
+                        WixClass.Utils.Log("Create bootstrapper self extract Failed!", true);
+                        return false;
+                    }
                     SignOneFile(OutputFragment, LibPath);
                 }
             }
@@ -597,7 +602,7 @@ namespace WixCreator
                     }
                     else
                     {
-                        value = "\"" + value + "\"";
+                        value = "\"" + value.Replace("\\", "\\\\") + "\"";
                     }
                     string regKey = key;
                     string regValue = name + "=" + value;
