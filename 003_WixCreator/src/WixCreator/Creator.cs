@@ -333,7 +333,7 @@ namespace WixCreator
                 if (String.IsNullOrEmpty(packagingBuild))
                     return "0";
                 else
-                    return packagingBuild.Substring(0, 3) + '0' + packagingBuild.Substring(5);
+                    return packagingBuild.Substring(0, 3) + '0' + packagingBuild.Substring(packagingBuild.Length < 5 ? 3 : 5);
             } 
         }
         #endregion
@@ -364,8 +364,7 @@ namespace WixCreator
             WixClass.Compiler.Is64bitPlatform = true;
 
             BinaryPayloadFolder = "BinaryPayload";
-            // With this default of three characters, BuildID throws until packagingBuild is given
-            // a longer value.
+            // With this default of three characters, BuildID gives "1100".
             packagingBuild      = "110";
 
             thirdPartyPath      = "\\\\fileserver.example\\softdist\\SWLibrary\\Installer\\DVD";
