@@ -99,6 +99,7 @@ namespace XmlManagedMsg
                 case PrimitiveType.longlong_:
                 case PrimitiveType.long_:
                     return Convert.ToInt64(0);
+                case PrimitiveType.ulonglong_:
                 case PrimitiveType.ulong_:
                     return Convert.ToUInt64(0);
                 case PrimitiveType.float_:
