@@ -283,6 +283,8 @@ namespace XmlManagedMsg
             try
             {
                 Fdef field = msgObject.getFieldDef((int)hashId);
+                if (field == null)
+                    throw new ArgumentException("Unknown field " + hashId);
                 field.Offset = offset;
                 return field;
             }
@@ -290,7 +292,23 @@ namespace XmlManagedMsg
             {
                 //We are going to ignore any field we do not support. Backward compatibility is of utmost importance.
                 Console.Error.WriteLine(e.Message);
-                return null;
+                switch ((BinaryEncodingType)(int)(keyField & 0x07))
+                {
+                    case BinaryEncodingType.FIXED32:
+                        skip(4);
+                        break;
+                    case BinaryEncodingType.FIXED64:
+                        skip(8);
+                        break;
+                    case BinaryEncodingType.VARINT:
+                    case BinaryEncodingType.SVARINT:
+                        readVarInt();
+                        break;
+                    default:
+                        skip((int)readKeyOrSize(sizeEncodingType));
+                        break;
+                }
+                return getNextField(msgObject);
             }
         }        
 
