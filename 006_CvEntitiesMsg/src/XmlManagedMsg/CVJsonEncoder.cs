@@ -102,9 +102,9 @@ namespace XmlManagedMsg
                                 Object mapValue = kvPair.Value;
                                 // write our key here
                                 writer.WriteName("__mapKey__");// { __mapKey__ : theKey,
-                                // The hide callback is not passed down here, so hidden fields
-                                // inside a map key are still written.
-                                EncodeRecur((CSMessageBase)key, skipPassword:skipPassword);
+                                // The hide callback is passed down here, so hidden fields
+                                // inside a map key are left out.
+                                EncodeRecur((CSMessageBase)key, skipPassword:skipPassword, hideFieldCB:hideFieldCB);
                                 // write our map value here
                                 writer.WriteName("__mapValue__");
                                 // A string or long map value is written as-is. Any other value
@@ -117,7 +117,7 @@ namespace XmlManagedMsg
                                         writer.WriteValue((long)mapValue);
                                 }
                                 else
-                                    EncodeRecur((CSMessageBase)mapValue, skipPassword);
+                                    EncodeRecur((CSMessageBase)mapValue, skipPassword, hideFieldCB);
                                 // end {__mapKey__: theKey, __mapValue__ : theValue}
                             }
                             else // primitive
@@ -141,7 +141,7 @@ namespace XmlManagedMsg
                                         writer.WriteValue((long)value);
                                 }
                                 else
-                                    EncodeRecur((CSMessageBase)value, skipPassword);
+                                    EncodeRecur((CSMessageBase)value, skipPassword, hideFieldCB);
 
                             }
                             writer.EndScope();
