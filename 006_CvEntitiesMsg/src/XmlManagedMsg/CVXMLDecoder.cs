@@ -551,7 +551,7 @@ namespace XmlManagedMsg
                             }
                         }
                         while (reader.MoveToNextAttribute()) ;
-                        if (!isEmptyTag)
+                        if (!isEmptyTag && reader.NodeType != XmlNodeType.EndElement)
                             reader.Read();
                     }
                 }
@@ -707,7 +707,7 @@ namespace XmlManagedMsg
                     // text child.
                     string enumValue = reader.Value;
                     msgObject.getFieldValue((int)field.HashId, ref rtnObj);
-                    if (reader.NodeType == XmlNodeType.Element && (String.IsNullOrEmpty(reader.Value)))
+                    if (reader.NodeType == XmlNodeType.Element && (String.IsNullOrEmpty(reader.Value)) && !reader.IsEmptyElement)
                     {
                         this.MoveToNextTag();
                         // An enum element with no text leaves the field unchanged.
@@ -755,11 +755,12 @@ namespace XmlManagedMsg
                 else
                 {
                     string value = reader.Value;
-                    // An element with no content and no attributes is not read into, so the reader
-                    // stays where it is.
+                    // An empty element is not read into, so the reader stays where it is; a "val"
+                    // attribute supplies the value when present.
                     if (reader.NodeType == XmlNodeType.Element && (String.IsNullOrEmpty(reader.Value)))
                     {
-                        if(!reader.IsEmptyElement || reader.HasAttributes) { 
+                        value = reader.GetAttribute("val") ?? value;
+                        if(!reader.IsEmptyElement) { 
                             this.MoveToNextTag();
                             if (reader.NodeType == XmlNodeType.Text)
                             {
