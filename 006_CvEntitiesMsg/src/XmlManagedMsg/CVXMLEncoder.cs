@@ -277,7 +277,9 @@ namespace XmlManagedMsg
         {
             Encoding utf8 = new UnicodeEncoding();
 
-            return utf8.GetBytes(writer.ToString());
+            String text = writer.ToString();
+            writer.GetStringBuilder().Length = 0;
+            return utf8.GetBytes(text);
         }
 
         public override void writeClassFooter()
@@ -328,7 +330,8 @@ namespace XmlManagedMsg
             if (namespaceEndIndex == -1)
                 namespaceEndIndex = classDef.Namespace.Length;
 
-            String name = classDef.Namespace.Substring(classDef.Namespace.LastIndexOf('.')+1, namespaceEndIndex);
+            int nameStart = classDef.Namespace.LastIndexOf('.')+1;
+            String name = classDef.Namespace.Substring(nameStart, namespaceEndIndex - nameStart);
             xmlwriter.WriteStartElement(name + "_" + classDef.ClassName);
         }
 
