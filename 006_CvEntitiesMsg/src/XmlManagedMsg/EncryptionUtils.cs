@@ -139,8 +139,8 @@ namespace XmlManagedMsg
                 {
                     value = decodeInvalidXMLChars(value);
                 }
-                // Prefix characters with values 1 to 6 are stripped before Base64 decoding.
-                if ((value[0] >= 1) && (value[0] <= 6))
+                // Prefix characters with values 1 to 6 and 10 to 12 are stripped before Base64 decoding.
+                if (((value[0] >= 1) && (value[0] <= 6)) || ((value[0] >= 10) && (value[0] <= 12)))
                 {
                     value = value.Substring(1);
                 }
