@@ -129,7 +129,7 @@ namespace XmlManagedMsg
         {
             if (target == null)
             {
-                target = InitializeTargetFromRoot(xml, assembly, namespaceName, messageNamePostfix);
+                target = InitializeTargetFromRoot(xml.Trim('\0').Trim(), assembly, namespaceName, messageNamePostfix);
             }
 
             if (target is CSMessageBase)
