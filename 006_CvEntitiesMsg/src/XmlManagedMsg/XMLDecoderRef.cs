@@ -236,7 +236,11 @@ namespace XmlManagedMsg
                             object instance = Activator.CreateInstance(pType);
                             property.SetValue(currentObject, Util.getBitwiseObject(instance, int.Parse(r.GetAttribute("val"))), null);
                         }
-                        setValue(currentObject, property, createValue(pType, r));
+                        object plainValue = createValue(pType, r);
+                        if (!Attribute.IsDefined(property, typeof(BitwiseAttribute)))
+                        {
+                            setValue(currentObject, property, plainValue);
+                        }
                     }
                     MoveToNextTag(r);
                 }
