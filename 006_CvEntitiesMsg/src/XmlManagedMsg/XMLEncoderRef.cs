@@ -214,7 +214,7 @@ namespace XmlManagedMsg
                 {
                     foreach (PropertyInfo prop in objetType.GetProperties())
                     {
-                        if (Util.isPrimitive(prop))
+                        if (Util.isPrimitive(prop) || Attribute.IsDefined(prop, typeof(XmlIgnoreAttribute)))
                             continue;
                         // Nested values are written under the property name. Null values are
                         // dropped by write itself.
