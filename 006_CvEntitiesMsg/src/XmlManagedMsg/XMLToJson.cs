@@ -222,11 +222,19 @@ namespace XmlManagedMsg
                     try
                     {
                         // An element whose only attribute is "val" collapses to that attribute's
-                        // value. Its content is not read, so the caller then moves on from inside
-                        // the element.
+                        // value. Its content is skipped up to the element's end tag.
                         if (reader.AttributeCount == 1 && reader.Name.Equals("val"))
                         {
                             WritePrimitiveField(reader.Value);
+                            reader.MoveToElement();
+                            if (!node.IsEmpty)
+                            {
+                                int depth = reader.Depth;
+                                do
+                                {
+                                    reader.Read();
+                                } while (!reader.EOF && !(reader.NodeType == XmlNodeType.EndElement && reader.Depth == depth));
+                            }
                             return jsonStr;
                         }
                         else
