@@ -76,7 +76,7 @@ namespace XmlManagedMsg
         {
             returnValue = returnValue.Replace("&", FormatCharEntity('&'));
             var charBuffer = returnValue
-                .Where(c => isCharEntity(c) && c != '&')
+                .Where(c => isCharEntity(c) && c != '&' && !char.IsSurrogate(c))
                 .Select(c => c).Distinct();
 
             if (charBuffer.Count() > 0)
@@ -87,7 +87,30 @@ namespace XmlManagedMsg
                 }
             }
 
-            return returnValue;
+            return EncodeSurrogates(returnValue);
+        }
+
+        private static string EncodeSurrogates(string value)
+        {
+            var sb = new System.Text.StringBuilder();
+            for (int i = 0; i < value.Length; i++)
+            {
+                char c = value[i];
+                if (char.IsHighSurrogate(c) && i + 1 < value.Length && char.IsLowSurrogate(value[i + 1]))
+                {
+                    sb.Append(string.Format("&#x{0};", char.ConvertToUtf32(c, value[i + 1]).ToString("X")));
+                    i++;
+                }
+                else if (char.IsSurrogate(c))
+                {
+                    sb.Append(FormatCharEntity(c));
+                }
+                else
+                {
+                    sb.Append(c);
+                }
+            }
+            return sb.ToString();
         }
     }
 }
