@@ -81,11 +81,10 @@ namespace XmlManagedMsg
                     {
                         object _object = System.Activator.CreateInstance(iclass);
                         System.Reflection.MethodInfo method = iclass.GetMethod("getHashClass");
-                        // Union compares whole key/value pairs. If the same id appears with a
-                        // different Cdef, ToDictionary throws a duplicate-key exception. Because
-                        // this runs in the static constructor, that exception becomes a
-                        // TypeInitializationException.
-                        classHash = classHash.Union((System.Collections.Generic.Dictionary<int, XmlManagedMsg.Cdef>)method.Invoke(_object, null)).ToDictionary(k => k.Key, v => v.Value);
+                        // When the same id appears again, the first Cdef registered for it is kept.
+                        foreach (System.Collections.Generic.KeyValuePair<int, XmlManagedMsg.Cdef> pair in (System.Collections.Generic.Dictionary<int, XmlManagedMsg.Cdef>)method.Invoke(_object, null))
+                            if (!classHash.ContainsKey(pair.Key))
+                                classHash.Add(pair.Key, pair.Value);
                     }
                 }
             }
