@@ -658,14 +658,15 @@ namespace PrilaRel
 						case MetricServiceMsgType.api_receive_authentication_response:
 						case MetricServiceMsgType.api_receive_authentication_result:
 						{
-							if (_functionHandler != null)
+							OnReceiveDelegate handler = _functionHandler;
+							if (handler != null)
 							{
 								// Each request runs on its own new thread, so a slow native
 								// handler does not hold up the SignalR receive callback; handlers
 								// may run at the same time.
 								Thread workThread = new Thread(delegate (Object param)
 								{
-									_functionHandler(data, data.Length);
+									handler(data, data.Length);
 								}
 								);
 								workThread.Start();
