@@ -46,7 +46,7 @@ namespace PrilaRel
 
             excArgs.SetObserved();
         }
-        const int CONN_WAIT_SEC = 0;
+        const int CONN_WAIT_SEC = 10;
         const int CONN_STOP_WAIT_SEC = 5;
         private string _instanceName;
         private string _url;
@@ -559,10 +559,10 @@ namespace PrilaRel
                     OnReceive(receivedData);
                 });
 
-                // Task.Wait reads CONN_WAIT_SEC as milliseconds. With 0 it does not block, and it
-                // returns true only if Start has already finished. Otherwise this attempt reports
-                // 1, the connection object is left in place and Start keeps running.
-                if (_hubConnection.Start().Wait(CONN_WAIT_SEC, GetCancellationToken()))
+                // Task.Wait takes milliseconds, so it waits up to CONN_WAIT_SEC seconds. A failed
+                // Start throws here and is handled by the catch below; a Start still running when
+                // the wait ends leaves this attempt at 1.
+                if (_hubConnection.Start().Wait(CONN_WAIT_SEC * 1000, GetCancellationToken()))
                 {
 
                     // The same delegate instance is kept so reset() can remove exactly what was
