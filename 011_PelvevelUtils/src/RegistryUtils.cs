@@ -29,9 +29,8 @@ namespace Pelvevel.Utils
                 // Key path is SOFTWARE\PelveVel Systems\Galaxy\instance\section under the local
                 // machine hive.
                 string regKey = software + @"\" + companyName + @"\" + productName + @"\" + _instanceName + @"\" + _sectionName;
-                // CreateSubKey makes the key if it is absent and needs write access to the local
-                // machine hive.
-                cvRegistry = Registry.LocalMachine.CreateSubKey(regKey);
+                // OpenSubKey opens the key read-only and returns null if it is absent.
+                cvRegistry = Registry.LocalMachine.OpenSubKey(regKey);
                 if (cvRegistry != null)
                 {
                     // A missing value converts to an empty string.
