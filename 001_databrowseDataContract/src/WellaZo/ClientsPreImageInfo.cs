@@ -182,7 +182,7 @@ namespace WellaZo {
                                 case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):
                                     return new System.Xml.Serialization.XmlElementAttribute("Clients") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 case (XmlManagedMsg.AttributeEnum.ListAttribute):
-                                    return new XmlManagedMsg.ListAttribute("BraveDexMsg.PiClient");
+                                    return new XmlManagedMsg.ListAttribute("WellaZo.PiClient");
                                 case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default:

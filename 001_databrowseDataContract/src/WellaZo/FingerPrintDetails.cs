@@ -973,12 +973,7 @@ namespace WellaZo {
                                             return new System.Xml.Serialization.XmlElementAttribute("vecInstallInfo") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 
                                         case XmlManagedMsg.AttributeEnum.List:
-                                            // The type name given here uses the BraveDexMsg
-                                            // namespace, while the ListAttribute on the
-                                            // vecInstallInfo property names
-                                            // WellaZo. Code that reads this
-                                            // attribute gets the name shown here.
-                                            return new XmlManagedMsg.ListAttribute("BraveDexMsg.LicTypeInstallInfo");
+                                            return new XmlManagedMsg.ListAttribute("WellaZo.LicTypeInstallInfo");
 
                                         case XmlManagedMsg.AttributeEnum.DataMember:
                                             return new XmlManagedMsg.IMWSDataMember();
@@ -1027,9 +1022,7 @@ namespace WellaZo {
                                             return new System.Xml.Serialization.XmlElementAttribute("vecOtherInstallInfo") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 
                                         case XmlManagedMsg.AttributeEnum.List:
-                                            // As with vecInstallInfo, this namespace differs from
-                                            // the one given in the ListAttribute on the property.
-                                            return new XmlManagedMsg.ListAttribute("BraveDexMsg.OtherInstallInfo");
+                                            return new XmlManagedMsg.ListAttribute("WellaZo.OtherInstallInfo");
 
                                         case XmlManagedMsg.AttributeEnum.DataMember:
                                             return new XmlManagedMsg.IMWSDataMember();

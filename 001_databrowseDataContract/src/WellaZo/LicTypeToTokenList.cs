@@ -186,11 +186,8 @@ namespace WellaZo
 							case AttributeEnum.XmlElementEl :
                             	return(new XmlElementAttribute("licTypeToTokens") {Form=XmlSchemaForm.Unqualified}); 
 	
-							// The list type name here uses the BraveDexMsg prefix, while
-							// the property's ListAttribute uses WellaZo. Each is kept exactly as
-							// it is.
 							case AttributeEnum.ListList :
-                            	return(new ListAttribute("BraveDexMsg.LicTypeToToken")); 
+                            	return(new ListAttribute("WellaZo.LicTypeToToken")); 
 	
 							case AttributeEnum.IMWSDataMemberr :
                             	return(new IMWSDataMember()); 

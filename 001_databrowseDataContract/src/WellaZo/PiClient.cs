@@ -1470,10 +1470,7 @@ namespace WellaZo
                                 }
                             case XmlManagedMsg.AttributeEnum.List:
                                 {
-                                    // This type name string is not the one in the ListAttribute on
-                                    // the iDAs property. The string on the property uses the
-                                    // WellaZo namespace.
-                                    return new XmlManagedMsg.ListAttribute("BraveDexMsg.PiDataAgent");
+                                    return new XmlManagedMsg.ListAttribute("WellaZo.PiDataAgent");
                                 }
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 {

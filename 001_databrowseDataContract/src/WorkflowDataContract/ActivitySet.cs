@@ -332,7 +332,7 @@ namespace WorkflowDataContract {
                             case AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute("activities") {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                             case AttributeEnum.MessageList:
-                                return new ListAttribute("WorkflowMsg.Activity");
+                                return new ListAttribute("WorkflowDataContract.Activity");
                             case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
                             default:

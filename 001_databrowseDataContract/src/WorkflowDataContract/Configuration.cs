@@ -596,9 +596,7 @@ public class Configuration : CSMessageBase
                 return new XmlElementAttribute("options") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                 break;
              case AttributeEnum.List:
-                // This element type name differs from the ListAttribute declared on the options
-                // property, which is "WorkflowDataContract.ConfigurationOption".
-                return new ListAttribute("WorkflowMsg.ConfigurationOption");
+                return new ListAttribute("WorkflowDataContract.ConfigurationOption");
                 break;
              case AttributeEnum.IMWSDataMember:
                 return new IMWSDataMember();

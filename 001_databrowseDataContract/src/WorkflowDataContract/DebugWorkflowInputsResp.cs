@@ -1023,7 +1023,7 @@ namespace WorkflowDataContract {
                             case XmlManagedMsg.AttributeEnum.xmlElem:
                                 return new XmlElementAttribute("activities"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified} ;
                             case XmlManagedMsg.AttributeEnum.xmlList:
-                                return new XmlManagedMsg.ListAttribute("WorkflowMsg.DebugActivity");
+                                return new XmlManagedMsg.ListAttribute("WorkflowDataContract.DebugActivity");
                             case XmlManagedMsg.AttributeEnum.ms:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }

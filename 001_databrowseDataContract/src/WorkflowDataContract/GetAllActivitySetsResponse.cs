@@ -154,10 +154,7 @@ namespace WorkflowDataContract {
                                 case global::XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                     return new System.Xml.Serialization.XmlElementAttribute("activitySets") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 case global::XmlManagedMsg.AttributeEnum.ListAttribute:
-                                    // This ListAttribute names a different type than the List
-                                    // attribute on the property; readers going through this method
-                                    // see this name.
-                                    return new global::XmlManagedMsg.ListAttribute("WorkflowMsg.ActivitySet");
+                                    return new global::XmlManagedMsg.ListAttribute("WorkflowDataContract.ActivitySet");
                                 case global::XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute:
                                     return new global::XmlManagedMsg.IMWSDataMember();
                                 default :

@@ -425,9 +425,7 @@ private System.Collections.Generic.List<WorkflowExecuteContainer> containerField
                         case XmlManagedMsg.AttributeEnum.XmlElement:
                             return new System.Xml.Serialization.XmlElementAttribute("container") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                         case XmlManagedMsg.AttributeEnum.List:
-                            // This list type name differs from the ListAttribute on the container
-                            // property, which names WorkflowDataContract.WorkflowExecuteContainer.
-                            return new XmlManagedMsg.ListAttribute("WorkflowMsg.WorkflowExecuteContainer");
+                            return new XmlManagedMsg.ListAttribute("WorkflowDataContract.WorkflowExecuteContainer");
                         case XmlManagedMsg.AttributeEnum.DataMember:
                             return new XmlManagedMsg.DORMENODataMember();
                     }

@@ -280,7 +280,7 @@ case 9:
 if (fieldId == 8473729) {
 switch (attributeName) {
 case XmlManagedMsg.AttributeEnum.XmlElement: return new XmlElementAttribute() { ElementName= "container",Form=XmlSchemaForm.Unqualified,};
-case XmlManagedMsg.AttributeEnum.List: return new XmlManagedMsg.ListAttribute("WorkflowMsg.WorkflowContainer");
+case XmlManagedMsg.AttributeEnum.List: return new XmlManagedMsg.ListAttribute("WorkflowDataContract.WorkflowContainer");
 case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
 default: break; }
 }

@@ -735,7 +735,7 @@ namespace WorkflowDataContract
 											Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 									
 								case AttributeEnum.List:
-									return new ListAttribute("WorkflowMsg.InteractionDetails");
+									return new ListAttribute("WorkflowDataContract.InteractionDetails");
 									
 								case AttributeEnum.DataMember:
 									return new IMWSDataMember();

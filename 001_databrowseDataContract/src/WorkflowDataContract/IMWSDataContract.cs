@@ -778,11 +778,7 @@ namespace WorkflowDataContract {
                         ret.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                         return ret;
                     case XmlManagedMsg.AttributeEnum.LIST:
-                        // This list type name differs from the one in the ListAttribute on the
-                        // authorizations property, so a caller reading the attribute through this
-                        // method and a caller reading it by reflection will not see the same
-                        // string.
-                        return new XmlManagedMsg.ListAttribute("WorkflowMsg.PendingAuthorization");
+                        return new XmlManagedMsg.ListAttribute("WorkflowDataContract.PendingAuthorization");
                     case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                         return new XmlManagedMsg.IMWSDataMember();
                     default:
@@ -1132,10 +1128,7 @@ namespace WorkflowDataContract {
                         ret.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                         return ret;
                     case XmlManagedMsg.AttributeEnum.LIST:
-                        // This list type name differs from the one in the ListAttribute on the
-                        // configuration property, so the two ways of reading the attribute return
-                        // different strings.
-                        return new XmlManagedMsg.ListAttribute("WorkflowMsg.Configuration");
+                        return new XmlManagedMsg.ListAttribute("WorkflowDataContract.Configuration");
                     case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                         return new XmlManagedMsg.IMWSDataMember();
                     default:

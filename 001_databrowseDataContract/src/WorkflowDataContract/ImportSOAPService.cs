@@ -651,7 +651,7 @@ namespace WorkflowDataContract
                             // Only the operations field answers the List attribute request; for
                             // every other field it falls through to null.
                             case AttributeEnum.List:
-                                 return new ListAttribute("WorkflowMsg.OperationModel");
+                                 return new ListAttribute("WorkflowDataContract.OperationModel");
                             case AttributeEnum.IMWSDataMember:
                                  return new IMWSDataMember();
                             default:

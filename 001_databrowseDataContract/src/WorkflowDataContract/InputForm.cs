@@ -929,7 +929,7 @@ namespace WorkflowDataContract {
                 // name empty, so the member name is used.
                 return new System.Xml.Serialization.XmlElementAttribute("entries"){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
               case XmlManagedMsg.AttributeEnum.List:
-                return new XmlManagedMsg.ListAttribute("AppMsg.XMLSchema");
+                return new XmlManagedMsg.ListAttribute("AppDataContract.XMLSchema");
               case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                 return new XmlManagedMsg.IMWSDataMember();
               default: return null;
@@ -1055,7 +1055,7 @@ namespace WorkflowDataContract {
               case XmlManagedMsg.AttributeEnum.XmlElement:
                 return new System.Xml.Serialization.XmlElementAttribute("actions"){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
               case XmlManagedMsg.AttributeEnum.List:
-                return new XmlManagedMsg.ListAttribute("WorkflowMsg.InputAction");
+                return new XmlManagedMsg.ListAttribute("WorkflowDataContract.InputAction");
               case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                 return new XmlManagedMsg.IMWSDataMember();
               default: return null;

@@ -107,8 +107,7 @@ break;
               // added.
               return new System.Xml.Serialization.XmlElementAttribute("requests") {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
               case AttributeEnum.ListAttribute: 
-              // This type name differs from the ListAttribute on the property below.
-              return new global::XmlManagedMsg.ListAttribute("WorkflowMsg.SetWebFormInteractionRequest");
+              return new global::XmlManagedMsg.ListAttribute("WorkflowDataContract.SetWebFormInteractionRequest");
               case AttributeEnum.IMWSDataMember: 
               return new XmlManagedMsg.IMWSDataMember();
 }

@@ -176,7 +176,7 @@ namespace WorkflowDataContract
                                 // in step if the element name or form changes.
                                 return new System.Xml.Serialization.XmlElementAttribute("results") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case AttributeEnum.ListAttribute:
-                                return new XmlManagedMsg.ListAttribute("WorkflowMsg.WebFormInteractionBulkDetails");
+                                return new XmlManagedMsg.ListAttribute("WorkflowDataContract.WebFormInteractionBulkDetails");
                             case AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:

@@ -1587,7 +1587,7 @@ override public Attribute getFieldAttribute(int fieldId, AttributeEnum attribute
 			}
 			if(attributeName ==  AttributeEnum.list)
 			{
-				ListAttribute temp = new ListAttribute("WorkflowMsg.WorkflowDeployment");
+				ListAttribute temp = new ListAttribute("WorkflowDataContract.WorkflowDeployment");
 				return temp;
 			}
 			if(attributeName ==  AttributeEnum.dataMember)
@@ -1797,7 +1797,7 @@ override public Attribute getFieldAttribute(int fieldId, AttributeEnum attribute
 			}
 			if(attributeName ==  AttributeEnum.list)
 			{
-				ListAttribute temp = new ListAttribute("WorkflowMsg.PendingAuthorization");
+				ListAttribute temp = new ListAttribute("WorkflowDataContract.PendingAuthorization");
 				return temp;
 			}
 			if(attributeName ==  AttributeEnum.dataMember)

@@ -140,11 +140,7 @@ namespace WorkflowDataContract {
                             case XmlManagedMsg.AttributeEnum.xmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute("utilities") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.arrayCsd:
-                                // This list type name uses the WorkflowMsg prefix. The List
-                                // attribute on the property uses WorkflowDataContract instead.
-                                // Callers that read the attribute through this method see the
-                                // WorkflowMsg name.
-                                return new XmlManagedMsg.ListAttribute("WorkflowMsg.WorkflowUtility");
+                                return new XmlManagedMsg.ListAttribute("WorkflowDataContract.WorkflowUtility");
                             case XmlManagedMsg.AttributeEnum.dataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
@@ -632,10 +628,7 @@ namespace WorkflowDataContract {
                             case XmlManagedMsg.AttributeEnum.xmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute("activities") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.arrayCsd:
-                                // This gives the WorkflowMsg-prefixed item name, while the
-                                // property attribute names
-                                // WorkflowDataContract.SetActivityRequest.
-                                return new XmlManagedMsg.ListAttribute("WorkflowMsg.SetActivityRequest");
+                                return new XmlManagedMsg.ListAttribute("WorkflowDataContract.SetActivityRequest");
                             case XmlManagedMsg.AttributeEnum.dataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:

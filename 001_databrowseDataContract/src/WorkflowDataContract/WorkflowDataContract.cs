@@ -296,7 +296,7 @@ namespace WorkflowDataContract
                             case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
                                 return new System.Xml.Serialization.XmlElementAttribute("history") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.LIST:
-                                return new XmlManagedMsg.ListAttribute("WorkflowMsg.WorkflowHistory");
+                                return new XmlManagedMsg.ListAttribute("WorkflowDataContract.WorkflowHistory");
                             case XmlManagedMsg.AttributeEnum.IMWS_DATAMEMBER:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default: return null;
@@ -685,7 +685,7 @@ namespace WorkflowDataContract
                             case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
                                 return new System.Xml.Serialization.XmlElementAttribute("deployments") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.LIST:
-                                return new XmlManagedMsg.ListAttribute("WorkflowMsg.WorkflowDeployment");
+                                return new XmlManagedMsg.ListAttribute("WorkflowDataContract.WorkflowDeployment");
                             case XmlManagedMsg.AttributeEnum.IMWS_DATAMEMBER:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default: return null;

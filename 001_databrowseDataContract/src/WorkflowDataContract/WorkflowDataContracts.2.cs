@@ -1124,7 +1124,7 @@ namespace WorkflowDataContract
                             case XmlManagedMsg.AttributeEnum.XMLELEMENT:
                                 return (System.Attribute )new System.Xml.Serialization.XmlElementAttribute("locationType"){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                             case XmlManagedMsg.AttributeEnum.LIST:
-                                return (System.Attribute ) new XmlManagedMsg.ListAttribute("WorkflowMsg.SchemaLocationType");
+                                return (System.Attribute ) new XmlManagedMsg.ListAttribute("WorkflowDataContract.SchemaLocationType");
                             case XmlManagedMsg.AttributeEnum.IMWS_DATAMEMBER:
                                 return (System.Attribute ) new XmlManagedMsg.IMWSDataMember ();
                         }
@@ -1292,7 +1292,7 @@ namespace WorkflowDataContract
                             case XmlManagedMsg.AttributeEnum.XMLELEMENT:
                                 return (System.Attribute )new System.Xml.Serialization.XmlElementAttribute("locations"){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                             case XmlManagedMsg.AttributeEnum.LIST:
-                                return (System.Attribute ) new XmlManagedMsg.ListAttribute("WorkflowMsg.SchemaLocation");
+                                return (System.Attribute ) new XmlManagedMsg.ListAttribute("WorkflowDataContract.SchemaLocation");
                             case XmlManagedMsg.AttributeEnum.IMWS_DATAMEMBER:
                                 return (System.Attribute ) new XmlManagedMsg.IMWSDataMember ();
                         }

@@ -2360,10 +2360,7 @@ namespace WorkflowDataContract
 					}
 					;
 				case XmlManagedMsg.AttributeEnum.List:
-					// The list element type name given here differs from the one in the List
-					// attribute on the imports property. The two strings are not interchangeable
-					// if a caller compares them.
-					return new XmlManagedMsg.ListAttribute("WorkflowMsg.ImportsDefinition");
+					return new XmlManagedMsg.ListAttribute("WorkflowDataContract.ImportsDefinition");
 				case XmlManagedMsg.AttributeEnum.IMWSDataMember:
 					return new XmlManagedMsg.IMWSDataMember();
 				default:
@@ -2395,9 +2392,7 @@ namespace WorkflowDataContract
 					}
 					;
 				case XmlManagedMsg.AttributeEnum.List:
-					// As with imports, this list type name differs from the one declared on the
-					// Activity property.
-					return new XmlManagedMsg.ListAttribute("WorkflowMsg.ActivityDefinition");
+					return new XmlManagedMsg.ListAttribute("WorkflowDataContract.ActivityDefinition");
 				case XmlManagedMsg.AttributeEnum.IMWSDataMember:
 					return new XmlManagedMsg.IMWSDataMember();
 				default:

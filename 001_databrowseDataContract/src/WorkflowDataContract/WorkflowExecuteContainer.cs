@@ -1414,7 +1414,7 @@ namespace WorkflowDataContract {
                                 return att;
                             }
                             case XmlManagedMsg.AttributeEnum.Att_List: {
-                                System.Attribute att = new XmlManagedMsg.ListAttribute("WorkflowMsg.WorkflowDeployment");
+                                System.Attribute att = new XmlManagedMsg.ListAttribute("WorkflowDataContract.WorkflowDeployment");
                                 return att;
                             }
                             case XmlManagedMsg.AttributeEnum.Att_DataMember: {
@@ -1604,7 +1604,7 @@ namespace WorkflowDataContract {
                                 return att;
                             }
                             case XmlManagedMsg.AttributeEnum.Att_List: {
-                                System.Attribute att = new XmlManagedMsg.ListAttribute("WorkflowMsg.PendingAuthorization");
+                                System.Attribute att = new XmlManagedMsg.ListAttribute("WorkflowDataContract.PendingAuthorization");
                                 return att;
                             }
                             case XmlManagedMsg.AttributeEnum.Att_DataMember: {

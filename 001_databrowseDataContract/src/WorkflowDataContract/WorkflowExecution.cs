@@ -712,11 +712,7 @@ namespace WorkflowDataContract {
                   switch (attributeName)
                   {
                     case AttributeEnum._AE_XMLELEMENT: return new System.Xml.Serialization.XmlElementAttribute("activities"){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                    // The list element type name given here differs from the one in the
-                    // ListAttribute on the activities property. Readers that take the attribute
-                    // through reflection and readers that use this method therefore see different
-                    // names.
-                    case AttributeEnum._AE_MANAGEDMSG_LIST: return new XmlManagedMsg.ListAttribute("WorkflowMsg.ActivityExecution");
+                    case AttributeEnum._AE_MANAGEDMSG_LIST: return new XmlManagedMsg.ListAttribute("WorkflowDataContract.ActivityExecution");
                     case AttributeEnum._AE_IMWSDATAMEMBER: return new XmlManagedMsg.IMWSDataMember();
                     default: break;
                   }
@@ -789,9 +785,7 @@ namespace WorkflowDataContract {
                   switch (attributeName)
                   {
                     case AttributeEnum._AE_XMLELEMENT: return new System.Xml.Serialization.XmlElementAttribute("children"){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                    // As with activities, this element type name differs from the ListAttribute
-                    // declared on the children property.
-                    case AttributeEnum._AE_MANAGEDMSG_LIST: return new XmlManagedMsg.ListAttribute("WorkflowMsg.WorkflowExecution");
+                    case AttributeEnum._AE_MANAGEDMSG_LIST: return new XmlManagedMsg.ListAttribute("WorkflowDataContract.WorkflowExecution");
                     case AttributeEnum._AE_IMWSDATAMEMBER: return new XmlManagedMsg.IMWSDataMember();
                     default: break;
                   }

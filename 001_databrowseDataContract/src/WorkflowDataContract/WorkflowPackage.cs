@@ -315,10 +315,7 @@ namespace WorkflowDataContract {
                                 };
 
                             case XmlManagedMsg.AttributeEnum.LIST:
-                                // This list type name is in the WorkflowMsg namespace, while the
-                                // ListAttribute on the property says WorkflowDataContract. Code
-                                // reading attributes through this method sees the name given here.
-                                return new XmlManagedMsg.ListAttribute("WorkflowMsg.UtilityPackage");
+                                return new XmlManagedMsg.ListAttribute("WorkflowDataContract.UtilityPackage");
 
                             case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                                 // The data-member attribute returned here is DORMENODataMember,
@@ -341,7 +338,7 @@ namespace WorkflowDataContract {
                                 };
 
                             case XmlManagedMsg.AttributeEnum.LIST:
-                                return new XmlManagedMsg.ListAttribute("WorkflowMsg.ActivityPackage");
+                                return new XmlManagedMsg.ListAttribute("WorkflowDataContract.ActivityPackage");
 
                             case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                                 return new XmlManagedMsg.DORMENODataMember();
@@ -361,7 +358,7 @@ namespace WorkflowDataContract {
                                 };
 
                             case XmlManagedMsg.AttributeEnum.LIST:
-                                return new XmlManagedMsg.ListAttribute("WorkflowMsg.ActionHandler");
+                                return new XmlManagedMsg.ListAttribute("WorkflowDataContract.ActionHandler");
 
                             case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                                 return new XmlManagedMsg.DORMENODataMember();

@@ -130,10 +130,7 @@ public class GetScaleOutAppliancesNodesResp : CSMessageBase {
                                 Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                             };
                         case AttributeEnum.ListAttribute:
-                            // The type name given here uses the EVGuiMsg namespace, but the
-                            // [ListAttribute] on the property names BelriTra. The generic
-                            // path sees this string, not the one on the property.
-                            return new XmlManagedMsg.ListAttribute("EVGuiMsg.ScaleOutApplianceNodesSummary");
+                            return new XmlManagedMsg.ListAttribute("BelriTra.ScaleOutApplianceNodesSummary");
                         case AttributeEnum.DataMemberAttribute:
                             return new XmlManagedMsg.IMWSDataMember();
                         default:

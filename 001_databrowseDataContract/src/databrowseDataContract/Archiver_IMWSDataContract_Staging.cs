@@ -335,11 +335,7 @@ namespace databrowseDataContract {
 										Form = System.Xml.Schema.XmlSchemaForm.Unqualified
 									};
 								case AttributeEnum.LIST:
-									// The list type name given here uses the databrowseMsg
-									// namespace, while the attribute on the property names
-									// databrowseDataContract. The two strings are not
-									// interchangeable when compared.
-									return new XmlManagedMsg.ListAttribute("databrowseMsg.FilteredBrowseCriteria");
+									return new XmlManagedMsg.ListAttribute("databrowseDataContract.FilteredBrowseCriteria");
 								case AttributeEnum.DATAMEMBER:
 									return new XmlManagedMsg.IMWSDataMember();
 								default:
@@ -547,7 +543,7 @@ namespace databrowseDataContract {
 										Form = System.Xml.Schema.XmlSchemaForm.Unqualified
 									};
 								case AttributeEnum.LIST:
-									return new XmlManagedMsg.ListAttribute("databrowseMsg.FilteredBrowseCriteria");
+									return new XmlManagedMsg.ListAttribute("databrowseDataContract.FilteredBrowseCriteria");
 								case AttributeEnum.DATAMEMBER:
 									return new XmlManagedMsg.IMWSDataMember();
 								default:
@@ -563,7 +559,7 @@ namespace databrowseDataContract {
 										Form = System.Xml.Schema.XmlSchemaForm.Unqualified
 									};
 								case AttributeEnum.LIST:
-									return new XmlManagedMsg.ListAttribute("databrowseMsg.RetentionCriteriaTags");
+									return new XmlManagedMsg.ListAttribute("databrowseDataContract.RetentionCriteriaTags");
 								case AttributeEnum.DATAMEMBER:
 									return new XmlManagedMsg.IMWSDataMember();
 								default:

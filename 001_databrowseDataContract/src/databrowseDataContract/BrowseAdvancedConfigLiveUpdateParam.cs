@@ -649,10 +649,7 @@ namespace databrowseDataContract {
                         }
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.LISTATTRIBUTE: 
-                                // The item type here is named "databrowseMsg.FileTag", while the
-                                // property's attribute says "databrowseDataContract.FileTag"; code
-                                // reading either source gets the name shown.
-                                return new XmlManagedMsg.ListAttribute("databrowseMsg.FileTag");
+                                return new XmlManagedMsg.ListAttribute("databrowseDataContract.FileTag");
                         }
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER: 

@@ -382,7 +382,7 @@ public class BrowseAdvancedConfigResp : CSMessageBase
                         return new System.Xml.Serialization.XmlElementAttribute("additionalFlagsResp"){
                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                     case AttributeEnum.List:
-                        return new ListAttribute("databrowseMsg.AdditionalFlag");
+                        return new ListAttribute("databrowseDataContract.AdditionalFlag");
                     case AttributeEnum.IMWSDataMember:
                         return new XmlManagedMsg.IMWSDataMember();
                     default:

@@ -265,7 +265,7 @@ namespace databrowseDataContract
                           }
                           case AttributeEnum.ListAttribute:
                           {
-                             return new XmlManagedMsg.ListAttribute("databrowseMsg.NASMountXmlForSubclient");
+                             return new XmlManagedMsg.ListAttribute("databrowseDataContract.NASMountXmlForSubclient");
                           }
                           case AttributeEnum.IMWSDataMember:
                           {

@@ -383,10 +383,7 @@ namespace databrowseDataContract {
                                     Form=System.Xml.Schema.XmlSchemaForm.Unqualified,
                                 };
                             case AttributeEnum.MsgIMWSExtensionListType:
-                                // The list type name given here uses the databrowseMsg namespace.
-                                // The property attribute above uses databrowseDataContract. Both
-                                // names are kept exactly as written.
-                                return new XmlManagedMsg.ListAttribute("databrowseMsg.ExtentRange");
+                                return new XmlManagedMsg.ListAttribute("databrowseDataContract.ExtentRange");
                             case AttributeEnum.MsgWebExtensionDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }

@@ -1572,7 +1572,7 @@ namespace databrowseDataContract {
                         // The type name given to ListAttribute here is used as is by this method.
                         // It is a separate string from the one on the filterPaths property
                         // declaration.
-                        return new XmlManagedMsg.ListAttribute("databrowseMsg.BrowsePath");
+                        return new XmlManagedMsg.ListAttribute("databrowseDataContract.BrowsePath");
                     case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                         return new XmlManagedMsg.IMWSDataMember();
                     }
@@ -1585,7 +1585,7 @@ namespace databrowseDataContract {
                             Form = System.Xml.Schema.XmlSchemaForm.Unqualified,
                         };
                     case XmlManagedMsg.AttributeEnum.LISTATTRIBUTE:
-                        return new XmlManagedMsg.ListAttribute("databrowseMsg.Query");
+                        return new XmlManagedMsg.ListAttribute("databrowseDataContract.Query");
                     case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                         return new XmlManagedMsg.IMWSDataMember();
                     }
@@ -1598,7 +1598,7 @@ namespace databrowseDataContract {
                             Form = System.Xml.Schema.XmlSchemaForm.Unqualified,
                         };
                     case XmlManagedMsg.AttributeEnum.LISTATTRIBUTE:
-                        return new XmlManagedMsg.ListAttribute("databrowseMsg.BrowsePath");
+                        return new XmlManagedMsg.ListAttribute("databrowseDataContract.BrowsePath");
                     case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                         return new XmlManagedMsg.IMWSDataMember();
                     }
@@ -1633,7 +1633,7 @@ namespace databrowseDataContract {
                             Form = System.Xml.Schema.XmlSchemaForm.Unqualified,
                         };
                     case XmlManagedMsg.AttributeEnum.LISTATTRIBUTE:
-                        return new XmlManagedMsg.ListAttribute("databrowseMsg.EntityWithFilters");
+                        return new XmlManagedMsg.ListAttribute("databrowseDataContract.EntityWithFilters");
                     case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                         return new XmlManagedMsg.IMWSDataMember();
                     }

@@ -1056,7 +1056,7 @@ namespace databrowseDataContract
                         // is written as repeated predictionData elements with no wrapping element.
                         return new System.Xml.Serialization.XmlElementAttribute ("predictionData") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                     case XmlManagedMsg.AttributeEnum.array:
-                        return new XmlManagedMsg.ListAttribute ("databrowseMsg.PredictionData");
+                        return new XmlManagedMsg.ListAttribute ("databrowseDataContract.PredictionData");
                     case XmlManagedMsg.AttributeEnum.XmlProp:
                         return new XmlManagedMsg.IMWSDataMember();
                     }
@@ -1120,7 +1120,7 @@ namespace databrowseDataContract
                     case XmlManagedMsg.AttributeEnum.XmlElem:
                         return new System.Xml.Serialization.XmlElementAttribute ("indexingOperations") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                     case XmlManagedMsg.AttributeEnum.array:
-                        return new XmlManagedMsg.ListAttribute ("databrowseMsg.IndexingOperation");
+                        return new XmlManagedMsg.ListAttribute ("databrowseDataContract.IndexingOperation");
                     case XmlManagedMsg.AttributeEnum.XmlProp:
                         return new XmlManagedMsg.IMWSDataMember();
                     }
@@ -1130,7 +1130,7 @@ namespace databrowseDataContract
                     case XmlManagedMsg.AttributeEnum.XmlElem:
                         return new System.Xml.Serialization.XmlElementAttribute ("messages") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                     case XmlManagedMsg.AttributeEnum.array:
-                        return new XmlManagedMsg.ListAttribute ("databrowseMsg.BrowseError");
+                        return new XmlManagedMsg.ListAttribute ("databrowseDataContract.BrowseError");
                     case XmlManagedMsg.AttributeEnum.XmlProp:
                         return new XmlManagedMsg.IMWSDataMember();
                     }
@@ -1182,7 +1182,7 @@ namespace databrowseDataContract
                     case XmlManagedMsg.AttributeEnum.XmlElem:
                         return new System.Xml.Serialization.XmlElementAttribute ("relationshipResult") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                     case XmlManagedMsg.AttributeEnum.array:
-                        return new XmlManagedMsg.ListAttribute ("AppMsg.RelationshipData");
+                        return new XmlManagedMsg.ListAttribute ("AppDataContract.RelationshipData");
                     case XmlManagedMsg.AttributeEnum.XmlProp:
                         return new XmlManagedMsg.IMWSDataMember();
                     }

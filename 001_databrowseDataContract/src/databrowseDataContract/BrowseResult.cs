@@ -579,10 +579,7 @@ namespace databrowseDataContract {
                                 attribute1.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                 return attribute1;
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
-                                // The type name here is passed to the layer as given, and it is
-                                // not the namespace written in the declared ListAttribute on the
-                                // property.
-                                return new XmlManagedMsg.ListAttribute("databrowseMsg.BrowseData");
+                                return new XmlManagedMsg.ListAttribute("databrowseDataContract.BrowseData");
                             case XmlManagedMsg.AttributeEnum.DataMember:
                                 // The DataMember kind is answered with the layer's own attribute
                                 // type, not the System.Runtime one declared on the property.
@@ -597,7 +594,7 @@ namespace databrowseDataContract {
                                 attribute3.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                 return attribute3;
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
-                                return new XmlManagedMsg.ListAttribute("databrowseMsg.CommServerResult");
+                                return new XmlManagedMsg.ListAttribute("databrowseDataContract.CommServerResult");
                             case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
@@ -669,7 +666,7 @@ namespace databrowseDataContract {
                                 attribute9.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                 return attribute9;
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
-                                return new XmlManagedMsg.ListAttribute("databrowseMsg.AggregateResult");
+                                return new XmlManagedMsg.ListAttribute("databrowseDataContract.AggregateResult");
                             case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }

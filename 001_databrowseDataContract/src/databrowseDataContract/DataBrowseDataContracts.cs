@@ -921,7 +921,7 @@ namespace databrowseDataContract
                 case AttributeEnum.ListAttribute:
                   {
                     return new ListAttribute
-                                ("databrowseMsg.FilteredBrowseField");
+                                ("databrowseDataContract.FilteredBrowseField");
                   }
                 case AttributeEnum.IMWSDataMemeberAttribute:
                   {

@@ -486,7 +486,7 @@ namespace databrowseDataContract
 
 
         /// <summary>
-        /// The list-type name returned here differs in namespace from the one on the property's
+        /// The list-type name returned here is the one on the property's
         /// List attribute. Both places are read, so they have to be changed together.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
@@ -501,7 +501,7 @@ namespace databrowseDataContract
                             case  AttributeEnum.XmlElementAttributeTypeId:
                                 return new XmlElementAttribute("browseResponses") {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};                            
                             case AttributeEnum.ListAttributeTypeId:
-                                return new XmlManagedMsg.ListAttribute("databrowseMsg.BrowseResponse");
+                                return new XmlManagedMsg.ListAttribute("databrowseDataContract.BrowseResponse");
                             case  AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
                             default:

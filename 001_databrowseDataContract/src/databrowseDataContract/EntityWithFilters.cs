@@ -349,9 +349,7 @@ namespace databrowseDataContract
 					XmlElementAttr.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
 					return XmlElementAttr;
 				case XmlManagedMsg.AttributeEnum.RMS_MSGFIELD_LIST_ATTRIBUTE:
-					// This list name uses the databrowseMsg prefix, whereas the property attribute
-					// names databrowseDataContract.MappedBrowsePath.
-					return new XmlManagedMsg.ListAttribute("databrowseMsg.MappedBrowsePath");
+					return new XmlManagedMsg.ListAttribute("databrowseDataContract.MappedBrowsePath");
 				case XmlManagedMsg.AttributeEnum.RMS_MSGFIELD_MWDM_ATTRIBUTE:
 					return new XmlManagedMsg.IMWSDataMember();
 				}

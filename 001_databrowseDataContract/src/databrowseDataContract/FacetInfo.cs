@@ -623,7 +623,7 @@ using System.Runtime.Serialization;
                              case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                  return new System.Xml.Serialization.XmlElementAttribute("stringParameter") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                              case XmlManagedMsg.AttributeEnum.ListAttribute:
-                                 return new XmlManagedMsg.ListAttribute("databrowseMsg.StringParameter");
+                                 return new XmlManagedMsg.ListAttribute("databrowseDataContract.StringParameter");
                              case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                  return new XmlManagedMsg.IMWSDataMember();
                              default:
@@ -641,7 +641,7 @@ using System.Runtime.Serialization;
                              case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                  return new System.Xml.Serialization.XmlElementAttribute("dateParameter") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                              case XmlManagedMsg.AttributeEnum.ListAttribute:
-                                 return new XmlManagedMsg.ListAttribute("databrowseMsg.DateParameter");
+                                 return new XmlManagedMsg.ListAttribute("databrowseDataContract.DateParameter");
                              case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                  return new XmlManagedMsg.IMWSDataMember();
                              default:
@@ -669,7 +669,7 @@ using System.Runtime.Serialization;
                              case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                  return new System.Xml.Serialization.XmlElementAttribute("rangeParameter") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                              case XmlManagedMsg.AttributeEnum.ListAttribute:
-                                 return new XmlManagedMsg.ListAttribute("databrowseMsg.RangeParameter");
+                                 return new XmlManagedMsg.ListAttribute("databrowseDataContract.RangeParameter");
                              case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                  return new XmlManagedMsg.IMWSDataMember();
                              default:

@@ -282,11 +282,7 @@ namespace databrowseDataContract
                             tempXmlAttr.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                             return tempXmlAttr;
                         case XmlManagedMsg.AttributeEnum.LIST: 
-                            // This list attribute names the item type under the namespace
-                            // databrowseMsg, whereas the property attribute uses
-                            // databrowseDataContract.StatsInfo. Callers of this method see the
-                            // databrowseMsg name.
-                            return new XmlManagedMsg.ListAttribute ("databrowseMsg.StatsInfo");
+                            return new XmlManagedMsg.ListAttribute ("databrowseDataContract.StatsInfo");
                         case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER: 
                             return new XmlManagedMsg.IMWSDataMember();
                         default: 
@@ -307,9 +303,7 @@ namespace databrowseDataContract
                             tempXmlAttr.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                             return tempXmlAttr;
                         case XmlManagedMsg.AttributeEnum.LIST: 
-                            // As with statsRequest, the item type is named under databrowseMsg
-                            // rather than the namespace used on the property.
-                            return new XmlManagedMsg.ListAttribute ("databrowseMsg.FacetInfo");
+                            return new XmlManagedMsg.ListAttribute ("databrowseDataContract.FacetInfo");
                         case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER: 
                             return new XmlManagedMsg.IMWSDataMember();
                         default: 

@@ -702,7 +702,7 @@ namespace databrowseDataContract {
                         case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                             return new System.Xml.Serialization.XmlElementAttribute("viewcomponentIdToAfileMap") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                         case XmlManagedMsg.AttributeEnum.ListAttribute:
-                            return new XmlManagedMsg.ListAttribute("databrowseMsg.ViewIdComponentIdToAfileMap");
+                            return new XmlManagedMsg.ListAttribute("databrowseDataContract.ViewIdComponentIdToAfileMap");
                         case XmlManagedMsg.AttributeEnum.DataMember:
                             return new XmlManagedMsg.IMWSDataMember();
                         }
@@ -720,7 +720,7 @@ namespace databrowseDataContract {
                         case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                             return new System.Xml.Serialization.XmlElementAttribute("afileToAfileMap") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                         case XmlManagedMsg.AttributeEnum.ListAttribute:
-                            return new XmlManagedMsg.ListAttribute("databrowseMsg.AfileToAfileMapElement");
+                            return new XmlManagedMsg.ListAttribute("databrowseDataContract.AfileToAfileMapElement");
                         case XmlManagedMsg.AttributeEnum.DataMember:
                             return new XmlManagedMsg.IMWSDataMember();
                         }

@@ -738,7 +738,7 @@ namespace databrowseDataContract {
             					xelementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
             					return xelementAttribute;
             				case XmlManagedMsg.AttributeEnum.ListAttribute:
-            					var listattrAttribute = new XmlManagedMsg.ListAttribute("databrowseMsg.ComponentInfo");
+            					var listattrAttribute = new XmlManagedMsg.ListAttribute("databrowseDataContract.ComponentInfo");
             					return listattrAttribute;
             				case XmlManagedMsg.AttributeEnum.IMWSDataMember:
             					var datamemberAttribute = new XmlManagedMsg.IMWSDataMember();
@@ -1137,7 +1137,7 @@ namespace databrowseDataContract {
             					xelementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
             					return xelementAttribute;
             				case XmlManagedMsg.AttributeEnum.ListAttribute:
-            					var listattrAttribute = new XmlManagedMsg.ListAttribute("databrowseMsg.SyncPath");
+            					var listattrAttribute = new XmlManagedMsg.ListAttribute("databrowseDataContract.SyncPath");
             					return listattrAttribute;
             				case XmlManagedMsg.AttributeEnum.IMWSDataMember:
             					var datamemberAttribute = new XmlManagedMsg.IMWSDataMember();

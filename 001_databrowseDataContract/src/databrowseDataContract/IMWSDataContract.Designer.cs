@@ -244,7 +244,7 @@ namespace databrowseDataContract {
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute("selectFields") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.ListElement:
-                                return new XmlManagedMsg.ListAttribute("databrowseMsg.FilteredBrowseField");
+                                return new XmlManagedMsg.ListAttribute("databrowseDataContract.FilteredBrowseField");
                             case XmlManagedMsg.AttributeEnum.MessageDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
@@ -770,7 +770,7 @@ namespace databrowseDataContract {
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute("criteriaList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.ListElement:
-                                return new XmlManagedMsg.ListAttribute("databrowseMsg.Criteria");
+                                return new XmlManagedMsg.ListAttribute("databrowseDataContract.Criteria");
                             case XmlManagedMsg.AttributeEnum.MessageDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:

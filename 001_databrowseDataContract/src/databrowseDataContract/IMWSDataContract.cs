@@ -180,7 +180,7 @@ using System.Collections.Generic;
 	                        switch (attributeName)
 	                        {
 	                            case AttributeEnum.XmlElement: return new XmlElementAttribute("jobInfoList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified, };
-	                       	    case AttributeEnum.ListAttribute: return new ListAttribute("databrowseMsg.JobInfo");
+	                       	    case AttributeEnum.ListAttribute: return new ListAttribute("databrowseDataContract.JobInfo");
 	                            case AttributeEnum.IMWSDataMember: return new IMWSDataMember();
 	
 	                        }
@@ -801,7 +801,7 @@ using System.Collections.Generic;
 	                            switch (attributeName)
 	                            {
 	                                case AttributeEnum.XmlElement: return new XmlElementAttribute("columns") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified, };
-	                           	    case AttributeEnum.ListAttribute: return new ListAttribute("databrowseMsg.OutputFileField");
+	                           	    case AttributeEnum.ListAttribute: return new ListAttribute("databrowseDataContract.OutputFileField");
 	                                case AttributeEnum.IMWSDataMember: return new IMWSDataMember();
 	
 	                            }

@@ -552,7 +552,7 @@ namespace databrowseDataContract
                                 // the subclientInfos property.
                                 return new System.Xml.Serialization.XmlElementAttribute("subclientInfos") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.ArrayOptions:
-                                return new XmlManagedMsg.ListAttribute("databrowseMsg.SubclientInfo");
+                                return new XmlManagedMsg.ListAttribute("databrowseDataContract.SubclientInfo");
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }

@@ -942,11 +942,7 @@ namespace databrowseDataContract
                             case AttributeEnum.XMLELEMENT:
                                 return new System.Xml.Serialization.XmlElementAttribute("indexdbList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case AttributeEnum.XMLISREF:
-                                // The list element type named here uses the databrowseMsg
-                                // namespace, whereas the ListAttribute on the indexdbList property
-                                // names databrowseDataContract. Anything that resolves the type
-                                // from this string will see the name given here.
-                                return new ListAttribute("databrowseMsg.IndexDBInfo");
+                                return new ListAttribute("databrowseDataContract.IndexDBInfo");
                             case AttributeEnum.DATAMEMBER:
                                 return new IMWSDataMember();
                             default:
@@ -985,9 +981,7 @@ namespace databrowseDataContract
                                 case AttributeEnum.XMLELEMENT:
                                     return new System.Xml.Serialization.XmlElementAttribute("validateAfile") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 case AttributeEnum.XMLISREF:
-                                    // As with indexdbList, this name differs from the one on the
-                                    // validateAfile property.
-                                    return new ListAttribute("databrowseMsg.AFileFilterEntry");
+                                    return new ListAttribute("databrowseDataContract.AFileFilterEntry");
                                 case AttributeEnum.DATAMEMBER:
                                     return new IMWSDataMember();
                                 default:

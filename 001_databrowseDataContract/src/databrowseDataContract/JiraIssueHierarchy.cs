@@ -197,9 +197,9 @@ namespace databrowseDataContract
 		    		        ((System.Xml.Serialization.XmlElementAttribute)attr).Form=System.Xml.Schema.XmlSchemaForm.Unqualified;
 		                    return attr;
 		                case AttributeEnum.ListAttribute:
-		                    // The type name given here differs from the one on the property's
+		                    // The type name given here is the one on the property's
 		                    // ListAttribute; change one only with the other in view.
-		                    return new XmlManagedMsg.ListAttribute("databrowseMsg.JiraRelationshipData");
+		                    return new XmlManagedMsg.ListAttribute("databrowseDataContract.JiraRelationshipData");
 		                case AttributeEnum.DataMember:
 		                    return new IMWSDataMember();
 		    		}

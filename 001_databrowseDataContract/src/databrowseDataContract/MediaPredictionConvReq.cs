@@ -785,9 +785,7 @@ namespace databrowseDataContract {
                         case XmlManagedMsg.AttributeEnum.XmlElement:
                             return new System.Xml.Serialization.XmlElementAttribute("predictionResult") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                         case XmlManagedMsg.AttributeEnum.ListAttribute:
-                            // This type name uses the databrowseMsg namespace while the
-                            // ListAttribute on the property uses databrowseDataContract.
-                            return new XmlManagedMsg.ListAttribute("databrowseMsg.PredictionData");
+                            return new XmlManagedMsg.ListAttribute("databrowseDataContract.PredictionData");
                         case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute:
                             return new XmlManagedMsg.IMWSDataMember();
                         default:

@@ -180,9 +180,7 @@ namespace databrowseDataContract {
                         case XmlManagedMsg.AttributeEnum.XmlElement:
                             return new System.Xml.Serialization.XmlElementAttribute("predictionResult") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                         case XmlManagedMsg.AttributeEnum.ListAttribute:
-                            // Uses the databrowseMsg namespace, unlike the databrowseDataContract
-                            // name on the property attribute.
-                            return new XmlManagedMsg.ListAttribute("databrowseMsg.PredictionData");
+                            return new XmlManagedMsg.ListAttribute("databrowseDataContract.PredictionData");
                         case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute:
                             return new XmlManagedMsg.IMWSDataMember();
                         default:

@@ -131,9 +131,7 @@ namespace databrowseDataContract
 		case XmlManagedMsg.AttributeEnum.SOAPElement: 
 		return new System.Xml.Serialization.XmlElementAttribute("contents") {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
 		case XmlManagedMsg.AttributeEnum.SOAPArray: 
-		// The SOAPArray type name uses "AppMsg", while the property attribute uses
-		// "AppDataContract". Which name applies depends on the path that reads the attributes.
-		return new XmlManagedMsg.ListAttribute("AppMsg.RalnovanItem");
+		return new XmlManagedMsg.ListAttribute("AppDataContract.RalnovanItem");
 		case XmlManagedMsg.AttributeEnum.IMWSDataMember: 
 		return new XmlManagedMsg.IMWSDataMember();
 	}

@@ -346,10 +346,7 @@ namespace databrowseDataContract {
            list.Add(new XmlManagedMsg.Fdef("maxChildrenOfParentLevel", XmlManagedMsg.PrimitiveType.Int32, 9917408, false, false));
            list.Add(new XmlManagedMsg.Fdef("maxChildLevel", XmlManagedMsg.PrimitiveType.Int32, 13802572, false, false));
            list.Add(new XmlManagedMsg.Fdef("includeCycle", XmlManagedMsg.PrimitiveType.Boolean, 8518942, false, false));
-           // This list-element name differs from the AppDataContract.TableObject named in the
-           // ListAttribute on the Tables property, and getFieldAttribute returns the name used
-           // here.
-           list.Add(new XmlManagedMsg.Fdef("Tables", XmlManagedMsg.PrimitiveType.XmlSerializable, 14428805, true, false)); // AppMsg.TableObject
+           list.Add(new XmlManagedMsg.Fdef("Tables", XmlManagedMsg.PrimitiveType.XmlSerializable, 14428805, true, false)); // AppDataContract.TableObject
            return list;
         }     
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
@@ -380,9 +377,8 @@ namespace databrowseDataContract {
               if(fieldId == 14428805) {
                  switch(attributeName) {
                  case XmlManagedMsg.AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute("Tables") {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                 // This returns a new ListAttribute on each call, and its element type name is not
-                 // the one declared on the property.
-                 case XmlManagedMsg.AttributeEnum.List: return new XmlManagedMsg.ListAttribute("AppMsg.TableObject");
+                 // This returns a new ListAttribute on each call.
+                 case XmlManagedMsg.AttributeEnum.List: return new XmlManagedMsg.ListAttribute("AppDataContract.TableObject");
 case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();                 default: break;
                  }
               }

@@ -646,10 +646,7 @@ using System.Runtime.Serialization;
 						case AttributeEnum.XmlElement:
 							return new XmlElementAttribute("groupItem"){ Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
 						case AttributeEnum.ListType:
-							// The list type name given here uses the databrowseMsg namespace,
-							// whereas the ListAttribute on the groupItem property names
-							// databrowseDataContract.GroupItem.
-							return new ListAttribute("databrowseMsg.GroupItem");
+							return new ListAttribute("databrowseDataContract.GroupItem");
 						case AttributeEnum.IMWSDataMember:
 							return new IMWSDataMember();
 						}

@@ -611,10 +611,7 @@ public override XmlManagedMsg.Cdef getClassDef()
                            return new System.Xml.Serialization.XmlElementAttribute("stringParameter") { Form = XmlSchemaForm.Unqualified } ;
 
                         case XmlManagedMsg.AttributeEnum.List:
-                           // The ListAttribute type names in this method use a different namespace
-                           // prefix than those on the properties, so the two places have to be
-                           // edited separately.
-                           return new XmlManagedMsg.ListAttribute("databrowseMsg.StatsStringParameter");
+                           return new XmlManagedMsg.ListAttribute("databrowseDataContract.StatsStringParameter");
 
                         case XmlManagedMsg.AttributeEnum.DataMember:
                            return new XmlManagedMsg.IMWSDataMember();
@@ -639,7 +636,7 @@ public override XmlManagedMsg.Cdef getClassDef()
                            return new System.Xml.Serialization.XmlElementAttribute("dateParameter") { Form = XmlSchemaForm.Unqualified } ;
 
                         case XmlManagedMsg.AttributeEnum.List:
-                           return new XmlManagedMsg.ListAttribute("databrowseMsg.StatsDateParameter");
+                           return new XmlManagedMsg.ListAttribute("databrowseDataContract.StatsDateParameter");
 
                         case XmlManagedMsg.AttributeEnum.DataMember:
                            return new XmlManagedMsg.IMWSDataMember();
@@ -664,7 +661,7 @@ public override XmlManagedMsg.Cdef getClassDef()
                            return new System.Xml.Serialization.XmlElementAttribute("rangeParameter") { Form = XmlSchemaForm.Unqualified } ;
 
                         case XmlManagedMsg.AttributeEnum.List:
-                           return new XmlManagedMsg.ListAttribute("databrowseMsg.StatsRangeParameter");
+                           return new XmlManagedMsg.ListAttribute("databrowseDataContract.StatsRangeParameter");
 
                         case XmlManagedMsg.AttributeEnum.DataMember:
                            return new XmlManagedMsg.IMWSDataMember();
@@ -689,7 +686,7 @@ public override XmlManagedMsg.Cdef getClassDef()
                            return new System.Xml.Serialization.XmlElementAttribute("statsGroup") { Form = XmlSchemaForm.Unqualified } ;
 
                         case XmlManagedMsg.AttributeEnum.List:
-                           return new XmlManagedMsg.ListAttribute("databrowseMsg.StatsGroup");
+                           return new XmlManagedMsg.ListAttribute("databrowseDataContract.StatsGroup");
 
                         case XmlManagedMsg.AttributeEnum.DataMember:
                            return new XmlManagedMsg.IMWSDataMember();

@@ -264,7 +264,7 @@ namespace databrowseDataContract {
 								case XmlManagedMsg.AttributeEnum.XmlElement:
 									return new  System.Xml.Serialization.XmlElementAttribute ("statsGroup"){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
 								case XmlManagedMsg.AttributeEnum.List:
-									return new  XmlManagedMsg.ListAttribute ("databrowseMsg.StatsGroup");
+									return new  XmlManagedMsg.ListAttribute ("databrowseDataContract.StatsGroup");
 								case XmlManagedMsg.AttributeEnum.IMWSDataMember:
 									return new  XmlManagedMsg.IMWSDataMember ();
 							}

@@ -470,10 +470,7 @@ using System.Runtime.Serialization;
 						case AttributeEnum.XmlElement:
 							return new XmlElementAttribute("statsGroup"){ Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
 						case AttributeEnum.ListType:
-							// The list type name given here uses the databrowseMsg namespace,
-							// whereas the property's ListAttribute names
-							// databrowseDataContract.StatsGroup.
-							return new ListAttribute("databrowseMsg.StatsGroup");
+							return new ListAttribute("databrowseDataContract.StatsGroup");
 						case AttributeEnum.IMWSDataMember:
 							return new IMWSDataMember();
 						}

@@ -324,7 +324,7 @@ namespace databrowseDataContract {
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.XMLELEMENT: return new System.Xml.Serialization.XmlElementAttribute("statsGroup") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case XmlManagedMsg.AttributeEnum.LIST: return new XmlManagedMsg.ListAttribute("databrowseMsg.StatsGroup");
+                            case XmlManagedMsg.AttributeEnum.LIST: return new XmlManagedMsg.ListAttribute("databrowseDataContract.StatsGroup");
                             case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER: return new XmlManagedMsg.IMWSDataMember();
                             default: return null;
                         }

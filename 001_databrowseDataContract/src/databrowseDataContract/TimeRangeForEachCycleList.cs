@@ -187,11 +187,8 @@ namespace databrowseDataContract
 							case AttributeEnum.XmlElementEl :
                             	return(new XmlElementAttribute("cycleRange") {Form=XmlSchemaForm.Unqualified}); 
 	
-							// The type name here is prefixed databrowseMsg, while the property's
-							// ListAttribute uses databrowseDataContract. Both are kept exactly as
-							// they are.
 							case AttributeEnum.ListList :
-                            	return(new ListAttribute("databrowseMsg.TimeRangeForEachCycle")); 
+                            	return(new ListAttribute("databrowseDataContract.TimeRangeForEachCycle")); 
 	
 							case AttributeEnum.IMWSDataMemberr :
                             	return(new IMWSDataMember()); 

@@ -360,9 +360,7 @@ namespace databrowseDataContract
                      case AttributeEnum.XmlElementAttribute:
                         return new XmlElementAttribute("webBrowseItem") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                      case AttributeEnum.ListAttribute:
-                        // This list type name uses the databrowseMsg namespace, while the property
-                        // attribute and getClassDef use databrowseDataContract.
-                        return new ListAttribute("databrowseMsg.WebBrowseItem");
+                        return new ListAttribute("databrowseDataContract.WebBrowseItem");
                      case AttributeEnum.DataMemberAttribute:
                         return new IMWSDataMember();
                      default:

@@ -1392,7 +1392,7 @@ set {}
               if(int.Equals(fieldId, 1233)) {
                 switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.XMLELEMENT: return new System.Xml.Serialization.XmlElementAttribute("mbxInfo" ){Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
-                case XmlManagedMsg.AttributeEnum.LIST: return new XmlManagedMsg.ListAttribute("databrowseMsg.ExchangeMailboxInfo");
+                case XmlManagedMsg.AttributeEnum.LIST: return new XmlManagedMsg.ListAttribute("databrowseDataContract.ExchangeMailboxInfo");
                 case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                 default: return null;
     }
