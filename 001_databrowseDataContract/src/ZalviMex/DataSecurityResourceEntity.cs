@@ -763,7 +763,7 @@ namespace ZalviMex
                                     Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                 };
                             case AttributeEnum.List:
-                                return new XmlManagedMsg.ListAttribute("NorroFenMsg.Tag");
+                                return new XmlManagedMsg.ListAttribute("ZalviMex.Tag");
                             case AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
                             default:

@@ -610,10 +610,7 @@ namespace ZalviMex
                                 // name.
                                 return new XmlElementAttribute("attributes") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case AttributeEnum.AttributeListType:
-    							// This list type name uses a different namespace qualifier from
-    							// the ListAttribute on the attributes property. Code that compares
-    							// the two must not assume they are equal.
-    							return new ListAttribute("NorroFenMsg.NameValue");
+    							return new ListAttribute("ZalviMex.NameValue");
                             case AttributeEnum.AttributeIMWSDataMember:
                                 return new IMWSDataMember();
                             default:

@@ -742,7 +742,7 @@ namespace ZalviMex
                             case XmlManagedMsg.AttributeEnum.XMLELEMENT:
                                 return new System.Xml.Serialization.XmlElementAttribute("tags") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.LIST:
-                                return new XmlManagedMsg.ListAttribute("NorroFenMsg.Tag");
+                                return new XmlManagedMsg.ListAttribute("ZalviMex.Tag");
                             case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }

@@ -699,10 +699,7 @@ namespace ZalviMex {
                         case XmlManagedMsg.AttributeEnum.XmlElement:
                         return new XmlElementAttribute("tags") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                         case XmlManagedMsg.AttributeEnum.List:
-                        // The list element type named here differs from the one in the
-                        // ListAttribute on the tags property. Anything that reads this metadata
-                        // sees this name.
-                        return new XmlManagedMsg.ListAttribute("NorroFenMsg.Tag");
+                        return new XmlManagedMsg.ListAttribute("ZalviMex.Tag");
                         case XmlManagedMsg.AttributeEnum.WebmanAttribute:
                         return new XmlManagedMsg.IMWSDataMember();
                         default:

@@ -728,10 +728,7 @@ namespace ZalviMex {
                                     // the XmlElement on the tags property.
                                     return new XmlElementAttribute("tags") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 case XmlManagedMsg.AttributeEnum.LIST:
-                                    // The type name given here differs from the one in the
-                                    // ListAttribute on the tags property. Code that reads this
-                                    // value sees this string, not the property's.
-                                    return new XmlManagedMsg.ListAttribute("NorroFenMsg.Tag");
+                                    return new XmlManagedMsg.ListAttribute("ZalviMex.Tag");
                                 case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                                     return new XmlManagedMsg.IMWSDataMember();
                                 default:
