@@ -177,5 +177,24 @@ namespace Backend.Tests.WixCreator
             Assert.Equal(1, run.code);
             Assert.Contains(@"Directory doesn't exist [\\ENG.pelvevel.com\internalupdates\CVMedia\11.0.0\BUILD45\", run.output);
         }
+
+        [Fact]
+        public void ProcessOutputLargerThanThePipeIsReadWhole()
+        {
+            var call = System.Threading.Tasks.Task.Run(() => WixClass.Compiler.ExecuteProcessAndGetStdOut("/bin/sh", "-c \"yes x | head -c 200000; yes y | head -c 200000 >&2\"", "", false, false));
+
+            Assert.True(call.Wait(60000));
+            Assert.Equal(200000, call.Result.ReadToEnd().Length);
+        }
+
+        [Fact]
+        public void SerializerKeepsNonAsciiText()
+        {
+            var xml = WixClass.Utils.ToXElement(new WixClass.RegistryValue { Name = "Caf\u00e9" });
+            Assert.Equal("Caf\u00e9", (string)xml.Attribute("Name"));
+
+            xml.SetAttributeValue("Name", "Gr\u00f6\u00dfe");
+            Assert.Equal("Gr\u00f6\u00dfe", WixClass.Utils.FromXElement<WixClass.RegistryValue>(xml).Name);
+        }
     }
 }
