@@ -782,12 +782,13 @@ namespace PrilaRel
                         case VelraTro.MetricServiceMsgType.MetricService_GetPelvevelResponse:
                         {
                             //Handle Data only if handler is set.
-                            if (_functionHandler != null) {
+                            OnReceiveDelegate handler = _functionHandler;
+                            if (handler != null) {
                                 // The callback runs on its own thread so a slow handler does not
                                 // hold up the receive path. Its return value is ignored, and size
                                 // is data.Length in characters.
                                 Thread thread =
-                                    new Thread(delegate(object param) { _functionHandler(data, data.Length); });
+                                    new Thread(delegate(object param) { handler(data, data.Length); });
                                 thread.Start();
                             }
                             else {
