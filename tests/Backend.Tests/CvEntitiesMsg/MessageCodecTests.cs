@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Text;
 using CvEntitiesMsg;
 using XmlManagedMsg;
@@ -72,6 +73,37 @@ namespace Backend.Tests.CvEntitiesMsg
         }
 
         [Fact]
+        public void XmlDecoder_EmptyElementKeepsTheFollowingField()
+        {
+            var user = (UserEntity)XMLDecoder.ReadXml("<CvEntities_UserEntity><_type_ /><userName>ann</userName></CvEntities_UserEntity>", null);
+            Assert.Equal("ann", user.userName);
+            user = (UserEntity)XMLDecoder.ReadXml("<CvEntities_UserEntity><userId val=\"12\" /><userName>ann</userName></CvEntities_UserEntity>", null);
+            Assert.Equal(12, user.userId);
+            Assert.Equal("ann", user.userName);
+        }
+
+        [Fact]
+        public void XmlEncoder_SecondWriteGivesOnlyTheSecondDocument()
+        {
+            var encoder = new XMLEncoder();
+            encoder.write(User(), false, false);
+            var second = new UserEntity { userName = "ann" };
+            Assert.Equal(XMLEncoder.encode(second), encoder.write(second, false, false));
+        }
+
+        [Fact]
+        public void Binary_SkipsAFieldTheClassDoesNotDefine()
+        {
+            byte[] bytes = new CVBinaryEncoder().SerializeObject(User());
+            // After the 8-byte class header: a string field with an id UserEntity does not have.
+            byte[] unknown = { 0x0D, 0x00, 0x40, 0x00, 0x03, (byte)'x', (byte)'y', (byte)'z' };
+            var decoded = new UserEntity();
+            new CVBinaryDecoder().UnserializeObject(bytes.Take(8).Concat(unknown).Concat(bytes.Skip(8)).ToArray(), decoded);
+            Assert.Equal("bob", decoded.userName);
+            Assert.Equal(7, decoded.userId);
+        }
+
+        [Fact]
         public void GenericEntity_JoinedPiecesRoundTripThroughXmlAndBinary()
         {
             var sent = new GenericEntity { legalholdId = -3, roleId = 4000000000u, opId = 12, planType = 5, planName = "gold", removePackage = true };
@@ -120,6 +152,14 @@ namespace Backend.Tests.CvEntitiesMsg
         }
 
         [Fact]
+        public void XmlToJson_ValElementWithEndTagEnds()
+        {
+            var convert = System.Threading.Tasks.Task.Run(() => XMLToJson.Convert("<r><a val=\"1\"></a><b>2</b></r>"));
+            Assert.True(convert.Wait(10000));
+            Assert.Equal("{\"a\":1,\"b\":2}", convert.Result);
+        }
+
+        [Fact]
         public void Passwords_AndInvalidXmlChars_RoundTrip()
         {
             byte[] pw = Encoding.UTF8.GetBytes("1secret");
@@ -133,6 +173,13 @@ namespace Backend.Tests.CvEntitiesMsg
 
             var user = new UserEntity { userName = "x\u0002y" };
             Assert.Equal("x\u0002y", ((UserEntity)XMLDecoder.ReadXml(XMLEncoder.encode(user), null)).userName);
+        }
+
+        [Fact]
+        public void Passwords_WithMethodCodes10To12_ReadBack()
+        {
+            foreach (string password in new[] { "5abc", "8abc", "9abc" })
+                Assert.Equal(password, Encoding.UTF8.GetString(EncryptionUtils.decryptPassword(EncryptionUtils.EncryptPassword(Encoding.UTF8.GetBytes(password), true))));
         }
 
         [Fact]
