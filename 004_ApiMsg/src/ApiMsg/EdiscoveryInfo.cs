@@ -314,28 +314,24 @@ namespace ApiMsg {
         /// This class adds no map entries of its own, so every id goes to the base class.
         /// </summary>
         public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent) {
-            int len = fieldId % 10;
             base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
         }
         /// <summary>
         /// Returns null for every id, inherited ones included, without consulting the base class.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int len = fieldId % 10;
             return null;
         }
         /// <summary>
         /// Returns null for every id without consulting the base class.
         /// </summary>
         public override object getMapKeyInstance(int fieldId) {
-            int len = fieldId % 10;
             return null;
         }
         /// <summary>
         /// Returns null for every id without consulting the base class.
         /// </summary>
         public override object getMapValueInstance(int fieldId) {
-            int len = fieldId % 10;
             return null;
         }
         /// <summary>

@@ -727,7 +727,6 @@ namespace ApiMsg
 		 /// </summary>
 		 public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent)
         {
-            int idCode = fieldId % 10;
             base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
        }
        
@@ -738,7 +737,6 @@ namespace ApiMsg
 		/// </summary>
 		public override object getElementInstance(int fieldId)
 		{
-			int idCode = fieldId % 10;
 			return(null);
 		}
 		
@@ -747,7 +745,6 @@ namespace ApiMsg
 		/// </summary>
 		public override object getMapKeyInstance(int fieldId)
           {
-           int idCode = fieldId % 10 ;
            return(null);
 
            }
@@ -757,7 +754,6 @@ namespace ApiMsg
      /// </summary>
      public override object getMapValueInstance(int fieldId)
            {
-           int idCode = fieldId % 10;
            return(null);
            }
 

@@ -237,28 +237,24 @@ public override void setFieldValue(int fieldId, object fieldValue)
 
 public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent)
 {
-    int   parentFieldId = fieldId % 10;
     base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
 }
 
 
 public override System.Object getElementInstance(int fieldId)
 {
-    int   parentFieldId = fieldId % 10;
     return(null);
 }
 
 
 public override System.Object getMapKeyInstance(int fieldId)
 {
-    int   parentFieldId = fieldId % 10;
     return(null);
 }
 
 
 public override System.Object getMapValueInstance(int fieldId)
 {
-    int   parentFieldId = fieldId % 10;
     return(null);
 }
 

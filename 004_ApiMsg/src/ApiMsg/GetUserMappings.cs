@@ -468,7 +468,6 @@ namespace ApiMsg
         /// </summary>
         public override void addMapEntryInField(int fieldId, Object fieldKeyContent, Object fieldValueContent)
         {
-            int genFieldId = fieldId % 10;
             base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
             return;
         }
@@ -516,12 +515,10 @@ namespace ApiMsg
         /// </summary>
         public override Object getMapKeyInstance(int fieldId)
         {
-            int genFieldId = fieldId % 10;
             return null;
         }
         public override Object getMapValueInstance(int fieldId)
         {
-            int genFieldId = fieldId % 10;
             return null;
         }
         /// <summary>

@@ -357,7 +357,6 @@ namespace ApiMsg {
         /// This method is available for internal usage only.
         /// </remarks>
         public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent) {
-            int parentType = (fieldId % 10);
             // The request has no map fields, so every entry is handed to the base class.
             base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
         }
@@ -375,7 +374,6 @@ namespace ApiMsg {
         /// This method is available for internal usage only.
         /// </remarks>
         public override object getElementInstance(int fieldId) {
-            int parentType = (fieldId % 10);
             // The request has no list fields, so null comes back for every id.
             return null;
         }
@@ -393,7 +391,6 @@ namespace ApiMsg {
         /// This method is available for internal usage only.
         /// </remarks>
         public override object getMapKeyInstance(int fieldId) {
-            int parentType = (fieldId % 10);
             // With no map fields, there is never a key instance to create.
             return null;
         }
@@ -411,7 +408,6 @@ namespace ApiMsg {
         /// This method is available for internal usage only.
         /// </remarks>
         public override object getMapValueInstance(int fieldId) {
-            int parentType = (fieldId % 10);
             return null;
         }
 

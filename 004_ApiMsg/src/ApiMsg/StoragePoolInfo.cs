@@ -662,7 +662,6 @@ namespace ApiMsg {
         public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent) {
             // None of this class's fields is a map, so every call is passed to the base class
             // unchanged.
-            int remainder = (fieldId % 10);
             base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
         }
         /// <summary>
@@ -670,21 +669,18 @@ namespace ApiMsg {
         /// fields is a list.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int remainder = (fieldId % 10);
             return null;
         }
         /// <summary>
         /// This always returns null. None of this class's fields has map keys.
         /// </summary>
         public override object getMapKeyInstance(int fieldId) {
-            int remainder = (fieldId % 10);
             return null;
         }
         /// <summary>
         /// This always returns null. None of this class's fields has map values.
         /// </summary>
         public override object getMapValueInstance(int fieldId) {
-            int remainder = (fieldId % 10);
             return null;
         }
         /// <summary>

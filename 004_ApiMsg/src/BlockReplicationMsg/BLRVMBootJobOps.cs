@@ -89,7 +89,6 @@ namespace BlockReplicationMsg {
         }
 
         public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent) {
-            int parentType = fieldId % 10;
             base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
         }
 
@@ -112,12 +111,10 @@ namespace BlockReplicationMsg {
         /// The class has no map fields, so no key or value instance is produced here.
         /// </summary>
         public override object getMapKeyInstance(int fieldId) {
-            int parentType = fieldId % 10;
             return null;
         }
 
         public override object getMapValueInstance(int fieldId) {
-            int parentType = fieldId % 10;
             return null;
         }
 

@@ -848,13 +848,11 @@ namespace EvveTix
 		public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent)
 		{
 			// No field of this class is a map, so entries are handed to the base class unchanged.
-			int f = fieldId % 10;
 			base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
 		}
 		
 		public override object getElementInstance(int fieldId)
 		{
-			int f = fieldId % 10;
 			// No field of this class is a list or map, so there is no element type to create. Null
 			// is returned for every id, and the base class is not consulted.
 			return null;
@@ -862,14 +860,12 @@ namespace EvveTix
 		
 		public override object getMapKeyInstance(int fieldId)
 		{
-			int f = fieldId % 10;
 			// Returns null for every id without asking the base class, as getElementInstance does.
 			return null;
 		}
 		
 		public override object getMapValueInstance(int fieldId)
 		{
-			int f = fieldId % 10;
 			// Returns null for every id without asking the base class, as getElementInstance does.
 			return null;
 		}

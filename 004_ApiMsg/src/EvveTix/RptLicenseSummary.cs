@@ -1109,7 +1109,6 @@ namespace EvveTix
         /// </summary>
         public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent)
         {
-            int i = (fieldId % 10);
             base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
         }
 
@@ -1119,7 +1118,6 @@ namespace EvveTix
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            int i = (fieldId % 10);
             return null;
         }
 
@@ -1128,7 +1126,6 @@ namespace EvveTix
         /// </summary>
         public override object getMapKeyInstance(int fieldId)
         {
-            int i = (fieldId % 10);
             return null;
         }
 
@@ -1137,7 +1134,6 @@ namespace EvveTix
         /// </summary>
         public override object getMapValueInstance(int fieldId)
         {
-            int i = (fieldId % 10);
             return null;
         }
 

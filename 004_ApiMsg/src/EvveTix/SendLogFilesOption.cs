@@ -3413,7 +3413,6 @@ namespace EvveTix {
     /// Every call is forwarded to the base class unchanged. No field of this class is handled here.
     /// </summary>
     public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent) {
-      int tempVar = fieldId%10;
       base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
     }
     
@@ -3481,7 +3480,6 @@ namespace EvveTix {
     /// Returns null for every id. No field of this class has a map key type.
     /// </summary>
     public override object getMapKeyInstance(int fieldId) {
-      int tempVar = fieldId%10;
       return null;
     }
     
@@ -3489,7 +3487,6 @@ namespace EvveTix {
     /// Returns null for every id. No field of this class has a map value type.
     /// </summary>
     public override object getMapValueInstance(int fieldId) {
-      int tempVar = fieldId%10;
       return null;
     }
     

@@ -960,7 +960,6 @@ namespace EvveTix
     object fieldKeyContent,
     object fieldValueContent)
 	{
-        int i = fieldId % 10;
         base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
 	}
 
@@ -1005,7 +1004,6 @@ namespace EvveTix
 	/// </summary>
 	public override object getMapKeyInstance(int fieldId)
 	{
-        int i = fieldId % 10;
         return null;
 	}
 	
@@ -1014,7 +1012,6 @@ namespace EvveTix
 	/// </summary>
 	public override object getMapValueInstance(int fieldId)
 	{
-        int i = fieldId % 10;
         return null;
 	}
 

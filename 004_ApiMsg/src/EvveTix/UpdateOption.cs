@@ -1712,7 +1712,6 @@ namespace EvveTix
 			base.setFieldValue(fieldId, fieldValue);
         }
 		public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent) {
-			int fieldNumber = fieldId % 10;
 			// No field declared in this class is a map, so every map entry is passed to the base
 			// class unchanged.
 			base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);

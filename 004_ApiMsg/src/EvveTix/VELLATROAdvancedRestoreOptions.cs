@@ -1930,7 +1930,6 @@ namespace EvveTix
         /// </summary>
         public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent)
         {
-            int lii_r = fieldId % 10;
             base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
         }
 
@@ -1980,7 +1979,6 @@ namespace EvveTix
         /// </summary>
         public override object getMapKeyInstance(int fieldId)
         {
-            int lii_r = fieldId % 10;
             return null;
         }
 
@@ -1989,7 +1987,6 @@ namespace EvveTix
         /// </summary>
         public override object getMapValueInstance(int fieldId)
         {
-            int lii_r = fieldId % 10;
             return null;
         }
 

@@ -249,22 +249,18 @@ namespace EvveTix
         }
 
         public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent) {
-            var k = fieldId % 10;
             base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
         }
 
         public override object getElementInstance(int fieldId) { 
-            var k = fieldId % 10;
             return null; 
         }
 
         public override object getMapKeyInstance(int fieldId) { 
-            var k = fieldId % 10;
             return null; 
         }
 
         public override object getMapValueInstance(int fieldId) { 
-            var k = fieldId % 10;
             return null; 
         }
 

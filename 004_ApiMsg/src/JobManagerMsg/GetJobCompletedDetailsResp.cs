@@ -80,7 +80,6 @@ namespace JobManagerMsg {
         }
         
         public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent) {
-            int fieldIdLastTwoDigits = (fieldId % 10);
             base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
         }
         
@@ -105,13 +104,11 @@ namespace JobManagerMsg {
         public override object getMapKeyInstance(int fieldId)
         {
             // No field of this class is a map, so this always returns null.
-            int fieldIdLastTwoDigits = (fieldId % 10);
             return null;
         }
 
         public override object getMapValueInstance(int fieldId)
         {
-            int fieldIdLastTwoDigits = (fieldId % 10);
             return null;
         }
         

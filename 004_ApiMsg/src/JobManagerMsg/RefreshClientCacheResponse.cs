@@ -530,7 +530,6 @@ namespace JobManagerMsg {
         /// This class declares no map fields, so every entry goes to the base class.
         /// </summary>
         public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent) {
-            int mid = (fieldId % 10);
             base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
         }
         
@@ -539,7 +538,6 @@ namespace JobManagerMsg {
         /// without asking the base.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int mid = (fieldId % 10);
             return null;
         }
         
@@ -547,12 +545,10 @@ namespace JobManagerMsg {
         /// Returns null for every id; this class has no map fields and the base is not asked.
         /// </summary>
         public override object getMapKeyInstance(int fieldId) {
-            int mid = (fieldId % 10);
             return null;
         }
         
         public override object getMapValueInstance(int fieldId) {
-            int mid = (fieldId % 10);
             return null;
         }
         

@@ -165,7 +165,6 @@ namespace JobManagerMsg {
         }
         
         public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent) {
-            int mid = (fieldId % 10);
             base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
         }
         
@@ -173,17 +172,14 @@ namespace JobManagerMsg {
         /// No list or map fields here, so these return null for every id without asking the base.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int mid = (fieldId % 10);
             return null;
         }
         
         public override object getMapKeyInstance(int fieldId) {
-            int mid = (fieldId % 10);
             return null;
         }
         
         public override object getMapValueInstance(int fieldId) {
-            int mid = (fieldId % 10);
             return null;
         }
         

@@ -174,7 +174,6 @@ public class CLMStateRequest :  ProcessingInfoBase
     /// <param name="fieldValueContent">Map value as an object</param>
     override public void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent)
     {
-        int fieldNumber= fieldId%10;
         // This class has no map fields, so every entry is handled by the base class.
         base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
     }
