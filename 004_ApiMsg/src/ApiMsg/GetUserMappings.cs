@@ -236,8 +236,8 @@ namespace ApiMsg
             // Ids are grouped by their last digit so each case compares only a few ids. Examples:
             // 3823340 % 10 = 0, 741783 % 10 = 3, 2942089 % 10 = 9. A new field must go in the case
             // matching its id's last digit, or it falls through to the base class.
-            int genFieldId = fieldId % 10;
-            switch (genFieldId)
+            int mod = fieldId % 10;
+            switch (mod)
             {
                 case 0:
                 {
@@ -364,8 +364,8 @@ namespace ApiMsg
         {
             // Uses the same last-digit grouping as getFieldValue. Both switches must list the same
             // ids in the same cases.
-            int genFieldId = fieldId % 10;
-            switch (genFieldId)
+            int mod = fieldId % 10;
+            switch (mod)
             {
                 case 0:
                 {
@@ -478,8 +478,8 @@ namespace ApiMsg
         /// </summary>
         public override Object getElementInstance(int fieldId)
         {
-            int genFieldId = fieldId % 10;
-            switch (genFieldId)
+            int mod = fieldId % 10;
+            switch (mod)
             {
                 case 1:
                 {
@@ -588,8 +588,8 @@ namespace ApiMsg
         /// </summary>
         public override Fdef getFieldDef(int fieldId)
         {
-            int genFieldId = fieldId % 10;
-            switch (genFieldId)
+            int mod = fieldId % 10;
+            switch (mod)
             {
                 case 0:
                 {
@@ -701,8 +701,8 @@ namespace ApiMsg
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            int genFieldId = fieldId % 10;
-            switch (genFieldId)
+            int mod = fieldId % 10;
+            switch (mod)
             {
                 case 0:
                 {

@@ -219,8 +219,8 @@ namespace ApiMsg {
             // 10562878 gives 8, and location, deviceId, timeout and consoleType all end in 9. A
             // new field must be placed in the bucket of its last digit, or its id falls through to
             // the base class.
-            int parentType = (fieldId % 10);
-            if ((parentType == 5)) {
+            int mod = (fieldId % 10);
+            if ((mod == 5)) {
                 switch (fieldId) {
                     case 3184265:
                         // An unset field still yields its current value (null for strings, 0 for
@@ -232,7 +232,7 @@ namespace ApiMsg {
                 }
             }
             // Four fields share this bucket, so the switch still has to compare the full id.
-            if ((parentType == 9)) {
+            if ((mod == 9)) {
                 switch (fieldId) {
                     case 5218229:
                         fieldValue = this.location;
@@ -250,7 +250,7 @@ namespace ApiMsg {
                         break;
                 }
             }
-            if ((parentType == 4)) {
+            if ((mod == 4)) {
                 switch (fieldId) {
                     case 2829894:
                         fieldValue = this.userId;
@@ -259,7 +259,7 @@ namespace ApiMsg {
                         break;
                 }
             }
-            if ((parentType == 8)) {
+            if ((mod == 8)) {
                 switch (fieldId) {
                     case 10562878:
                         fieldValue = this.clientHostName;
@@ -286,8 +286,8 @@ namespace ApiMsg {
         /// This method is available for internal usage only.
         /// </remarks>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int parentType = (fieldId % 10);
-            if ((parentType == 5)) {
+            int mod = (fieldId % 10);
+            if ((mod == 5)) {
                 switch (fieldId) {
                     case 3184265:
                         // Setting through the properties marks the field as specified. A value of
@@ -298,7 +298,7 @@ namespace ApiMsg {
                         break;
                 }
             }
-            if ((parentType == 9)) {
+            if ((mod == 9)) {
                 switch (fieldId) {
                     case 5218229:
                         this.location = ((string)(fieldValue));
@@ -320,7 +320,7 @@ namespace ApiMsg {
                         break;
                 }
             }
-            if ((parentType == 4)) {
+            if ((mod == 4)) {
                 switch (fieldId) {
                     case 2829894:
                         this.userId = ((int)(fieldValue));
@@ -329,7 +329,7 @@ namespace ApiMsg {
                         break;
                 }
             }
-            if ((parentType == 8)) {
+            if ((mod == 8)) {
                 switch (fieldId) {
                     case 10562878:
                         this.clientHostName = ((string)(fieldValue));
@@ -460,8 +460,8 @@ namespace ApiMsg {
         /// This method is available for internal usage only.
         /// </remarks>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            int parentType = (fieldId % 10);
-            if ((parentType == 5)) {
+            int mod = (fieldId % 10);
+            if ((mod == 5)) {
                 switch (fieldId) {
                     case 3184265:
                         return new XmlManagedMsg.Fdef("guid", XmlManagedMsg.PrimitiveType.STRING, 3184265, false, false);
@@ -469,7 +469,7 @@ namespace ApiMsg {
                         break;
                 }
             }
-            if ((parentType == 9)) {
+            if ((mod == 9)) {
                 switch (fieldId) {
                     case 5218229:
                         return new XmlManagedMsg.Fdef("location", XmlManagedMsg.PrimitiveType.STRING, 5218229, false, false);
@@ -485,7 +485,7 @@ namespace ApiMsg {
                         break;
                 }
             }
-            if ((parentType == 4)) {
+            if ((mod == 4)) {
                 switch (fieldId) {
                     case 2829894:
                         return new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.INT, 2829894, false, false);
@@ -493,7 +493,7 @@ namespace ApiMsg {
                         break;
                 }
             }
-            if ((parentType == 8)) {
+            if ((mod == 8)) {
                 switch (fieldId) {
                     case 10562878:
                         return new XmlManagedMsg.Fdef("clientHostName", XmlManagedMsg.PrimitiveType.STRING, 10562878, false, false);
@@ -548,8 +548,8 @@ namespace ApiMsg {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             // For a field of this class, only XmlAttribute and ProtoMember are answered. Any other
             // kind gives null without asking the base class.
-            int parentType = (fieldId % 10);
-            if ((parentType == 5)) {
+            int mod = (fieldId % 10);
+            if ((mod == 5)) {
                 switch (fieldId) {
                     case 3184265:
                         if ((attributeName == XmlManagedMsg.AttributeEnum.XMLATTRIBUTEATTRIBUTE)) {
@@ -563,7 +563,7 @@ namespace ApiMsg {
                         break;
                 }
             }
-            if ((parentType == 9)) {
+            if ((mod == 9)) {
                 switch (fieldId) {
                     case 5218229:
                         if ((attributeName == XmlManagedMsg.AttributeEnum.XMLATTRIBUTEATTRIBUTE)) {
@@ -601,7 +601,7 @@ namespace ApiMsg {
                         break;
                 }
             }
-            if ((parentType == 4)) {
+            if ((mod == 4)) {
                 switch (fieldId) {
                     case 2829894:
                         if ((attributeName == XmlManagedMsg.AttributeEnum.XMLATTRIBUTEATTRIBUTE)) {
@@ -615,7 +615,7 @@ namespace ApiMsg {
                         break;
                 }
             }
-            if ((parentType == 8)) {
+            if ((mod == 8)) {
                 switch (fieldId) {
                     case 10562878:
                         if ((attributeName == XmlManagedMsg.AttributeEnum.XMLATTRIBUTEATTRIBUTE)) {

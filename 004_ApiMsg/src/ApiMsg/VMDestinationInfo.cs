@@ -159,9 +159,9 @@ namespace ApiMsg
             // checked under the case labelled for evteto. A new field must be added to the case
             // for its own last digit. A negative id leaves a negative remainder, matches no case
             // and goes to the base class.
-            int field_index = fieldId % 10;
+            int mod = fieldId % 10;
 
-            switch (field_index)
+            switch (mod)
             {
                 case 1:// vcloud(112511)
                     if(fieldId == 112511)
@@ -209,9 +209,9 @@ namespace ApiMsg
         public override void setFieldValue(int fieldId, Object fieldValue)
         {
 
-            int field_index = fieldId % 10;
+            int mod = fieldId % 10;
 
-            switch (field_index)
+            switch (mod)
             {
                 case 1:// vcloud(112511)
                     if(fieldId == 112511)
@@ -244,8 +244,8 @@ namespace ApiMsg
         {
             // This class has no map fields, so the switch is empty and every call goes to the base
             // class.
-            int field_index = fieldId % 10;
-            switch (field_index)
+            int mod = fieldId % 10;
+            switch (mod)
             {
             }
             base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
@@ -256,9 +256,9 @@ namespace ApiMsg
         {
             // This class has no list fields, so every id returns null. Unlike the value and
             // definition lookups, this does not consult the base class.
-            int field_index = fieldId % 10;
+            int mod = fieldId % 10;
 
-            switch (field_index)
+            switch (mod)
             {
             }
             return null;
@@ -267,9 +267,9 @@ namespace ApiMsg
         /// Return null since this is a scalar field
         public override Object getMapKeyInstance(int fieldId)
         {
-            int field_index = fieldId % 10;
+            int mod = fieldId % 10;
 
-            switch (field_index)
+            switch (mod)
             {
             }
             return null;
@@ -278,9 +278,9 @@ namespace ApiMsg
         /// Return null since this is a scalar field
         public override Object getMapValueInstance(int fieldId)
         {
-            int field_index = fieldId % 10;
+            int mod = fieldId % 10;
 
-            switch (field_index)
+            switch (mod)
             {
             }
             return null;
@@ -306,9 +306,9 @@ namespace ApiMsg
         /// Return field properties by field id
         public override Fdef getFieldDef(int fieldId)
         {
-            int field_index = fieldId % 10;
+            int mod = fieldId % 10;
 
-            switch (field_index)
+            switch (mod)
             {
                 case 1:// vcloud(112511)
                     if(fieldId == 112511)
@@ -346,9 +346,9 @@ namespace ApiMsg
         /// Add application specific attributes for each field
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            int field_index = fieldId % 10;
+            int mod = fieldId % 10;
 
-            switch (field_index)
+            switch (mod)
             {
                 case 1:// vcloud(112511)
                     if(fieldId == 112511)

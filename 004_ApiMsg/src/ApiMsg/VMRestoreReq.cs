@@ -429,9 +429,9 @@ namespace ApiMsg
             // 15492572, 633272 and 3827232 give 2; 556364 and 3103144 give 4; 13756577 gives 7;
             // 7734788 gives 8; and 8333389 gives 9. Each case label names only the first field in
             // its group. A new field must be added to the case for its own last digit.
-            int field_index = fieldId % 10;
+            int mod = fieldId % 10;
 
-            switch (field_index)
+            switch (mod)
             {
                 case 1:// copyPrecedence(12336991)
                     if(fieldId == 12336991)
@@ -545,9 +545,9 @@ namespace ApiMsg
         public override void setFieldValue(int fieldId, Object fieldValue)
         {
 
-            int field_index = fieldId % 10;
+            int mod = fieldId % 10;
 
-            switch (field_index)
+            switch (mod)
             {
                 case 1:// copyPrecedence(12336991)
                     if(fieldId == 12336991)
@@ -630,8 +630,8 @@ namespace ApiMsg
 
         public override void addMapEntryInField(int fieldId, Object fieldKeyContent, Object fieldValueContent)
         {
-            int field_index = fieldId % 10;
-            switch (field_index)
+            int mod = fieldId % 10;
+            switch (mod)
             {
             }
             // This class has no map fields, so every call goes to the base class.
@@ -644,9 +644,9 @@ namespace ApiMsg
         /// </summary>
         public override Object getElementInstance(int fieldId)
         {
-            int field_index = fieldId % 10;
+            int mod = fieldId % 10;
 
-            switch (field_index)
+            switch (mod)
             {
                 case 2:// destinationInfo(15492572)
                     if(fieldId == 15492572)
@@ -659,9 +659,9 @@ namespace ApiMsg
         /// Return null since this is a scalar field
         public override Object getMapKeyInstance(int fieldId)
         {
-            int field_index = fieldId % 10;
+            int mod = fieldId % 10;
 
-            switch (field_index)
+            switch (mod)
             {
             }
             return null;
@@ -670,9 +670,9 @@ namespace ApiMsg
         /// Return null since this is a scalar field
         public override Object getMapValueInstance(int fieldId)
         {
-            int field_index = fieldId % 10;
+            int mod = fieldId % 10;
 
-            switch (field_index)
+            switch (mod)
             {
             }
             return null;
@@ -714,9 +714,9 @@ namespace ApiMsg
         /// Return field properties by field id
         public override Fdef getFieldDef(int fieldId)
         {
-            int field_index = fieldId % 10;
+            int mod = fieldId % 10;
 
-            switch (field_index)
+            switch (mod)
             {
                 case 1:// copyPrecedence(12336991)
                     if(fieldId == 12336991)
@@ -807,9 +807,9 @@ namespace ApiMsg
         /// Add application specific attributes for each field
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            int field_index = fieldId % 10;
+            int mod = fieldId % 10;
 
-            switch (field_index)
+            switch (mod)
             {
                 case 1:// copyPrecedence(12336991)
                     if(fieldId == 12336991)

@@ -53,8 +53,8 @@ namespace BlockReplicationMsg {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // The last digit of the id picks which switch is searched; 7269590 % 10 is 0. Ids not
             // found here are answered by the base class.
-            int parentType = fieldId % 10;
-            if ((parentType == 0)) {
+            int mod = fieldId % 10;
+            if ((mod == 0)) {
                 switch (fieldId) {
                     case 7269590:
                         // Callers always get a list back. After bootRequests = null the flag is
@@ -73,8 +73,8 @@ namespace BlockReplicationMsg {
         }
 
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int parentType = fieldId % 10;
-            if ((parentType == 0)) {
+            int mod = fieldId % 10;
+            if ((mod == 0)) {
                 switch (fieldId) {
                     case 7269590:
                         // Goes through the property so the specified flag is set. A value that is
@@ -93,8 +93,8 @@ namespace BlockReplicationMsg {
         }
 
         public override object getElementInstance(int fieldId) {
-            int parentType = fieldId % 10;
-            if ((parentType == 0)) {
+            int mod = fieldId % 10;
+            if ((mod == 0)) {
                 switch (fieldId) {
                     case 7269590:
                         // Each call gives a fresh element, so filled elements never share an
@@ -129,8 +129,8 @@ namespace BlockReplicationMsg {
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            int parentType = fieldId % 10;
-            if ((parentType == 0)) {
+            int mod = fieldId % 10;
+            if ((mod == 0)) {
                 switch (fieldId) {
                     case 7269590:
                         // Must match the entry in getAllFields and the attributes on the
@@ -150,8 +150,8 @@ namespace BlockReplicationMsg {
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            int parentType = fieldId % 10;
-            if ((parentType == 0)) {
+            int mod = fieldId % 10;
+            if ((mod == 0)) {
                 switch (fieldId) {
                     case 7269590:
                         // For this field, attribute kinds other than the three below give null

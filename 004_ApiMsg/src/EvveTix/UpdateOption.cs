@@ -1721,8 +1721,8 @@ namespace EvveTix
 			// Only clientAndClientGroups gets a new item instance. The int lists clientId and
 			// clientGroup get null, as does every other id. This override does not call the base
 			// class, so inherited ids get null here too.
-			int fieldNumber = fieldId % 10;
-			switch(fieldNumber)
+			int mod = fieldId % 10;
+			switch(mod)
 			{
 				case 1:
 				{
@@ -1739,8 +1739,8 @@ namespace EvveTix
         {
 			// No field here is a map, so there is never a key instance to create; this always
 			// returns null.
-			int fieldNumber = fieldId % 10;
-			switch(fieldNumber)
+			int mod = fieldId % 10;
+			switch(mod)
 			{
 				default:
 				  break;
@@ -1750,8 +1750,8 @@ namespace EvveTix
         public override object getMapValueInstance(int fieldId)
         {
 			// Same as getMapKeyInstance: no map fields, so this always returns null.
-			int fieldNumber = fieldId % 10;
-			switch(fieldNumber)
+			int mod = fieldId % 10;
+			switch(mod)
 			{
 				default:
 				  break;

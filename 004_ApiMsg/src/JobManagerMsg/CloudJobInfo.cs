@@ -215,8 +215,8 @@ namespace JobManagerMsg {
         /// setFieldValue, getFieldDef and getFieldAttribute.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            int name = fieldId % 10;
-            switch (name) {
+            int mod = fieldId % 10;
+            switch (mod) {
                 case 2:
                     if ((fieldId == 1829122)) {
                         fieldValue = this.updateJobInfo;
@@ -267,8 +267,8 @@ namespace JobManagerMsg {
         /// NullReferenceException. Going through the setters raises the matching flag.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int name = fieldId % 10;
-            switch (name) {
+            int mod = fieldId % 10;
+            switch (mod) {
                 case 2:
                     if ((fieldId == 1829122)) {
                         this.updateJobInfo = ((bool)(fieldValue));
@@ -355,8 +355,8 @@ namespace JobManagerMsg {
         }
 
         public override Fdef getFieldDef(int fieldId) {
-            int name = fieldId % 10;
-            switch (name) {
+            int mod = fieldId % 10;
+            switch (mod) {
                 case 2:
                     if ((fieldId == 1829122)) {
                         return new Fdef("updateJobInfo", PrimitiveType.bool_TYPE, 1829122, false, false);
@@ -416,8 +416,8 @@ namespace JobManagerMsg {
         /// gives null rather than falling through to the base.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            int name = fieldId % 10;
-            switch (name) {
+            int mod = fieldId % 10;
+            switch (mod) {
                 case 2:
                     if ((fieldId == 1829122)) {
                         switch (attributeName) {

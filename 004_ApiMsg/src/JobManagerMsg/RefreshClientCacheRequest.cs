@@ -134,8 +134,8 @@ namespace JobManagerMsg {
         /// getFieldAttribute. Unknown ids fall through to the base class.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            int name = fieldId % 10;
-            switch (name) {
+            int mod = fieldId % 10;
+            switch (mod) {
                 case 1:
                     if ((fieldId == 10347491)) {
                         // A null object field reports false and hands back a fresh empty instance,
@@ -193,8 +193,8 @@ namespace JobManagerMsg {
         /// NullReferenceException. A null object field is stored and still counts as set.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int name = fieldId % 10;
-            switch (name) {
+            int mod = fieldId % 10;
+            switch (mod) {
                 case 1:
                     if ((fieldId == 10347491)) {
                         this.entity = ((CvEntitiesMsg.GenericEntity)(fieldValue));
@@ -261,8 +261,8 @@ namespace JobManagerMsg {
         }
 
         public override Fdef getFieldDef(int fieldId) {
-            int name = fieldId % 10;
-            switch (name) {
+            int mod = fieldId % 10;
+            switch (mod) {
                 case 1:
                     if ((fieldId == 10347491)) {
                         return new Fdef("entity", PrimitiveType.File_TYPE, 10347491, false, false);
@@ -306,8 +306,8 @@ namespace JobManagerMsg {
         /// kind a field doesn't declare gives null.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            int name = fieldId % 10;
-            switch (name) {
+            int mod = fieldId % 10;
+            switch (mod) {
                 case 1:
                     if ((fieldId == 10347491)) {
                         switch (attributeName) {

@@ -187,8 +187,8 @@ public class CLMStateRequest :  ProcessingInfoBase
     {
         // Only entityList holds list elements. Any other id yields null without consulting the
         // base class.
-        int fieldNumber= fieldId%10;
-        switch(fieldNumber) {
+        int mod= fieldId%10;
+        switch(mod) {
         case 9:
             if( fieldId== 9920289) {
                 return new CvEntitiesMsg.GenericEntity();
@@ -206,8 +206,8 @@ public class CLMStateRequest :  ProcessingInfoBase
     override public object getMapKeyInstance(int fieldId)
     {
         // No map fields exist here, so this always returns null.
-        int fieldNumber= fieldId%10;
-        switch(fieldNumber) {
+        int mod= fieldId%10;
+        switch(mod) {
         default:
             break;
         }
@@ -222,8 +222,8 @@ public class CLMStateRequest :  ProcessingInfoBase
     override public object getMapValueInstance(int fieldId)
     {
         // No map fields exist here, so this always returns null.
-        int fieldNumber= fieldId%10;
-        switch(fieldNumber) {
+        int mod= fieldId%10;
+        switch(mod) {
         default:
             break;
         }
