@@ -1042,25 +1042,25 @@ namespace EvveTix
 		{
 			// Inherited fields come first, then this class's own fields. findQueryBrowseReq is
 			// added last, after the primitive fields, rather than in declaration order.
-			List<XmlManagedMsg.Fdef> m = base.getAllFields();
-			m.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.PrimitiveUnsignedint, 2438726, false, false));
-			m.Add(new XmlManagedMsg.Fdef("restoreToSelectedFolder", XmlManagedMsg.PrimitiveType.PrimitiveBool, 7798002, false, false));
-			m.Add(new XmlManagedMsg.Fdef("folderGuid", XmlManagedMsg.PrimitiveType.PrimitiveString, 10436631, false, false));
-			m.Add(new XmlManagedMsg.Fdef("skipPermissionsRestore", XmlManagedMsg.PrimitiveType.PrimitiveBool, 6420809, false, false));
-			m.Add(new XmlManagedMsg.Fdef("restoreToDifferentAccount", XmlManagedMsg.PrimitiveType.PrimitiveBool, 14029693, false, false));
-			m.Add(new XmlManagedMsg.Fdef("restoreAsCopy", XmlManagedMsg.PrimitiveType.PrimitiveBool, 10085109, false, false));
-			m.Add(new XmlManagedMsg.Fdef("diskRestorePath", XmlManagedMsg.PrimitiveType.PrimitiveString, 14391798, false, false));
-			m.Add(new XmlManagedMsg.Fdef("filelevelRestore", XmlManagedMsg.PrimitiveType.PrimitiveBool, 536038, false, false));
-			m.Add(new XmlManagedMsg.Fdef("retainFolderHierarchy", XmlManagedMsg.PrimitiveType.PrimitiveBool, 1289634, false, false));
-			m.Add(new XmlManagedMsg.Fdef("restoreAllVersions", XmlManagedMsg.PrimitiveType.PrimitiveBool, 16546798, false, false));
-			m.Add(new XmlManagedMsg.Fdef("restoreSelectedVersions", XmlManagedMsg.PrimitiveType.PrimitiveBool, 7357700, false, false));
-			m.Add(new XmlManagedMsg.Fdef("strDestUserAccount", XmlManagedMsg.PrimitiveType.PrimitiveString, 14200175, false, false));
-			m.Add(new XmlManagedMsg.Fdef("findQueryxml", XmlManagedMsg.PrimitiveType.PrimitiveString, 3158824, false, false));
-			m.Add(new XmlManagedMsg.Fdef("overWriteItems", XmlManagedMsg.PrimitiveType.PrimitiveBool, 3068693, false, false));
-			m.Add(new XmlManagedMsg.Fdef("restoreToGoogle", XmlManagedMsg.PrimitiveType.PrimitiveBool, 10295618, false, false));
-			m.Add(new XmlManagedMsg.Fdef("restoreUsingFindQuery", XmlManagedMsg.PrimitiveType.PrimitiveBool, 4605081, false, false));
-			m.Add(new XmlManagedMsg.Fdef("findQueryBrowseReq", XmlManagedMsg.PrimitiveType.PrimitiveSingle, 3459045, false, false));
-			return m;
+			List<XmlManagedMsg.Fdef> fields = base.getAllFields();
+			fields.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.PrimitiveUnsignedint, 2438726, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("restoreToSelectedFolder", XmlManagedMsg.PrimitiveType.PrimitiveBool, 7798002, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("folderGuid", XmlManagedMsg.PrimitiveType.PrimitiveString, 10436631, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("skipPermissionsRestore", XmlManagedMsg.PrimitiveType.PrimitiveBool, 6420809, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("restoreToDifferentAccount", XmlManagedMsg.PrimitiveType.PrimitiveBool, 14029693, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("restoreAsCopy", XmlManagedMsg.PrimitiveType.PrimitiveBool, 10085109, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("diskRestorePath", XmlManagedMsg.PrimitiveType.PrimitiveString, 14391798, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("filelevelRestore", XmlManagedMsg.PrimitiveType.PrimitiveBool, 536038, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("retainFolderHierarchy", XmlManagedMsg.PrimitiveType.PrimitiveBool, 1289634, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("restoreAllVersions", XmlManagedMsg.PrimitiveType.PrimitiveBool, 16546798, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("restoreSelectedVersions", XmlManagedMsg.PrimitiveType.PrimitiveBool, 7357700, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("strDestUserAccount", XmlManagedMsg.PrimitiveType.PrimitiveString, 14200175, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("findQueryxml", XmlManagedMsg.PrimitiveType.PrimitiveString, 3158824, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("overWriteItems", XmlManagedMsg.PrimitiveType.PrimitiveBool, 3068693, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("restoreToGoogle", XmlManagedMsg.PrimitiveType.PrimitiveBool, 10295618, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("restoreUsingFindQuery", XmlManagedMsg.PrimitiveType.PrimitiveBool, 4605081, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("findQueryBrowseReq", XmlManagedMsg.PrimitiveType.PrimitiveSingle, 3459045, false, false));
+			return fields;
 		}
 		
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
