@@ -1102,12 +1102,10 @@ namespace EvveTix
             case 0: {
                 switch(fieldId) {
                     case 12700400: {
-                        Fdef f = new XmlManagedMsg.Fdef("agentlessSRM", XmlManagedMsg.PrimitiveType.P_BOOL, 12700400u, false, false);
-                        return f;
+                        return new XmlManagedMsg.Fdef("agentlessSRM", XmlManagedMsg.PrimitiveType.P_BOOL, 12700400u, false, false);
                     }
                     case 1483400: {
-                        Fdef f = new XmlManagedMsg.Fdef("isCalendar", XmlManagedMsg.PrimitiveType.P_BOOL, 1483400u, false, false);
-                        return f;
+                        return new XmlManagedMsg.Fdef("isCalendar", XmlManagedMsg.PrimitiveType.P_BOOL, 1483400u, false, false);
                     }
                 }
                 break;
@@ -1115,16 +1113,13 @@ namespace EvveTix
             case 1: {
                 switch(fieldId) {
                     case 4809721: {
-                        Fdef f = new XmlManagedMsg.Fdef("isSystem", XmlManagedMsg.PrimitiveType.P_BOOL, 4809721u, false, false);
-                        return f;
+                        return new XmlManagedMsg.Fdef("isSystem", XmlManagedMsg.PrimitiveType.P_BOOL, 4809721u, false, false);
                     }
                     case 10347491: {
-                        Fdef f = new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.P_MSG, 10347491u, false, false);
-                        return f;
+                        return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.P_MSG, 10347491u, false, false);
                     }
                     case 8766651: {
-                        Fdef f = new XmlManagedMsg.Fdef("isSRMReports", XmlManagedMsg.PrimitiveType.P_BOOL, 8766651u, false, false);
-                        return f;
+                        return new XmlManagedMsg.Fdef("isSRMReports", XmlManagedMsg.PrimitiveType.P_BOOL, 8766651u, false, false);
                     }
                 }
                 break;
@@ -1132,16 +1127,13 @@ namespace EvveTix
             case 2: {
                 switch(fieldId) {
                     case 13961502: {
-                        Fdef f = new XmlManagedMsg.Fdef("isAuxAutoCopy", XmlManagedMsg.PrimitiveType.P_BOOL, 13961502u, false, false);
-                        return f;
+                        return new XmlManagedMsg.Fdef("isAuxAutoCopy", XmlManagedMsg.PrimitiveType.P_BOOL, 13961502u, false, false);
                     }
                     case 7061692: {
-                        Fdef f = new XmlManagedMsg.Fdef("schedules", XmlManagedMsg.PrimitiveType.P_BOOL, 7061692u, false, false);
-                        return f;
+                        return new XmlManagedMsg.Fdef("schedules", XmlManagedMsg.PrimitiveType.P_BOOL, 7061692u, false, false);
                     }
                     case 7319152: {
-                        Fdef f = new XmlManagedMsg.Fdef("timeRange", XmlManagedMsg.PrimitiveType.P_MSG, 7319152u, false, false);
-                        return f;
+                        return new XmlManagedMsg.Fdef("timeRange", XmlManagedMsg.PrimitiveType.P_MSG, 7319152u, false, false);
                     }
                 }
                 break;
@@ -1149,8 +1141,7 @@ namespace EvveTix
             case 3: {
                 switch(fieldId) {
                     case 13233873: {
-                        Fdef f = new XmlManagedMsg.Fdef("automaticSchedules", XmlManagedMsg.PrimitiveType.P_BOOL, 13233873u, false, false);
-                        return f;
+                        return new XmlManagedMsg.Fdef("automaticSchedules", XmlManagedMsg.PrimitiveType.P_BOOL, 13233873u, false, false);
                     }
                 }
                 break;
@@ -1158,19 +1149,16 @@ namespace EvveTix
             case 4: {
                 switch(fieldId) {
                     case 12281144: {
-                        Fdef f = new XmlManagedMsg.Fdef("savedReports", XmlManagedMsg.PrimitiveType.P_BOOL, 12281144u, false, false);
-                        return f;
+                        return new XmlManagedMsg.Fdef("savedReports", XmlManagedMsg.PrimitiveType.P_BOOL, 12281144u, false, false);
                     }
                     case 16636754: {
                         // The first of the two trailing flags is true exactly on the two List
                         // properties, operationTypes and options. The second is true only here, on
                         // the enum list.
-                        Fdef f = new XmlManagedMsg.Fdef("operationTypes", XmlManagedMsg.PrimitiveType.P_ENUM, 16636754u, true, true);
-                        return f;
+                        return new XmlManagedMsg.Fdef("operationTypes", XmlManagedMsg.PrimitiveType.P_ENUM, 16636754u, true, true);
                     }
                     case 7185714: {
-                        Fdef f = new XmlManagedMsg.Fdef("policy", XmlManagedMsg.PrimitiveType.P_BOOL, 7185714u, false, false);
-                        return f;
+                        return new XmlManagedMsg.Fdef("policy", XmlManagedMsg.PrimitiveType.P_BOOL, 7185714u, false, false);
                     }
                 }
                 break;
@@ -1178,16 +1166,13 @@ namespace EvveTix
             case 5: {
                 switch(fieldId) {
                     case 8277015: {
-                        Fdef f = new XmlManagedMsg.Fdef("configPolicyEntity", XmlManagedMsg.PrimitiveType.P_MSG, 8277015u, false, false);
-                        return f;
+                        return new XmlManagedMsg.Fdef("configPolicyEntity", XmlManagedMsg.PrimitiveType.P_MSG, 8277015u, false, false);
                     }
                     case 254295: {
-                        Fdef f = new XmlManagedMsg.Fdef("getAllDetails", XmlManagedMsg.PrimitiveType.P_BOOL, 254295u, false, false);
-                        return f;
+                        return new XmlManagedMsg.Fdef("getAllDetails", XmlManagedMsg.PrimitiveType.P_BOOL, 254295u, false, false);
                     }
                     case 15082655: {
-                        Fdef f = new XmlManagedMsg.Fdef("EZPolicyFilter", XmlManagedMsg.PrimitiveType.P_BOOL, 15082655u, false, false);
-                        return f;
+                        return new XmlManagedMsg.Fdef("EZPolicyFilter", XmlManagedMsg.PrimitiveType.P_BOOL, 15082655u, false, false);
                     }
                 }
                 break;
@@ -1197,8 +1182,7 @@ namespace EvveTix
                     case 8816286: {
                         // options is the only message-typed list. Compare the flags with
                         // operationTypes above when adding another list field.
-                        Fdef f = new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.P_MSG, 8816286u, true, false);
-                        return f;
+                        return new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.P_MSG, 8816286u, true, false);
                     }
                 }
                 break;
@@ -1206,12 +1190,10 @@ namespace EvveTix
             case 7: {
                 switch(fieldId) {
                     case 2198467: {
-                        Fdef f = new XmlManagedMsg.Fdef("isEdgeDrive", XmlManagedMsg.PrimitiveType.P_BOOL, 2198467u, false, false);
-                        return f;
+                        return new XmlManagedMsg.Fdef("isEdgeDrive", XmlManagedMsg.PrimitiveType.P_BOOL, 2198467u, false, false);
                     }
                     case 13860617: {
-                        Fdef f = new XmlManagedMsg.Fdef("isWorkflow", XmlManagedMsg.PrimitiveType.P_BOOL, 13860617u, false, false);
-                        return f;
+                        return new XmlManagedMsg.Fdef("isWorkflow", XmlManagedMsg.PrimitiveType.P_BOOL, 13860617u, false, false);
                     }
                 }
                 break;
@@ -1219,16 +1201,13 @@ namespace EvveTix
             case 9: {
                 switch(fieldId) {
                     case 6249049: {
-                        Fdef f = new XmlManagedMsg.Fdef("forDDB", XmlManagedMsg.PrimitiveType.P_BOOL, 6249049u, false, false);
-                        return f;
+                        return new XmlManagedMsg.Fdef("forDDB", XmlManagedMsg.PrimitiveType.P_BOOL, 6249049u, false, false);
                     }
                     case 6439589: {
-                        Fdef f = new XmlManagedMsg.Fdef("onlyScheduleNames", XmlManagedMsg.PrimitiveType.P_BOOL, 6439589u, false, false);
-                        return f;
+                        return new XmlManagedMsg.Fdef("onlyScheduleNames", XmlManagedMsg.PrimitiveType.P_BOOL, 6439589u, false, false);
                     }
                     case 3823759: {
-                        Fdef f = new XmlManagedMsg.Fdef("otherReports", XmlManagedMsg.PrimitiveType.P_BOOL, 3823759u, false, false);
-                        return f;
+                        return new XmlManagedMsg.Fdef("otherReports", XmlManagedMsg.PrimitiveType.P_BOOL, 3823759u, false, false);
                     }
                 }
                 break;
