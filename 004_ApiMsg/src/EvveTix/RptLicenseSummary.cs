@@ -15,7 +15,7 @@ namespace EvveTix
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_RptLicenseSummary", Namespace="", IsNullable=false)]
     [ProtoContract]
-    [ProtoClass((int)214679451)]
+    [ProtoClass(214679451)]
     [Serializable()]
     public class RptLicenseSummary : ProcessingInfoBase
     {
@@ -72,8 +72,8 @@ namespace EvveTix
         /// reports locale message 1744833387 for it.
         /// </summary>
         [XmlAttribute()]
-        [ProtoMember((uint)8561026)]
-        [LocaleMsgAttribute(messageId=(long) 1744833387)]
+        [ProtoMember(8561026)]
+        [LocaleMsgAttribute(messageId=1744833387)]
         public bool includeForeignJobs
         {
             get
@@ -107,8 +107,8 @@ namespace EvveTix
         /// Id 4579270 ends in 0, which places it in case 0 of every by-id switch.
         /// </summary>
         [XmlAttribute()]
-        [ProtoMember((uint)4579270)]
-        [LocaleMsgAttribute(messageId=(long) 1744833717)]
+        [ProtoMember(4579270)]
+        [LocaleMsgAttribute(messageId=1744833717)]
         public bool includeMonitoredClientDetails
         {
             get
@@ -139,8 +139,8 @@ namespace EvveTix
         /// Id 14142292 ends in 2, so it is looked up under case 2.
         /// </summary>
         [XmlAttribute()]
-        [ProtoMember((uint)14142292)]
-        [LocaleMsgAttribute(messageId=(long) 1744833718)]
+        [ProtoMember(14142292)]
+        [LocaleMsgAttribute(messageId=1744833718)]
         public bool includeCIDetails
         {
             get
@@ -170,8 +170,8 @@ namespace EvveTix
         /// Id 4043320 ends in 0 and shares case 0 with three other options.
         /// </summary>
         [XmlAttribute()]
-        [ProtoMember((uint)4043320)]
-        [LocaleMsgAttribute(messageId=(long) 1744833716)]
+        [ProtoMember(4043320)]
+        [LocaleMsgAttribute(messageId=1744833716)]
         public bool includeArchivedMailboxDetails
         {
             get
@@ -204,8 +204,8 @@ namespace EvveTix
         /// </summary>
         [XmlAttribute()]
         [DefaultValueAttribute(defaultValue=false)]
-        [ProtoMember((uint)16145745)]
-        [LocaleMsgAttribute(messageId=(long) 1744833719)]
+        [ProtoMember(16145745)]
+        [LocaleMsgAttribute(messageId=1744833719)]
         public bool excludeLicenseData
         {
             get
@@ -236,7 +236,7 @@ namespace EvveTix
         /// localeAttribute on this field.
         /// </summary>
         [XmlAttribute()]
-        [ProtoMember((uint)2128135)]
+        [ProtoMember(2128135)]
         public bool includeActSensDataECAppsDetails
         {
             get
@@ -267,7 +267,7 @@ namespace EvveTix
         /// Id 8240405 ends in 5. This option has no locale message.
         /// </summary>
         [XmlAttribute()]
-        [ProtoMember((uint)8240405)]
+        [ProtoMember(8240405)]
         public bool includeDRVMDetails
         {
             get
@@ -298,8 +298,8 @@ namespace EvveTix
         /// includeBackupMailboxDetails.
         /// </summary>
         [XmlAttribute()]
-        [ProtoMember((uint)13340642)]
-        [LocaleMsgAttribute(messageId=(long) 1744834510)]
+        [ProtoMember(13340642)]
+        [LocaleMsgAttribute(messageId=1744834510)]
         public bool includeUsersDetails
         {
             get
@@ -329,7 +329,7 @@ namespace EvveTix
         /// Id 851808 ends in 8. This option has no locale message.
         /// </summary>
         [XmlAttribute()]
-        [ProtoMember((uint)851808)]
+        [ProtoMember(851808)]
         public bool includeOIDetails
         {
             get
@@ -359,7 +359,7 @@ namespace EvveTix
         /// Id 5716506 ends in 6. This option has no locale message.
         /// </summary>
         [XmlAttribute()]
-        [ProtoMember((uint)5716506)]
+        [ProtoMember(5716506)]
         public bool includeVOIDetails
         {
             get
@@ -390,7 +390,7 @@ namespace EvveTix
         /// returns null.
         /// </summary>
         [XmlAttribute()]
-        [ProtoMember((uint)4368620)]
+        [ProtoMember(4368620)]
         public bool includeFileStoreOptDetails
         {
             get
@@ -421,8 +421,8 @@ namespace EvveTix
         /// Id 7851896 ends in 6 and carries locale message 1744833713.
         /// </summary>
         [XmlAttribute()]
-        [ProtoMember((uint)7851896)]
-        [LocaleMsgAttribute(messageId=(long) 1744833713)]
+        [ProtoMember(7851896)]
+        [LocaleMsgAttribute(messageId=1744833713)]
         public bool usageTracking
         {
             get
@@ -452,7 +452,7 @@ namespace EvveTix
         /// Id 15137846 ends in 6. This option has no locale message.
         /// </summary>
         [XmlAttribute()]
-        [ProtoMember((uint)15137846)]
+        [ProtoMember(15137846)]
         public bool includeActSensDataFilesDetails
         {
             get
@@ -483,8 +483,8 @@ namespace EvveTix
         /// Id 15121911 ends in 1 and shares case 1 only with includeVMDetails.
         /// </summary>
         [XmlAttribute()]
-        [ProtoMember((uint)15121911)]
-        [LocaleMsgAttribute(messageId=(long) 1744831785)]
+        [ProtoMember(15121911)]
+        [LocaleMsgAttribute(messageId=1744831785)]
         public bool excludeEvalLicenseDetails
         {
             get
@@ -515,8 +515,8 @@ namespace EvveTix
         /// Id 12217064 ends in 4, so it is looked up under case 4.
         /// </summary>
         [XmlAttribute()]
-        [ProtoMember((uint)12217064)]
-        [LocaleMsgAttribute(messageId=(long) 1744833187)]
+        [ProtoMember(12217064)]
+        [LocaleMsgAttribute(messageId=1744833187)]
         public bool capacityBasedLicense
         {
             get
@@ -546,8 +546,8 @@ namespace EvveTix
         /// Id 7388131 ends in 1, so it is looked up under case 1.
         /// </summary>
         [XmlAttribute()]
-        [ProtoMember((uint)7388131)]
-        [LocaleMsgAttribute(messageId=(long) 1744833714)]
+        [ProtoMember(7388131)]
+        [LocaleMsgAttribute(messageId=1744833714)]
         public bool includeVMDetails
         {
             get
@@ -577,7 +577,7 @@ namespace EvveTix
         /// Id 13245246 ends in 6. This option has no locale message.
         /// </summary>
         [XmlAttribute()]
-        [ProtoMember((uint)13245246)]
+        [ProtoMember(13245246)]
         public bool includeActEDisFilesDetails
         {
             get
@@ -608,8 +608,8 @@ namespace EvveTix
         /// Id 11483672 ends in 2, so it is looked up under case 2.
         /// </summary>
         [XmlAttribute()]
-        [ProtoMember((uint)11483672)]
-        [LocaleMsgAttribute(messageId=(long) 1744833715)]
+        [ProtoMember(11483672)]
+        [LocaleMsgAttribute(messageId=1744833715)]
         public bool includeBackupMailboxDetails
         {
             get
@@ -640,8 +640,8 @@ namespace EvveTix
         /// Id 13107248 ends in 8, so it is looked up under case 8.
         /// </summary>
         [XmlAttribute()]
-        [ProtoMember((uint)13107248)]
-        [LocaleMsgAttribute(messageId=(long) 1744834509)]
+        [ProtoMember(13107248)]
+        [LocaleMsgAttribute(messageId=1744834509)]
         public bool includeVMSocketDetails
         {
             get
@@ -671,8 +671,8 @@ namespace EvveTix
         /// Id 741360 ends in 0, so it is looked up under case 0.
         /// </summary>
         [XmlAttribute()]
-        [ProtoMember((uint)741360)]
-        [LocaleMsgAttribute(messageId=(long) 1744835038)]
+        [ProtoMember(741360)]
+        [LocaleMsgAttribute(messageId=1744835038)]
         public bool includeMSimDetails
         {
             get
@@ -702,8 +702,8 @@ namespace EvveTix
         /// Id 10954874 ends in 4 and shares case 4 with capacityBasedLicense.
         /// </summary>
         [XmlAttribute()]
-        [ProtoMember((uint)10954874)]
-        [LocaleMsgAttribute(messageId=(long) 1744831786)]
+        [ProtoMember(10954874)]
+        [LocaleMsgAttribute(messageId=1744831786)]
         public bool includeDetails
         {
             get
@@ -733,8 +733,8 @@ namespace EvveTix
         /// Id 9110998 ends in 8, so it is looked up under case 8.
         /// </summary>
         [XmlAttribute()]
-        [ProtoMember((uint)9110998)]
-        [LocaleMsgAttribute(messageId=(long) 1744835037)]
+        [ProtoMember(9110998)]
+        [LocaleMsgAttribute(messageId=1744835037)]
         public bool includeACVDetails
         {
             get
@@ -764,7 +764,7 @@ namespace EvveTix
         /// Id 10566399 ends in 9 and is the only option in case 9. It has no locale message.
         /// </summary>
         [XmlAttribute()]
-        [ProtoMember((uint)10566399)]
+        [ProtoMember(10566399)]
         public bool includeActEDisECAppsDetails
         {
             get
@@ -797,7 +797,7 @@ namespace EvveTix
         /// </summary>
         public override Cdef getClassDef()
         {
-            return new Cdef("RptLicenseSummary", "EvveTix", (int)214679451);
+            return new Cdef("RptLicenseSummary", "EvveTix", 214679451);
         }
 
         /// <summary>
@@ -1375,7 +1375,7 @@ namespace EvveTix
                             case AttributeEnum.localeAttribute:
                                 return new LocaleMsgAttribute() { messageId = 1744833717 };
                             case AttributeEnum.protobufSimpleMemeber:
-                                return new ProtoMember((uint)4579270);
+                                return new ProtoMember(4579270);
                         }
                         // A kind this field does not declare, such as defaultAttribute, ends here
                         // with null rather than reaching the base class.
@@ -1390,7 +1390,7 @@ namespace EvveTix
                             case AttributeEnum.localeAttribute:
                                 return new LocaleMsgAttribute() { messageId = 1744833716 };
                             case AttributeEnum.protobufSimpleMemeber:
-                                return new ProtoMember((uint)4043320);
+                                return new ProtoMember(4043320);
                         }
                         return null;
                     }
@@ -1401,7 +1401,7 @@ namespace EvveTix
                             case AttributeEnum.xsdSimpleAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.protobufSimpleMemeber:
-                                return new ProtoMember((uint)4368620);
+                                return new ProtoMember(4368620);
                         }
                         return null;
                     }
@@ -1414,7 +1414,7 @@ namespace EvveTix
                             case AttributeEnum.localeAttribute:
                                 return new LocaleMsgAttribute() { messageId = 1744835038 };
                             case AttributeEnum.protobufSimpleMemeber:
-                                return new ProtoMember((uint)741360);
+                                return new ProtoMember(741360);
                         }
                         return null;
                     }
@@ -1429,7 +1429,7 @@ namespace EvveTix
                             case AttributeEnum.localeAttribute:
                                 return new LocaleMsgAttribute() { messageId = 1744831785 };
                             case AttributeEnum.protobufSimpleMemeber:
-                                return new ProtoMember((uint)15121911);
+                                return new ProtoMember(15121911);
                         }
                         return null;
                     }
@@ -1442,7 +1442,7 @@ namespace EvveTix
                             case AttributeEnum.localeAttribute:
                                 return new LocaleMsgAttribute() { messageId = 1744833714 };
                             case AttributeEnum.protobufSimpleMemeber:
-                                return new ProtoMember((uint)7388131);
+                                return new ProtoMember(7388131);
                         }
                         return null;
                     }
@@ -1457,7 +1457,7 @@ namespace EvveTix
                             case AttributeEnum.localeAttribute:
                                 return new LocaleMsgAttribute() { messageId = 1744833718 };
                             case AttributeEnum.protobufSimpleMemeber:
-                                return new ProtoMember((uint)14142292);
+                                return new ProtoMember(14142292);
                         }
                         return null;
                     }
@@ -1470,7 +1470,7 @@ namespace EvveTix
                             case AttributeEnum.localeAttribute:
                                 return new LocaleMsgAttribute() { messageId = 1744834510 };
                             case AttributeEnum.protobufSimpleMemeber:
-                                return new ProtoMember((uint)13340642);
+                                return new ProtoMember(13340642);
                         }
                         return null;
                     }
@@ -1483,7 +1483,7 @@ namespace EvveTix
                             case AttributeEnum.localeAttribute:
                                 return new LocaleMsgAttribute() { messageId = 1744833715 };
                             case AttributeEnum.protobufSimpleMemeber:
-                                return new ProtoMember((uint)11483672);
+                                return new ProtoMember(11483672);
                         }
                         return null;
                     }
@@ -1498,7 +1498,7 @@ namespace EvveTix
                             case AttributeEnum.localeAttribute:
                                 return new LocaleMsgAttribute() { messageId = 1744833187 };
                             case AttributeEnum.protobufSimpleMemeber:
-                                return new ProtoMember((uint)12217064);
+                                return new ProtoMember(12217064);
                         }
                         return null;
                     }
@@ -1511,7 +1511,7 @@ namespace EvveTix
                             case AttributeEnum.localeAttribute:
                                 return new LocaleMsgAttribute() { messageId = 1744831786 };
                             case AttributeEnum.protobufSimpleMemeber:
-                                return new ProtoMember((uint)10954874);
+                                return new ProtoMember(10954874);
                         }
                         return null;
                     }
@@ -1530,7 +1530,7 @@ namespace EvveTix
                             case AttributeEnum.localeAttribute:
                                 return new LocaleMsgAttribute() { messageId = 1744833719 };
                             case AttributeEnum.protobufSimpleMemeber:
-                                return new ProtoMember((uint)16145745);
+                                return new ProtoMember(16145745);
                         }
                         return null;
                     }
@@ -1541,7 +1541,7 @@ namespace EvveTix
                             case AttributeEnum.xsdSimpleAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.protobufSimpleMemeber:
-                                return new ProtoMember((uint)2128135);
+                                return new ProtoMember(2128135);
                         }
                         return null;
                     }
@@ -1552,7 +1552,7 @@ namespace EvveTix
                             case AttributeEnum.xsdSimpleAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.protobufSimpleMemeber:
-                                return new ProtoMember((uint)8240405);
+                                return new ProtoMember(8240405);
                         }
                         return null;
                     }
@@ -1567,7 +1567,7 @@ namespace EvveTix
                             case AttributeEnum.localeAttribute:
                                 return new LocaleMsgAttribute() { messageId = 1744833387 };
                             case AttributeEnum.protobufSimpleMemeber:
-                                return new ProtoMember((uint)8561026);
+                                return new ProtoMember(8561026);
                         }
                         return null;
                     }
@@ -1578,7 +1578,7 @@ namespace EvveTix
                             case AttributeEnum.xsdSimpleAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.protobufSimpleMemeber:
-                                return new ProtoMember((uint)5716506);
+                                return new ProtoMember(5716506);
                         }
                         return null;
                     }
@@ -1591,7 +1591,7 @@ namespace EvveTix
                             case AttributeEnum.localeAttribute:
                                 return new LocaleMsgAttribute() { messageId = 1744833713 };
                             case AttributeEnum.protobufSimpleMemeber:
-                                return new ProtoMember((uint)7851896);
+                                return new ProtoMember(7851896);
                         }
                         return null;
                     }
@@ -1602,7 +1602,7 @@ namespace EvveTix
                             case AttributeEnum.xsdSimpleAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.protobufSimpleMemeber:
-                                return new ProtoMember((uint)15137846);
+                                return new ProtoMember(15137846);
                         }
                         return null;
                     }
@@ -1613,7 +1613,7 @@ namespace EvveTix
                             case AttributeEnum.xsdSimpleAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.protobufSimpleMemeber:
-                                return new ProtoMember((uint)13245246);
+                                return new ProtoMember(13245246);
                         }
                         return null;
                     }
@@ -1626,7 +1626,7 @@ namespace EvveTix
                             case AttributeEnum.xsdSimpleAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.protobufSimpleMemeber:
-                                return new ProtoMember((uint)851808);
+                                return new ProtoMember(851808);
                         }
                         return null;
                     }
@@ -1639,7 +1639,7 @@ namespace EvveTix
                             case AttributeEnum.localeAttribute:
                                 return new LocaleMsgAttribute() { messageId = 1744834509 };
                             case AttributeEnum.protobufSimpleMemeber:
-                                return new ProtoMember((uint)13107248);
+                                return new ProtoMember(13107248);
                         }
                         return null;
                     }
@@ -1652,7 +1652,7 @@ namespace EvveTix
                             case AttributeEnum.localeAttribute:
                                 return new LocaleMsgAttribute() { messageId = 1744835037 };
                             case AttributeEnum.protobufSimpleMemeber:
-                                return new ProtoMember((uint)9110998);
+                                return new ProtoMember(9110998);
                         }
                         return null;
                     }
@@ -1665,7 +1665,7 @@ namespace EvveTix
                             case AttributeEnum.xsdSimpleAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.protobufSimpleMemeber:
-                                return new ProtoMember((uint)10566399);
+                                return new ProtoMember(10566399);
                         }
                         return null;
                     }
@@ -1687,7 +1687,7 @@ namespace EvveTix
                 case AttributeEnum.protoContractClass:
                     return new ProtoContract();
                 case AttributeEnum.protobufComplexClass:
-                    return new ProtoClass((int)214679451);
+                    return new ProtoClass(214679451);
                 case AttributeEnum.serializableClass:
                     return new SerializableAttribute();
                 case AttributeEnum.xsdComplexClass:

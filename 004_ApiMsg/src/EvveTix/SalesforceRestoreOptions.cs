@@ -896,7 +896,7 @@ namespace EvveTix
                     case AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case AttributeEnum.LocaleMsgAttribute:
-                        return new LocaleMsgAttribute { messageId = (long)1744835235 };
+                        return new LocaleMsgAttribute { messageId = 1744835235 };
                     case AttributeEnum.ProtoMember:
                         return new ProtoMember(8525800);
                     }
@@ -924,7 +924,7 @@ namespace EvveTix
                     case AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case AttributeEnum.LocaleMsgAttribute:
-                        return new LocaleMsgAttribute { messageId = (long)1744835247 };
+                        return new LocaleMsgAttribute { messageId = 1744835247 };
                     case AttributeEnum.ProtoMember:
                         return new ProtoMember(16101191);
                     }
@@ -935,7 +935,7 @@ namespace EvveTix
                     case AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case AttributeEnum.LocaleMsgAttribute:
-                        return new LocaleMsgAttribute { messageId = (long)1744835240 };
+                        return new LocaleMsgAttribute { messageId = 1744835240 };
                     case AttributeEnum.ProtoMember:
                         return new ProtoMember(10220581);
                     }
@@ -959,7 +959,7 @@ namespace EvveTix
                     case AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case AttributeEnum.LocaleMsgAttribute:
-                        return new LocaleMsgAttribute { messageId = (long)1744835234 };
+                        return new LocaleMsgAttribute { messageId = 1744835234 };
                     case AttributeEnum.ProtoMember:
                         return new ProtoMember(6116692);
                     }
@@ -972,7 +972,7 @@ namespace EvveTix
                     case AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case AttributeEnum.LocaleMsgAttribute:
-                        return new LocaleMsgAttribute { messageId = (long)1744835238 };
+                        return new LocaleMsgAttribute { messageId = 1744835238 };
                     case AttributeEnum.ProtoMember:
                         return new ProtoMember(9154402);
                     }
@@ -985,7 +985,7 @@ namespace EvveTix
                     case AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case AttributeEnum.LocaleMsgAttribute:
-                        return new LocaleMsgAttribute { messageId = (long)1744835246 };
+                        return new LocaleMsgAttribute { messageId = 1744835246 };
                     case AttributeEnum.ProtoMember:
                         return new ProtoMember(13795523);
                     }
@@ -998,7 +998,7 @@ namespace EvveTix
                     case AttributeEnum.ListAttribute:
                         return new ListAttribute("AppMsg.SalesforceRecord");
                     case AttributeEnum.LocaleMsgAttribute:
-                        return new LocaleMsgAttribute { messageId = (long)1744835241 };
+                        return new LocaleMsgAttribute { messageId = 1744835241 };
                     case AttributeEnum.ProtoMember:
                         return new ProtoMember(14397223);
                     }
@@ -1024,7 +1024,7 @@ namespace EvveTix
                     case AttributeEnum.ListAttribute:
                         return new ListAttribute("AppMsg.SalesforceSeeding");
                     case AttributeEnum.LocaleMsgAttribute:
-                        return new LocaleMsgAttribute { messageId = (long)1744835248 };
+                        return new LocaleMsgAttribute { messageId = 1744835248 };
                     case AttributeEnum.ProtoMember:
                         return new ProtoMember(10385805);
                     }
@@ -1035,7 +1035,7 @@ namespace EvveTix
                     case AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case AttributeEnum.LocaleMsgAttribute:
-                        return new LocaleMsgAttribute { messageId = (long)1744835242 };
+                        return new LocaleMsgAttribute { messageId = 1744835242 };
                     case AttributeEnum.ProtoMember:
                         return new ProtoMember(15309365);
                     }
@@ -1059,7 +1059,7 @@ namespace EvveTix
                     case AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case AttributeEnum.LocaleMsgAttribute:
-                        return new LocaleMsgAttribute { messageId = (long)1744835245 };
+                        return new LocaleMsgAttribute { messageId = 1744835245 };
                     case AttributeEnum.ProtoMember:
                         return new ProtoMember(1559556);
                     }
@@ -1081,7 +1081,7 @@ namespace EvveTix
                     case AttributeEnum.XmlElementAttribute:
                         return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                     case AttributeEnum.LocaleMsgAttribute:
-                        return new LocaleMsgAttribute { messageId = (long)1744835236 };
+                        return new LocaleMsgAttribute { messageId = 1744835236 };
                     case AttributeEnum.ProtoMember:
                         return new ProtoMember(7259446);
                     }
@@ -1105,7 +1105,7 @@ namespace EvveTix
                     case AttributeEnum.ListAttribute:
                         return new ListAttribute("AppMsg.RelationshipData");
                     case AttributeEnum.LocaleMsgAttribute:
-                        return new LocaleMsgAttribute { messageId = (long)1744835243 };
+                        return new LocaleMsgAttribute { messageId = 1744835243 };
                     case AttributeEnum.ProtoMember:
                         return new ProtoMember(12820597);
                     }
@@ -1118,7 +1118,7 @@ namespace EvveTix
                     case AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case AttributeEnum.LocaleMsgAttribute:
-                        return new LocaleMsgAttribute { messageId = (long)1744835237 };
+                        return new LocaleMsgAttribute { messageId = 1744835237 };
                     case AttributeEnum.ProtoMember:
                         return new ProtoMember(5702899);
                     }
@@ -1131,7 +1131,7 @@ namespace EvveTix
                     case AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case AttributeEnum.LocaleMsgAttribute:
-                        return new LocaleMsgAttribute { messageId = (long)1744835239 };
+                        return new LocaleMsgAttribute { messageId = 1744835239 };
                     case AttributeEnum.ProtoMember:
                         return new ProtoMember(931589);
                     }
@@ -1142,7 +1142,7 @@ namespace EvveTix
                     case AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case AttributeEnum.LocaleMsgAttribute:
-                        return new LocaleMsgAttribute { messageId = (long)1744835244 };
+                        return new LocaleMsgAttribute { messageId = 1744835244 };
                     case AttributeEnum.ProtoMember:
                         return new ProtoMember(8535509);
                     }
