@@ -42,7 +42,7 @@ namespace OfficeCustomConifgHelper
 
             if (success)
             {
-                bool b = GetPSVariable<bool>("isRequriedPSVersionPresent", false);
+                bool isRequiredPSVersionPresent = GetPSVariable<bool>("isRequriedPSVersionPresent", false);
                 var psexecInfo = GetPSVariable<string>("CurrentEffectiveExecPolicy", string.Empty);
 
                 if (!string.IsNullOrEmpty(psexecInfo))
@@ -52,7 +52,7 @@ namespace OfficeCustomConifgHelper
 
 
 
-                if (b)
+                if (isRequiredPSVersionPresent)
                 {
                     Log.WriteLine("Powershell version 5.0 checked.", LogLevel.DEBUG_LOW);
                     bool isModuleInstalled = GetPSVariable<bool>("isModuleInstalled", false);
