@@ -236,8 +236,8 @@ namespace ApiMsg
             // Ids are grouped by their last digit so each case compares only a few ids. Examples:
             // 3823340 % 10 = 0, 741783 % 10 = 3, 2942089 % 10 = 9. A new field must go in the case
             // matching its id's last digit, or it falls through to the base class.
-            int genFieldId = fieldId % 10;
-            switch (genFieldId)
+            int mod = fieldId % 10;
+            switch (mod)
             {
                 case 0:
                 {
@@ -364,8 +364,8 @@ namespace ApiMsg
         {
             // Uses the same last-digit grouping as getFieldValue. Both switches must list the same
             // ids in the same cases.
-            int genFieldId = fieldId % 10;
-            switch (genFieldId)
+            int mod = fieldId % 10;
+            switch (mod)
             {
                 case 0:
                 {
@@ -468,7 +468,6 @@ namespace ApiMsg
         /// </summary>
         public override void addMapEntryInField(int fieldId, Object fieldKeyContent, Object fieldValueContent)
         {
-            int genFieldId = fieldId % 10;
             base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
             return;
         }
@@ -479,8 +478,8 @@ namespace ApiMsg
         /// </summary>
         public override Object getElementInstance(int fieldId)
         {
-            int genFieldId = fieldId % 10;
-            switch (genFieldId)
+            int mod = fieldId % 10;
+            switch (mod)
             {
                 case 1:
                 {
@@ -516,12 +515,10 @@ namespace ApiMsg
         /// </summary>
         public override Object getMapKeyInstance(int fieldId)
         {
-            int genFieldId = fieldId % 10;
             return null;
         }
         public override Object getMapValueInstance(int fieldId)
         {
-            int genFieldId = fieldId % 10;
             return null;
         }
         /// <summary>
@@ -591,8 +588,8 @@ namespace ApiMsg
         /// </summary>
         public override Fdef getFieldDef(int fieldId)
         {
-            int genFieldId = fieldId % 10;
-            switch (genFieldId)
+            int mod = fieldId % 10;
+            switch (mod)
             {
                 case 0:
                 {
@@ -704,8 +701,8 @@ namespace ApiMsg
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            int genFieldId = fieldId % 10;
-            switch (genFieldId)
+            int mod = fieldId % 10;
+            switch (mod)
             {
                 case 0:
                 {

@@ -1930,7 +1930,6 @@ namespace EvveTix
         /// </summary>
         public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent)
         {
-            int lii_r = fieldId % 10;
             base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
         }
 
@@ -1980,7 +1979,6 @@ namespace EvveTix
         /// </summary>
         public override object getMapKeyInstance(int fieldId)
         {
-            int lii_r = fieldId % 10;
             return null;
         }
 
@@ -1989,7 +1987,6 @@ namespace EvveTix
         /// </summary>
         public override object getMapValueInstance(int fieldId)
         {
-            int lii_r = fieldId % 10;
             return null;
         }
 
@@ -2172,56 +2169,56 @@ namespace EvveTix
         {
             // The base list is extended in place, not copied. Whatever the base returns gets these
             // entries added.
-            global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef> lileret = base.getAllFields();
-            lileret.Add(new global::XmlManagedMsg.Fdef("addToFailoverCluster", global::XmlManagedMsg.PrimitiveType.Kbool, 901644, false, false));
-            lileret.Add(new global::XmlManagedMsg.Fdef("cluster", global::XmlManagedMsg.PrimitiveType.Kstring, 16454138, false, false));
-            lileret.Add(new global::XmlManagedMsg.Fdef("volumeType", global::XmlManagedMsg.PrimitiveType.Kstring, 7720308, false, false));
-            lileret.Add(new global::XmlManagedMsg.Fdef("esxHost", global::XmlManagedMsg.PrimitiveType.Kstring, 13639250, false, false));
-            lileret.Add(new global::XmlManagedMsg.Fdef("availabilityZones", global::XmlManagedMsg.PrimitiveType.Kstring, 2518444, false, false));
-            lileret.Add(new global::XmlManagedMsg.Fdef("templateId", global::XmlManagedMsg.PrimitiveType.Kstring, 12164917, false, false));
-            lileret.Add(new global::XmlManagedMsg.Fdef("destComputerUserName", global::XmlManagedMsg.PrimitiveType.Kstring, 4019187, false, false));
-            lileret.Add(new global::XmlManagedMsg.Fdef("optimizationEnabled", global::XmlManagedMsg.PrimitiveType.Kbool, 1740052, false, false));
-            lileret.Add(new global::XmlManagedMsg.Fdef("protectionGroup", global::XmlManagedMsg.PrimitiveType.Kstring, 11979558, false, false));
-            lileret.Add(new global::XmlManagedMsg.Fdef("resourcePoolPath", global::XmlManagedMsg.PrimitiveType.Kstring, 1653903, false, false));
-            lileret.Add(new global::XmlManagedMsg.Fdef("terminationProtected", global::XmlManagedMsg.PrimitiveType.Kbool, 1927434, false, false));
-            lileret.Add(new global::XmlManagedMsg.Fdef("restoreVappConfig", global::XmlManagedMsg.PrimitiveType.Kbool, 14911035, false, false));
-            lileret.Add(new global::XmlManagedMsg.Fdef("restoreAsManagedVM", global::XmlManagedMsg.PrimitiveType.Kbool, 13413142, false, false));
-            lileret.Add(new global::XmlManagedMsg.Fdef("vmSize", global::XmlManagedMsg.PrimitiveType.Kstring, 8597336, false, false));
-            lileret.Add(new global::XmlManagedMsg.Fdef("skipIPCustomization", global::XmlManagedMsg.PrimitiveType.Kbool, 1487501, false, false));
-            lileret.Add(new global::XmlManagedMsg.Fdef("vcloudOrgName", global::XmlManagedMsg.PrimitiveType.Kstring, 839440, false, false));
-            lileret.Add(new global::XmlManagedMsg.Fdef("stagingStorage", global::XmlManagedMsg.PrimitiveType.Kstring, 6101440, false, false));
-            lileret.Add(new global::XmlManagedMsg.Fdef("nMaxSnapshotsPerDRVM", global::XmlManagedMsg.PrimitiveType.Kuint, 596585, false, false));
-            lileret.Add(new global::XmlManagedMsg.Fdef("guestOperatingSystemId", global::XmlManagedMsg.PrimitiveType.Kuint, 7442707, false, false));
-            lileret.Add(new global::XmlManagedMsg.Fdef("destComputerName", global::XmlManagedMsg.PrimitiveType.Kstring, 7002120, false, false));
-            lileret.Add(new global::XmlManagedMsg.Fdef("FolderPath", global::XmlManagedMsg.PrimitiveType.Kstring, 7662035, false, false));
-            lileret.Add(new global::XmlManagedMsg.Fdef("datacenter", global::XmlManagedMsg.PrimitiveType.Kstring, 9819263, false, false));
-            lileret.Add(new global::XmlManagedMsg.Fdef("osName", global::XmlManagedMsg.PrimitiveType.Kstring, 14903951, false, false));
-            lileret.Add(new global::XmlManagedMsg.Fdef("DestinationPath", global::XmlManagedMsg.PrimitiveType.Kstring, 8527155, false, false));
-            lileret.Add(new global::XmlManagedMsg.Fdef("instanceAdminPassword", global::XmlManagedMsg.PrimitiveType.Kbyteseq, 4511861, false, false));
-            lileret.Add(new global::XmlManagedMsg.Fdef("newName", global::XmlManagedMsg.PrimitiveType.Kstring, 16304203, false, false));
-            lileret.Add(new global::XmlManagedMsg.Fdef("Datastore", global::XmlManagedMsg.PrimitiveType.Kstring, 14902103, false, false));
-            lileret.Add(new global::XmlManagedMsg.Fdef("createPublicIP", global::XmlManagedMsg.PrimitiveType.Kbool, 1576556, false, false));
-            lileret.Add(new global::XmlManagedMsg.Fdef("templateName", global::XmlManagedMsg.PrimitiveType.Kstring, 13692453, false, false));
-            lileret.Add(new global::XmlManagedMsg.Fdef("vcloudOwner", global::XmlManagedMsg.PrimitiveType.Kstring, 12657268, false, false));
-            lileret.Add(new global::XmlManagedMsg.Fdef("esxHostDisplayName", global::XmlManagedMsg.PrimitiveType.Kstring, 891067, false, false));
-            lileret.Add(new global::XmlManagedMsg.Fdef("organization", global::XmlManagedMsg.PrimitiveType.Kstring, 4517171, false, false));
-            lileret.Add(new global::XmlManagedMsg.Fdef("name", global::XmlManagedMsg.PrimitiveType.Kstring, 3373707, false, false));
-            lileret.Add(new global::XmlManagedMsg.Fdef("guid", global::XmlManagedMsg.PrimitiveType.Kstring, 3184265, false, false));
-            lileret.Add(new global::XmlManagedMsg.Fdef("newGuid", global::XmlManagedMsg.PrimitiveType.Kstring, 16114761, false, false));
-            lileret.Add(new global::XmlManagedMsg.Fdef("projectId", global::XmlManagedMsg.PrimitiveType.Kstring, 11137556, false, false));
+            global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef> fields = base.getAllFields();
+            fields.Add(new global::XmlManagedMsg.Fdef("addToFailoverCluster", global::XmlManagedMsg.PrimitiveType.Kbool, 901644, false, false));
+            fields.Add(new global::XmlManagedMsg.Fdef("cluster", global::XmlManagedMsg.PrimitiveType.Kstring, 16454138, false, false));
+            fields.Add(new global::XmlManagedMsg.Fdef("volumeType", global::XmlManagedMsg.PrimitiveType.Kstring, 7720308, false, false));
+            fields.Add(new global::XmlManagedMsg.Fdef("esxHost", global::XmlManagedMsg.PrimitiveType.Kstring, 13639250, false, false));
+            fields.Add(new global::XmlManagedMsg.Fdef("availabilityZones", global::XmlManagedMsg.PrimitiveType.Kstring, 2518444, false, false));
+            fields.Add(new global::XmlManagedMsg.Fdef("templateId", global::XmlManagedMsg.PrimitiveType.Kstring, 12164917, false, false));
+            fields.Add(new global::XmlManagedMsg.Fdef("destComputerUserName", global::XmlManagedMsg.PrimitiveType.Kstring, 4019187, false, false));
+            fields.Add(new global::XmlManagedMsg.Fdef("optimizationEnabled", global::XmlManagedMsg.PrimitiveType.Kbool, 1740052, false, false));
+            fields.Add(new global::XmlManagedMsg.Fdef("protectionGroup", global::XmlManagedMsg.PrimitiveType.Kstring, 11979558, false, false));
+            fields.Add(new global::XmlManagedMsg.Fdef("resourcePoolPath", global::XmlManagedMsg.PrimitiveType.Kstring, 1653903, false, false));
+            fields.Add(new global::XmlManagedMsg.Fdef("terminationProtected", global::XmlManagedMsg.PrimitiveType.Kbool, 1927434, false, false));
+            fields.Add(new global::XmlManagedMsg.Fdef("restoreVappConfig", global::XmlManagedMsg.PrimitiveType.Kbool, 14911035, false, false));
+            fields.Add(new global::XmlManagedMsg.Fdef("restoreAsManagedVM", global::XmlManagedMsg.PrimitiveType.Kbool, 13413142, false, false));
+            fields.Add(new global::XmlManagedMsg.Fdef("vmSize", global::XmlManagedMsg.PrimitiveType.Kstring, 8597336, false, false));
+            fields.Add(new global::XmlManagedMsg.Fdef("skipIPCustomization", global::XmlManagedMsg.PrimitiveType.Kbool, 1487501, false, false));
+            fields.Add(new global::XmlManagedMsg.Fdef("vcloudOrgName", global::XmlManagedMsg.PrimitiveType.Kstring, 839440, false, false));
+            fields.Add(new global::XmlManagedMsg.Fdef("stagingStorage", global::XmlManagedMsg.PrimitiveType.Kstring, 6101440, false, false));
+            fields.Add(new global::XmlManagedMsg.Fdef("nMaxSnapshotsPerDRVM", global::XmlManagedMsg.PrimitiveType.Kuint, 596585, false, false));
+            fields.Add(new global::XmlManagedMsg.Fdef("guestOperatingSystemId", global::XmlManagedMsg.PrimitiveType.Kuint, 7442707, false, false));
+            fields.Add(new global::XmlManagedMsg.Fdef("destComputerName", global::XmlManagedMsg.PrimitiveType.Kstring, 7002120, false, false));
+            fields.Add(new global::XmlManagedMsg.Fdef("FolderPath", global::XmlManagedMsg.PrimitiveType.Kstring, 7662035, false, false));
+            fields.Add(new global::XmlManagedMsg.Fdef("datacenter", global::XmlManagedMsg.PrimitiveType.Kstring, 9819263, false, false));
+            fields.Add(new global::XmlManagedMsg.Fdef("osName", global::XmlManagedMsg.PrimitiveType.Kstring, 14903951, false, false));
+            fields.Add(new global::XmlManagedMsg.Fdef("DestinationPath", global::XmlManagedMsg.PrimitiveType.Kstring, 8527155, false, false));
+            fields.Add(new global::XmlManagedMsg.Fdef("instanceAdminPassword", global::XmlManagedMsg.PrimitiveType.Kbyteseq, 4511861, false, false));
+            fields.Add(new global::XmlManagedMsg.Fdef("newName", global::XmlManagedMsg.PrimitiveType.Kstring, 16304203, false, false));
+            fields.Add(new global::XmlManagedMsg.Fdef("Datastore", global::XmlManagedMsg.PrimitiveType.Kstring, 14902103, false, false));
+            fields.Add(new global::XmlManagedMsg.Fdef("createPublicIP", global::XmlManagedMsg.PrimitiveType.Kbool, 1576556, false, false));
+            fields.Add(new global::XmlManagedMsg.Fdef("templateName", global::XmlManagedMsg.PrimitiveType.Kstring, 13692453, false, false));
+            fields.Add(new global::XmlManagedMsg.Fdef("vcloudOwner", global::XmlManagedMsg.PrimitiveType.Kstring, 12657268, false, false));
+            fields.Add(new global::XmlManagedMsg.Fdef("esxHostDisplayName", global::XmlManagedMsg.PrimitiveType.Kstring, 891067, false, false));
+            fields.Add(new global::XmlManagedMsg.Fdef("organization", global::XmlManagedMsg.PrimitiveType.Kstring, 4517171, false, false));
+            fields.Add(new global::XmlManagedMsg.Fdef("name", global::XmlManagedMsg.PrimitiveType.Kstring, 3373707, false, false));
+            fields.Add(new global::XmlManagedMsg.Fdef("guid", global::XmlManagedMsg.PrimitiveType.Kstring, 3184265, false, false));
+            fields.Add(new global::XmlManagedMsg.Fdef("newGuid", global::XmlManagedMsg.PrimitiveType.Kstring, 16114761, false, false));
+            fields.Add(new global::XmlManagedMsg.Fdef("projectId", global::XmlManagedMsg.PrimitiveType.Kstring, 11137556, false, false));
             // From here on, only object-valued fields, including the five lists marked true.
-            lileret.Add(new global::XmlManagedMsg.Fdef("userPassword", global::XmlManagedMsg.PrimitiveType.Kobject, 12849030, false, false));
-            lileret.Add(new global::XmlManagedMsg.Fdef("disks", global::XmlManagedMsg.PrimitiveType.Kobject, 11708022, true, false));
-            lileret.Add(new global::XmlManagedMsg.Fdef("headProxyClient", global::XmlManagedMsg.PrimitiveType.Kobject, 6098393, false, false));
-            lileret.Add(new global::XmlManagedMsg.Fdef("blrRecoveryOpts", global::XmlManagedMsg.PrimitiveType.Kobject, 1326813, false, false));
-            lileret.Add(new global::XmlManagedMsg.Fdef("roleInfo", global::XmlManagedMsg.PrimitiveType.Kobject, 1519172, false, false));
-            lileret.Add(new global::XmlManagedMsg.Fdef("encryptionOption", global::XmlManagedMsg.PrimitiveType.Kobject, 1021400, false, false));
-            lileret.Add(new global::XmlManagedMsg.Fdef("nics", global::XmlManagedMsg.PrimitiveType.Kobject, 3381099, true, false));
-            lileret.Add(new global::XmlManagedMsg.Fdef("vmIPAddressOptions", global::XmlManagedMsg.PrimitiveType.Kobject, 1306056, true, false));
-            lileret.Add(new global::XmlManagedMsg.Fdef("credentialEntity", global::XmlManagedMsg.PrimitiveType.Kobject, 16177946, false, false));
-            lileret.Add(new global::XmlManagedMsg.Fdef("keypairList", global::XmlManagedMsg.PrimitiveType.Kobject, 4217335, true, false));
-            lileret.Add(new global::XmlManagedMsg.Fdef("securityGroups", global::XmlManagedMsg.PrimitiveType.Kobject, 13552948, true, false));
-            return lileret;
+            fields.Add(new global::XmlManagedMsg.Fdef("userPassword", global::XmlManagedMsg.PrimitiveType.Kobject, 12849030, false, false));
+            fields.Add(new global::XmlManagedMsg.Fdef("disks", global::XmlManagedMsg.PrimitiveType.Kobject, 11708022, true, false));
+            fields.Add(new global::XmlManagedMsg.Fdef("headProxyClient", global::XmlManagedMsg.PrimitiveType.Kobject, 6098393, false, false));
+            fields.Add(new global::XmlManagedMsg.Fdef("blrRecoveryOpts", global::XmlManagedMsg.PrimitiveType.Kobject, 1326813, false, false));
+            fields.Add(new global::XmlManagedMsg.Fdef("roleInfo", global::XmlManagedMsg.PrimitiveType.Kobject, 1519172, false, false));
+            fields.Add(new global::XmlManagedMsg.Fdef("encryptionOption", global::XmlManagedMsg.PrimitiveType.Kobject, 1021400, false, false));
+            fields.Add(new global::XmlManagedMsg.Fdef("nics", global::XmlManagedMsg.PrimitiveType.Kobject, 3381099, true, false));
+            fields.Add(new global::XmlManagedMsg.Fdef("vmIPAddressOptions", global::XmlManagedMsg.PrimitiveType.Kobject, 1306056, true, false));
+            fields.Add(new global::XmlManagedMsg.Fdef("credentialEntity", global::XmlManagedMsg.PrimitiveType.Kobject, 16177946, false, false));
+            fields.Add(new global::XmlManagedMsg.Fdef("keypairList", global::XmlManagedMsg.PrimitiveType.Kobject, 4217335, true, false));
+            fields.Add(new global::XmlManagedMsg.Fdef("securityGroups", global::XmlManagedMsg.PrimitiveType.Kobject, 13552948, true, false));
+            return fields;
         }
 
         /// <summary>

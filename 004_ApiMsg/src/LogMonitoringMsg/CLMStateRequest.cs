@@ -174,7 +174,6 @@ public class CLMStateRequest :  ProcessingInfoBase
     /// <param name="fieldValueContent">Map value as an object</param>
     override public void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent)
     {
-        int fieldNumber= fieldId%10;
         // This class has no map fields, so every entry is handled by the base class.
         base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
     }
@@ -188,8 +187,8 @@ public class CLMStateRequest :  ProcessingInfoBase
     {
         // Only entityList holds list elements. Any other id yields null without consulting the
         // base class.
-        int fieldNumber= fieldId%10;
-        switch(fieldNumber) {
+        int mod= fieldId%10;
+        switch(mod) {
         case 9:
             if( fieldId== 9920289) {
                 return new CvEntitiesMsg.GenericEntity();
@@ -207,8 +206,8 @@ public class CLMStateRequest :  ProcessingInfoBase
     override public object getMapKeyInstance(int fieldId)
     {
         // No map fields exist here, so this always returns null.
-        int fieldNumber= fieldId%10;
-        switch(fieldNumber) {
+        int mod= fieldId%10;
+        switch(mod) {
         default:
             break;
         }
@@ -223,8 +222,8 @@ public class CLMStateRequest :  ProcessingInfoBase
     override public object getMapValueInstance(int fieldId)
     {
         // No map fields exist here, so this always returns null.
-        int fieldNumber= fieldId%10;
-        switch(fieldNumber) {
+        int mod= fieldId%10;
+        switch(mod) {
         default:
             break;
         }
