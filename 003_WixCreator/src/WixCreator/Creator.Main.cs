@@ -264,7 +264,7 @@ namespace WixCreator
 
                         Compiler.wixToolRoot = Path.Combine(creator.actualFactoryDvdPath, "DVDCreator", "Wix3.14.1");
 
-                        // 段1.
+                        // A factory DVD on a network share is read from a local Factory-src mirror.
                         if (creator.actualFactoryDvdPath.StartsWith(@"\\"))
                         {
                             string networkPathRoot = Path.GetPathRoot(creator.actualFactoryDvdPath);
@@ -276,7 +276,7 @@ namespace WixCreator
                             creator.factoryDvdPath = creator.actualFactoryDvdPath;
                         }
 
-                        // 段2.
+                        // Choose the folder packaging writes the DVD to.
                         if (creator.createRecut || creator.createSP)
                         {
                             // For Recut or Service Pack Packaging, we do not now want to use output DVD directory directly.
@@ -315,7 +315,7 @@ namespace WixCreator
                             creator.outputDVDPath = creator.actualOutputDVDPath;
                         }
 
-                        // 段3.
+                        // Run the platform tasks, then the common tasks.
                         if (creator.createSP)
                         {
                             // The service pack is built for both platforms in one run: x64 first,
@@ -398,7 +398,7 @@ namespace WixCreator
 
                         creator.CleanupWixPdbFiles();
 
-                        // 段4.
+                        // Copy the finished DVD from the interim output path to the real one.
                         if (!creator.outputDVDPath.Equals(creator.actualOutputDVDPath))
                         {
                             Utils.Log(string.Format(Constants.Log_Copying_From_To, creator.outputDVDPath, creator.actualOutputDVDPath), true);
