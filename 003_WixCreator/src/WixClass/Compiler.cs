@@ -893,17 +893,17 @@ namespace WixClass
         private static void ProcessCabs(XElement xFragment, List<string> cabs)
         {
             string embedCab = IsEmbedCab ? "yes" : "no";
-            string M = string.Empty;
+            string cabinetPrefix = string.Empty;
             if (IsEmbedCab)
             {
-                M = "M";
+                cabinetPrefix = "M";
             }
             // Media 1 is always declared, even if no file uses disk "1". The other Media follow in
             // the order the DiskIds first appeared. When embedded, cabinet names get an "M"
             // prefix, so "1" becomes "M1.cab".
             if (!cabs.Contains("1")) Utils.AddElement(xFragment, new XElement("Media",
                   new XAttribute("Id", 1),
-                  new XAttribute("Cabinet", M + "1.cab"),
+                  new XAttribute("Cabinet", cabinetPrefix + "1.cab"),
                   new XAttribute("EmbedCab", embedCab)
                   ));
 
@@ -911,7 +911,7 @@ namespace WixClass
             {
                 Utils.AddElement(xFragment, new XElement("Media",
                 new XAttribute("Id", cab),
-                new XAttribute("Cabinet", M + cab + ".cab"),
+                new XAttribute("Cabinet", cabinetPrefix + cab + ".cab"),
                 new XAttribute("EmbedCab", embedCab)
                 ));
             }

@@ -342,7 +342,7 @@ namespace WixCreator
             Utils.Log("Creating BinaryInfo.xml ...", true);
 
             Dictionary<string, CabFile> x86cabfiles = getcabfiles(Path.Combine(sourcePath, "BinaryPayload32"));
-            Dictionary<string, CabFile> x84cabfiles = getcabfiles(Path.Combine(sourcePath, "BinaryPayload"));
+            Dictionary<string, CabFile> x64cabfiles = getcabfiles(Path.Combine(sourcePath, "BinaryPayload"));
             Dictionary<string, CabFile> arm64cabfiles = getcabfiles(Path.Combine(sourcePath, "BinaryPayloadARM64"));
 
             string rootpath = Path.Combine(sourcePath, "BinaryInfo.xml");
@@ -408,7 +408,7 @@ namespace WixCreator
                 else
                 {
                     sb = sb_x64;
-                    cabfiles = x84cabfiles;
+                    cabfiles = x64cabfiles;
                     payloadpath = "BinaryPayload";
                     wxsPath = Path.Combine(wxsPath, "Wxs64");
                 }

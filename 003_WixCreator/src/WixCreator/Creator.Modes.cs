@@ -316,17 +316,17 @@ namespace WixCreator
             foreach (DataRow row in db.ExecuteQueryForUpdateCenter(query).Rows)
             {
                 bool b64 = Convert.ToBoolean(row["b64"]);
-                int bin32 = Convert.ToInt32(row["nProcessorOSID"]);
+                int processorOSID = Convert.ToInt32(row["nProcessorOSID"]);
 
                 if (b64)
                 {
                     int bin64 = Convert.ToInt32(row["n64SimBinarySetID"]);
-                    binaryIDMapping[bin32] = bin64;
+                    binaryIDMapping[processorOSID] = bin64;
                 }
                 else
                 {
                     int bin32sim = Convert.ToInt32(row["n32SimBinarySetID"]);
-                    binaryIDMapping[bin32] = bin32sim;
+                    binaryIDMapping[processorOSID] = bin32sim;
                 }
             }
             return binaryIDMapping;

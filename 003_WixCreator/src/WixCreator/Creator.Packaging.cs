@@ -26,8 +26,8 @@ namespace WixCreator
 
             Utils.Log("Start WIX creation for " + packageName, true);
 
-            string msiPath = this.wxsDir+ "\\" + packageName + ".wxs";
-            string dllPath = Path.Combine(this.dvdPath, this.BinaryPayloadFolder + "\\" + packageName + ".msi");
+            string wxsPath = this.wxsDir+ "\\" + packageName + ".wxs";
+            string msiPath = Path.Combine(this.dvdPath, this.BinaryPayloadFolder + "\\" + packageName + ".msi");
             // The shared cab list is cleared before each package, so cab entries from one package
             // are not carried into the next package's source.
             Compiler.cabs.Clear();
@@ -103,7 +103,7 @@ namespace WixCreator
             product.RegistryValues = regs.ToArray();
 
             // Generate the WXS source from the above XML object.
-            if (compiler.GenerateMSISource(product, msiPath) == false)
+            if (compiler.GenerateMSISource(product, wxsPath) == false)
             {
                 return false;
             }
@@ -125,11 +125,11 @@ namespace WixCreator
 
             Utils.Log("Start MSI building for " + packageName, true);
 
-            string msiPath = this.wxsDir + "\\" + packageName + ".wxs";
-            string dllPath = Path.Combine(this.dvdPath, this.BinaryPayloadFolder + "\\" + packageName + ".msi");
+            string wxsPath = this.wxsDir + "\\" + packageName + ".wxs";
+            string msiPath = Path.Combine(this.dvdPath, this.BinaryPayloadFolder + "\\" + packageName + ".msi");
 
             // Build command to compile the XML source of the MSI.
-            if (compiler.BuildMSI(msiPath, dllPath) == false)
+            if (compiler.BuildMSI(wxsPath, msiPath) == false)
             {
                 return false;
             }

@@ -611,12 +611,12 @@ namespace WixCreator
                 if (!File.Exists(checkpointDir + @"\OneTouch_CreateZIPFile"))
                 {
                     DeleteFile(Path.Combine(filesDirectory, @"OneTouch\OneTouch.zip"));
-                    string cmdArgs = "\"C:\\Program Files (x86)\\WinZip\\WZZip.exe\"";
+                    string zipToolPath = "\"C:\\Program Files (x86)\\WinZip\\WZZip.exe\"";
                     string args = string.Format(@"-yb -rP {0}\OneTouch\OneTouch.zip .\", filesDirectory);
                     // WZZip runs with SEE as its working directory, so the paths inside the
                     // archive are relative to SEE. A nonzero exit returns false before the
                     // CreateZIPFile marker is created.
-                    if (Compiler.ExecuteProcess(cmdArgs, args, Path.Combine(filesDirectory, "OneTouch", "SEE"), true, true) != 0)
+                    if (Compiler.ExecuteProcess(zipToolPath, args, Path.Combine(filesDirectory, "OneTouch", "SEE"), true, true) != 0)
                         return false;
 
                     // 32-bit builds go to "Windows" and all others to "Windows x64" under

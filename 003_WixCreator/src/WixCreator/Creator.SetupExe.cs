@@ -147,7 +147,7 @@ namespace WixCreator
                   string bootstrapPath = Path.Combine(this.sourceTreePath, "vaultcx\\Source\\deployment\\Build\\AnyCPU\\Release", "Bootstrap");
                   string filePath = Path.Combine(outputPath, "Installer.exe");
                   // Example: release 11 with spNum_inLongStr "32" gives "Media_11_32".
-                  string initiativeIdZero = "Media_" + releaseNumber + "_" + spNum_inLongStr;
+                  string commonInstallerFolderName = "Media_" + releaseNumber + "_" + spNum_inLongStr;
                   foreach (int OEMId in this.GetOEMList(this.inputDVDPath))
                   {
                         string inputOEMPath = Path.Combine(this.inputDVDPath, "Common", "OEM", OEMId.ToString());
@@ -169,7 +169,7 @@ namespace WixCreator
                               string editionBootstrapFolder = Path.Combine(bootstrapPath, withOutSpaces + "-" + OEMId.ToString());
                               if (Utils.DeleteFolder(editionBootstrapFolder))
                                     Utils.Log(string.Format("Finished deleting [{0}]", (object)editionBootstrapFolder), true);
-                              string destinationBootstrapperPath = Path.Combine(editionBootstrapFolder, withOutSpaces + "_" + initiativeIdZero);
+                              string destinationBootstrapperPath = Path.Combine(editionBootstrapFolder, withOutSpaces + "_" + commonInstallerFolderName);
                               // An empty hotfix list is passed here. The last argument names the
                               // prebuilt Installer.exe to place in each bootstrapper.
                               if (!this.CreateBootstrapper(OEMId, this.inputDVDPath, destinationBootstrapperPath, oemInfo, string.Empty, bootstrapLibPath, filePath))
@@ -607,9 +607,9 @@ namespace WixCreator
                         return false;
                   }
 
-                  bool cvclLibPath = File.Exists((CvclLibPath));
-                  Utils.Log(string.Format("CvclLibPath [{0}] Exists = {1}", CvclLibPath, cvclLibPath), true);
-                  if (!cvclLibPath)
+                  bool cvclLibPathExists = File.Exists((CvclLibPath));
+                  Utils.Log(string.Format("CvclLibPath [{0}] Exists = {1}", CvclLibPath, cvclLibPathExists), true);
+                  if (!cvclLibPathExists)
                   {
                         Utils.Log("CVCL library file [" + CvclLibPath + "] not found.", true);
                         return false;

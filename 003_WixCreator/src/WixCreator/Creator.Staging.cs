@@ -423,7 +423,7 @@ namespace WixCreator
 
                         }
 
-                        WixClass.File favorite = new WixClass.File();
+                        WixClass.File folderFile = new WixClass.File();
                         string fileName = f.Substring(f.LastIndexOf('\\') + 1);
 
                         string path_tmp = f.Replace(path, updateTargetPath);
@@ -434,23 +434,23 @@ namespace WixCreator
                         fileIndex_local++;
 
                         // create file id
-                        favorite.Id = id + "." + fileIndex_local.ToString();
-                        favorite.DirId = currentDirID;
-                        favorite.DiskId = diskid;
+                        folderFile.Id = id + "." + fileIndex_local.ToString();
+                        folderFile.DirId = currentDirID;
+                        folderFile.DiskId = diskid;
 
-                        favorite.Feature = featureName;
+                        folderFile.Feature = featureName;
 
                         // Actual filename
-                        favorite.Name = fileName;
+                        folderFile.Name = fileName;
 
-                        favorite.Source = path_tmp;
+                        folderFile.Source = path_tmp;
 
-                        favorite.FilePath = f;
+                        folderFile.FilePath = f;
 
                         // The GUID is keyed on the path relative to the destination root, so the
                         // same file staged again gets the same GUID.
-                        favorite.Guid = GetGuidForPath(relativePath_tmp);
-                        favorite.PackageId = Convert.ToInt32(packageId);
+                        folderFile.Guid = GetGuidForPath(relativePath_tmp);
+                        folderFile.PackageId = Convert.ToInt32(packageId);
                         // copy files
                         if (bCopyFiles)
                         {
@@ -458,13 +458,13 @@ namespace WixCreator
                         }
 
                         //Remove duplicate entries
-                        if (IsComponentExist(files, favorite) == false)
+                        if (IsComponentExist(files, folderFile) == false)
                         {
                             bool duplicateFileInFolder = false;
                             foreach (WixClass.File currFile in filesInFolder)
                             {
-                                if (currFile.Name.Equals(favorite.Name, StringComparison.OrdinalIgnoreCase)
-                                && currFile.Source.Equals(favorite.Source, StringComparison.OrdinalIgnoreCase))
+                                if (currFile.Name.Equals(folderFile.Name, StringComparison.OrdinalIgnoreCase)
+                                && currFile.Source.Equals(folderFile.Source, StringComparison.OrdinalIgnoreCase))
                                 {
                                     duplicateFileInFolder = true;
                                     break;
@@ -472,8 +472,8 @@ namespace WixCreator
                             }
                             if (!duplicateFileInFolder)
                             {
-                                ReuseExistingCabIfExists(wixFiles, favorite);
-                                filesInFolder.Add(favorite);
+                                ReuseExistingCabIfExists(wixFiles, folderFile);
+                                filesInFolder.Add(folderFile);
                             }
                         }
                     }
@@ -745,19 +745,19 @@ namespace WixCreator
                 DataTable dt = db.ExecuteQueryForUpdateCenter(sqlCmd);
                 foreach (DataRow row in dt.Rows)
                 {
-                    // found stays true only when no file in the package has this recorded path,
+                    // missing stays true only when no file in the package has this recorded path,
                     // and that is the case that gets a stub.
-                    bool found = true;
+                    bool missing = true;
                     foreach (WixClass.File file in filesInPackage)
                     {
                         string SourcePath = GetRelativePathToTargetDir(file.Source);
                         if (String.Compare(SourcePath, Convert.ToString(row["sInstalledFilePath"]), StringComparison.OrdinalIgnoreCase) == 0)
                         {
-                            found = false;
+                            missing = false;
                             break;
                         }
                     }
-                    if (found)//if file from nDevServerUC is not present in the source code for this build, then create a stub file
+                    if (missing)//if file from nDevServerUC is not present in the source code for this build, then create a stub file
                     {
 
                         stubFileIndex++;
@@ -828,17 +828,17 @@ namespace WixCreator
 
                 foreach (DataRow row in dt.Rows)
                 {
-                    bool found = true;
+                    bool missing = true;
                     string regkeyPath = Convert.ToString(row["sRegistryPath"]);
                     foreach (RegistryValue regkey in regKeys)
                     {
                         if (String.Compare(Path.Combine(regkey.Root, regkey.Key, regkey.Name), regkeyPath, StringComparison.OrdinalIgnoreCase) == 0)
                         {
-                            found = false;
+                            missing = false;
                             break;
                         }
                     }
-                    if (found)//if file from nDevServerUC is not present in the source code for this build, then create a stub file
+                    if (missing)//if file from nDevServerUC is not present in the source code for this build, then create a stub file
                     {
                         stubIndex++;
                         string fullpath = Convert.ToString(row["sRegistryPath"]);
