@@ -116,7 +116,7 @@ namespace WixCreator
         /// Writes a Binary line for every file except Thumbs.db, recursing into subfolders when
         /// asked.
         /// </summary>
-        static bool WriteFolderBinaryInfo(string sourceDir, int rootlength, StreamWriter binaryfile, bool resursive = true)
+        static bool WriteFolderBinaryInfo(string sourceDir, int rootlength, StreamWriter binaryfile, bool recursive = true)
         {
             foreach (string filename in Directory.GetFiles(sourceDir))
             {
@@ -130,7 +130,7 @@ namespace WixCreator
                 }
             }
 
-            if (resursive)
+            if (recursive)
             {
                 foreach (string directory in Directory.GetDirectories(sourceDir))
                 {
@@ -223,7 +223,7 @@ namespace WixCreator
             }
         }
 
-        static bool WriteThirtPartyNode(StreamWriter binaryfile, bool recurse, string sourceFile, int rootlength)
+        static bool WriteThirdPartyNode(StreamWriter binaryfile, bool recurse, string sourceFile, int rootlength)
         {
             // These two binaries are optional. When they are absent, the entry is logged and
             // skipped, and success is still returned.
@@ -263,7 +263,7 @@ namespace WixCreator
             return true;
         }
 
-        static bool GenerateThirtPartyNodeList(string rootPath, StreamWriter binaryfile, SqlConnection myConnection)
+        static bool GenerateThirdPartyNodeList(string rootPath, StreamWriter binaryfile, SqlConnection myConnection)
         {
             SqlCommand cmd = new SqlCommand("Select ID, ThirdParty_ID, Description ,[SourceFile], [RecurseSub] , [Type],[Reboot] FROM  [VelreZa].[dbo].[wix_ThirdPartyPackage]  where [Type] < 10 ", myConnection);
 
@@ -300,7 +300,7 @@ namespace WixCreator
                 }
 
                 binaryfile.WriteLine("<Package pkgID=\"{0}\" name=\"{1}\">", myReader["ID"], myReader["ThirdParty_ID"].ToString());
-                WriteThirtPartyNode(binaryfile, recurse, sourceFile, rootPath.Length);
+                WriteThirdPartyNode(binaryfile, recurse, sourceFile, rootPath.Length);
 
                 // This reader is opened while myReader is still open on the same connection, which
                 // depends on MultipleActiveResultSets=True in the connection string.
@@ -318,7 +318,7 @@ namespace WixCreator
                     }
 
                     sourceFile = System.IO.Path.Combine(rootPath, myReader1["SourceFile"].ToString());
-                    WriteThirtPartyNode(binaryfile, recurse, sourceFile, rootPath.Length);
+                    WriteThirdPartyNode(binaryfile, recurse, sourceFile, rootPath.Length);
                 }
 
                 binaryfile.WriteLine("</Package>");
@@ -383,7 +383,7 @@ namespace WixCreator
                 int simPackageId = (int)myReader["nSIMPackageID"];
                 // Convert.ChangeType accepts any numeric column type, whereas an unboxing cast to
                 // int would throw unless the value is boxed exactly as an int.
-                int pocessor = (int)System.Convert.ChangeType(myReader["nProcessorID"], typeof(int));
+                int processor = (int)System.Convert.ChangeType(myReader["nProcessorID"], typeof(int));
 
                 StringBuilder sb;
                 Dictionary<string, CabFile> cabfiles;
@@ -391,14 +391,14 @@ namespace WixCreator
                 string wxsPath = buildPath;
                 // Processor id 1 selects the 32-bit folders and 44 selects ARM64. Every other id
                 // falls through to the x64 folders and section.
-                if (1 == pocessor)
+                if (1 == processor)
                 {
                     sb = sb_x86;
                     cabfiles = x86cabfiles;
                     payloadpath = "BinaryPayload32";
                     wxsPath = Path.Combine(wxsPath, "Wxs32");
                 }
-                else if (44 == pocessor)
+                else if (44 == processor)
                 {
                     sb = sb_arm64;
                     cabfiles = arm64cabfiles;
@@ -462,7 +462,7 @@ namespace WixCreator
             binaryfile.WriteLine(sb_arm64.ToString());
             binaryfile.WriteLine(sb_x64.ToString());
 
-            if (!GenerateThirtPartyNodeList(sourcePath, binaryfile, con))
+            if (!GenerateThirdPartyNodeList(sourcePath, binaryfile, con))
             {
                 return false;
             }

@@ -409,7 +409,7 @@ namespace WixCreator
       break;
 
      case "/SYMBOL_CREATION_PATH":
-      symbolsocation = value;
+      symbolsLocation = value;
       break;
 
      case "/UPDATES_PATH":
@@ -575,7 +575,7 @@ namespace WixCreator
        break;
 
       case "SYMBOL_CREATION_PATH":
-       symbolsocation = iniVariableNameAndValue[param];
+       symbolsLocation = iniVariableNameAndValue[param];
        break;
 
       case "IGNORE_MISSING_FILES":

@@ -502,7 +502,7 @@ Failed:
                     Compiler.Is64bitPlatform = false;
                     BinaryPayloadFolder = "BinaryPayload32";
                     // Symboles need to be have platform independent configurationble directory
-                    symbolsocation = Path.Combine(symbolsocation, "Win32");
+                    symbolsLocation = Path.Combine(symbolsLocation, "Win32");
                     factoryFilesDir = Path.Combine(factoryDvdPath, "FactoryFiles", "Files32");
                 }
                 else if (platformId == 44)
@@ -511,7 +511,7 @@ Failed:
                     platformIdForUpdates = "44";
                     Compiler.Is64bitPlatform = true;
                     BinaryPayloadFolder = "BinaryPayloadARM64";
-                    symbolsocation = Path.Combine(symbolsocation, "WinARM64");
+                    symbolsLocation = Path.Combine(symbolsLocation, "WinARM64");
                     factoryFilesDir = Path.Combine(factoryDvdPath, "FactoryFiles", "FilesARM64");
                 }
                 else
@@ -520,7 +520,7 @@ Failed:
                     platformIdForUpdates = "2";
                     Compiler.Is64bitPlatform = true;
                     BinaryPayloadFolder = "BinaryPayload";
-                    symbolsocation = Path.Combine(symbolsocation, "WinX64");
+                    symbolsLocation = Path.Combine(symbolsLocation, "WinX64");
                     factoryFilesDir = Path.Combine(factoryDvdPath, "FactoryFiles", "Files64");
                 }
 

@@ -402,16 +402,16 @@ namespace WixCreator
         private List<string> GetPkgList(string updatefile)
         {
             string cmdpath = Path.Combine(libPath, Constants.Cmd_7z);
-            string exractedPath = Path.Combine(Path.GetTempPath(), "Hotfix");
-            string args = String.Format(Constants.Args_7z, updatefile, exractedPath) + " " + Path.Combine("Config", "UpdateFileInstallMap.xml");
+            string extractedPath = Path.Combine(Path.GetTempPath(), "Hotfix");
+            string args = String.Format(Constants.Args_7z, updatefile, extractedPath) + " " + Path.Combine("Config", "UpdateFileInstallMap.xml");
             if (WixClass.Compiler.ExecuteProcess(cmdpath, args, string.Empty, false, false) != 0)
             {
-                WixClass.Utils.Log(String.Format("failed to extractfile {0} to {1}", updatefile, exractedPath), true);
+                WixClass.Utils.Log(String.Format("failed to extractfile {0} to {1}", updatefile, extractedPath), true);
                 return null;
             }
 
             List<string> pkgIDs = new List<string>();
-            XElement UpdateFileInstallMap = XElement.Load(Path.Combine(exractedPath, "Config\\UpdateFileInstallMap.xml"));
+            XElement UpdateFileInstallMap = XElement.Load(Path.Combine(extractedPath, "Config\\UpdateFileInstallMap.xml"));
             var pkgs = UpdateFileInstallMap.XPathSelectElements(String.Format("//{0}", "UpdPackage"));
             foreach (var pkg in pkgs)
             {

@@ -728,10 +728,10 @@ namespace WixCreator
                 if (sourceTreePath.EndsWith("\\") == false)
                     sourceTreePath += "\\";
 
-                if (symbolsocation.EndsWith("\\") == false)
-                    symbolsocation += "\\";
+                if (symbolsLocation.EndsWith("\\") == false)
+                    symbolsLocation += "\\";
 
-                Directory.CreateDirectory(symbolsocation);
+                Directory.CreateDirectory(symbolsLocation);
 
                 string sourceDirectory = string.Empty;
 
@@ -744,18 +744,18 @@ namespace WixCreator
                     // prevent the checkpoint. Each source folder gets .pdb, .dll and .exe files
                     // recursively, stored under the product version and build.
                     Compiler.ExecuteProcess("symstore.exe",
-                        string.Format("add /r /t Galaxy /v {0} /f \"{1}\\*.pdb\" /s \"{2}", this.versionAndBuild, sourceDirectory, symbolsocation), "", true, true);
+                        string.Format("add /r /t Galaxy /v {0} /f \"{1}\\*.pdb\" /s \"{2}", this.versionAndBuild, sourceDirectory, symbolsLocation), "", true, true);
                     Compiler.ExecuteProcess("symstore.exe",
-                        string.Format("add /r /t Galaxy /v {0} /f \"{1}\\*.dll\" /s \"{2}", this.versionAndBuild, sourceDirectory, symbolsocation), "", true, true);
+                        string.Format("add /r /t Galaxy /v {0} /f \"{1}\\*.dll\" /s \"{2}", this.versionAndBuild, sourceDirectory, symbolsLocation), "", true, true);
                     Compiler.ExecuteProcess("symstore.exe",
-                        string.Format("add /r /t Galaxy /v {0} /f \"{1}\\*.exe\" /s \"{2}", this.versionAndBuild, sourceDirectory, symbolsocation), "", true, true);
+                        string.Format("add /r /t Galaxy /v {0} /f \"{1}\\*.exe\" /s \"{2}", this.versionAndBuild, sourceDirectory, symbolsLocation), "", true, true);
                 }
 
                 sourceDirectory = Path.Combine(sourceTreePath, string.Format("vaultcx\\Build\\{0}\\Release\\Drivers", platformName));
                 Compiler.ExecuteProcess("symstore.exe",
-                    string.Format("add /r /t Galaxy /v {0} /f \"{1}\\*.pdb\" /s \"{2}", this.versionAndBuild, sourceDirectory, symbolsocation), "", true, true);
+                    string.Format("add /r /t Galaxy /v {0} /f \"{1}\\*.pdb\" /s \"{2}", this.versionAndBuild, sourceDirectory, symbolsLocation), "", true, true);
                 Compiler.ExecuteProcess("symstore.exe",
-                    string.Format("add /r /t Galaxy /v {0} /f \"{1}\\*.sys\" /s \"{2}", this.versionAndBuild, sourceDirectory, symbolsocation), "", true, true);
+                    string.Format("add /r /t Galaxy /v {0} /f \"{1}\\*.sys\" /s \"{2}", this.versionAndBuild, sourceDirectory, symbolsLocation), "", true, true);
 
                 // Create a victory checkpoint when no problems.
                 File.Create(Path.Combine(checkpointDir, string.Format("CreateSymbolStore_{0}", platformName)));

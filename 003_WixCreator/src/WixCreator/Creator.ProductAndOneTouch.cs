@@ -473,8 +473,8 @@ namespace WixCreator
                     _dvdPath = inputDVDPath;
                     outputDVDPath = actualOutputDVDPath;
                 }
-                string commClinetSource = string.Format(@"{0}\vaultcx\Build\{1}\Release\CommClient", sourceTreePath, platformName);
-                string commClinetSourceW2K = string.Format(@"{0}\vaultcx\Build\{1}\Release\CommClient\w2k", sourceTreePath, platformName);
+                string commClientSource = string.Format(@"{0}\vaultcx\Build\{1}\Release\CommClient", sourceTreePath, platformName);
+                string commClientSourceW2K = string.Format(@"{0}\vaultcx\Build\{1}\Release\CommClient\w2k", sourceTreePath, platformName);
                 string filesDirectory = string.Empty;
                 if (platformId == 1)
                 {
@@ -509,13 +509,13 @@ namespace WixCreator
                 {
                     foreach (string file in Constants.vaultcx_CommClient_Files)
                     {
-                        File.Copy(Path.Combine(commClinetSource, file), Path.Combine(oneTouchSEEBinariesFiles, file), true);
-                        File.Copy(Path.Combine(commClinetSource, file), Path.Combine(oneTouchBaseFolder, file), true);
+                        File.Copy(Path.Combine(commClientSource, file), Path.Combine(oneTouchSEEBinariesFiles, file), true);
+                        File.Copy(Path.Combine(commClientSource, file), Path.Combine(oneTouchBaseFolder, file), true);
                     }
 
                     foreach (string file in Constants.vaultcx_CommClient_w2k_Files)
                     {
-                        File.Copy(Path.Combine(commClinetSourceW2K, file), Path.Combine(oneTouchBaseFolder, file), true);
+                        File.Copy(Path.Combine(commClientSourceW2K, file), Path.Combine(oneTouchBaseFolder, file), true);
                     }
 
                     File.Copy(@"C:\CTELibraries\Libraries\Xerces\xerces-c-src2_6_0\bin\amd64\xerces-c_2_6.dll", Path.Combine(oneTouchBaseFolder, "xerces-c_2_6.dll"), true);

@@ -122,7 +122,7 @@ namespace WixCreator
 
         string hotfixLocation = string.Empty;
 
-        string symbolsocation = string.Empty;
+        string symbolsLocation = string.Empty;
 
         string filesDir = string.Empty;
 
