@@ -701,7 +701,6 @@ namespace WixCreator
                 XDocument xmlDoc = new XDocument(
                                     new XElement("dvd_filelist", x86Pkgs, x64Pkgs, arm64Pkgs, anycpuPkgs
                                     ));
-                string header = xmlDoc.ToString();
                 xmlDoc.Save(xmlFilePath);
 
                 Utils.Log("Successfully created " + xmlFilePath, true);

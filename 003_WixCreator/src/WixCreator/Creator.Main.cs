@@ -694,8 +694,7 @@ Failed:
                     }
 
                     Utils.Log(@"Copying installer files to " + libPath, true);
-                    bool phase3 = false;
-                    if (!CopyDirectory(Path.Combine(factoryDvdPath, "FactoryFiles", "Lib"), libPath, phase3))
+                    if (!CopyDirectory(Path.Combine(factoryDvdPath, "FactoryFiles", "Lib"), libPath, false))
                     {
                         Utils.Log("Can't continue as copying installer files failed", true);
                         goto Failed;

@@ -27,7 +27,6 @@ namespace WixCreator
             Utils.Log("Start WIX creation for " + packageName, true);
 
             string wxsPath = this.wxsDir+ "\\" + packageName + ".wxs";
-            string msiPath = Path.Combine(this.dvdPath, this.BinaryPayloadFolder + "\\" + packageName + ".msi");
             // The shared cab list is cleared before each package, so cab entries from one package
             // are not carried into the next package's source.
             Compiler.cabs.Clear();

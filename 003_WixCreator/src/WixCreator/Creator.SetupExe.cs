@@ -138,10 +138,10 @@ namespace WixCreator
                   string recutTag = GetRecutTagToUse(spNum_inIntForm);
                   // When the revision lookup fails, recutTag is empty and this path ends at the
                   // BUILD folder itself.
-                  this.inputDVDPath = string.Format("\\\\ENG.pelvevel.com\\internalupdates\\CVMedia\\{0}.0.0\\BUILD{1}\\{2}", (object)this.releaseNumber, (object)this.buildNumber, recutTag);
+                  this.inputDVDPath = string.Format("\\\\ENG.pelvevel.com\\internalupdates\\CVMedia\\{0}.0.0\\BUILD{1}\\{2}", this.releaseNumber, this.buildNumber, recutTag);
                   this.inputDVDPath = Path.Combine(this.inputDVDPath, "Windows");
                   Utils.Log(String.Format("inputDVDPath [{0}]", this.inputDVDPath), true);
-                  string bootstrapLibPath = string.Format("\\\\ENG.pelvevel.com\\Factory\\{0}.0.0\\Build{1}\\FactoryFiles\\Lib", (object)this.releaseNumber, (object)this.buildNumber);
+                  string bootstrapLibPath = string.Format("\\\\ENG.pelvevel.com\\Factory\\{0}.0.0\\Build{1}\\FactoryFiles\\Lib", this.releaseNumber, this.buildNumber);
                   // These paths are always the AnyCPU tree, whatever platformId is set to.
                   string outputPath = Path.Combine(this.sourceTreePath, "vaultcx\\Source\\deployment\\Build\\AnyCPU\\Release", "Output");
                   string bootstrapPath = Path.Combine(this.sourceTreePath, "vaultcx\\Source\\deployment\\Build\\AnyCPU\\Release", "Bootstrap");
@@ -154,7 +154,7 @@ namespace WixCreator
                         string tempFolder = Path.Combine(Path.GetTempPath(), OEMId.ToString());
                         if (!Directory.Exists(inputOEMPath))
                         {
-                              Utils.Log(string.Format("Cannot create bootstrapper for OEM {0}, whose oem folder {1} is not present", (object)OEMId, (object)inputOEMPath), true);
+                              Utils.Log(string.Format("Cannot create bootstrapper for OEM {0}, whose oem folder {1} is not present", OEMId, inputOEMPath), true);
                         }
                         else
                         {
@@ -168,14 +168,14 @@ namespace WixCreator
                               Utils.DeleteFolder(oemBootstrapFolder);
                               string editionBootstrapFolder = Path.Combine(bootstrapPath, withOutSpaces + "-" + OEMId.ToString());
                               if (Utils.DeleteFolder(editionBootstrapFolder))
-                                    Utils.Log(string.Format("Finished deleting [{0}]", (object)editionBootstrapFolder), true);
+                                    Utils.Log(string.Format("Finished deleting [{0}]", editionBootstrapFolder), true);
                               string destinationBootstrapperPath = Path.Combine(editionBootstrapFolder, withOutSpaces + "_" + commonInstallerFolderName);
                               // An empty hotfix list is passed here. The last argument names the
                               // prebuilt Installer.exe to place in each bootstrapper.
                               if (!this.CreateBootstrapper(OEMId, this.inputDVDPath, destinationBootstrapperPath, oemInfo, string.Empty, bootstrapLibPath, filePath))
                                     return false;
                               if (Utils.DeleteFolder(tempFolder))
-                                    Utils.Log(string.Format("Finished deleting [{0}]", (object)tempFolder), true);
+                                    Utils.Log(string.Format("Finished deleting [{0}]", tempFolder), true);
                         }
                   }
                   return true;

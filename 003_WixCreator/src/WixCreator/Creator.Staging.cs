@@ -649,8 +649,6 @@ namespace WixCreator
             {
                 Utils.Log("Start UpdatePkgMapSpToBinaries");
 
-                string ServicePack = spID;
-
                 // IF NOT EXISTS makes reruns add no duplicate rows for the same build, platform,
                 // package and path.
                 string sqlstring = "IF NOT EXISTS(SELECT * FROM PkgMapSpToBinaries WHERE nBuildID={0} AND nProcessorOSID={1} AND nSimPackageID={2} AND sInstalledFilePath = '{3}') " +
@@ -670,7 +668,7 @@ namespace WixCreator
                     // Doubling apostrophes keeps the path valid inside the SQL string literal.
                     string InstalledFilePath = SourcePath.Replace("\'", "\'\'");
 
-                    string sqlCmd = string.Format(sqlstring, BuildID, platformIdForUpdates, file.PackageId, InstalledFilePath, file.Guid, ServicePack);
+                    string sqlCmd = string.Format(sqlstring, BuildID, platformIdForUpdates, file.PackageId, InstalledFilePath, file.Guid, spID);
                     db.ExecuteQueryForUpdateCenter(sqlCmd);
 
                 }
@@ -697,8 +695,6 @@ namespace WixCreator
             {
                 Utils.Log("Start UpdatePkgMapSpToRegistry");
 
-                string ServicePack = spID;
-
                 string sqlstring = "IF NOT EXISTS(SELECT * FROM PkgMapSpToRegistry WHERE nBuildID={0} AND nSimPackageID={1} AND sRegistryPath = '{2}')  " +
                     "INSERT INTO PkgMapSpToRegistry(nBuildID, nSimPackageID, sRegistryPath, sType, sGUID, nIncludedSPID, nAttributes) " +
                     "VALUES ({0},{1},'{2}','{3}','{4}',{5},0);";
@@ -709,7 +705,7 @@ namespace WixCreator
                     // the one CreateStubRegistry compares against.
                     string path = Path.Combine(regkey.Root, regkey.Key, regkey.Name);
 
-                    string sqlCmd = string.Format(sqlstring, BuildID, regkey.PackageId, path, regkey.Type, regkey.Guid, ServicePack);
+                    string sqlCmd = string.Format(sqlstring, BuildID, regkey.PackageId, path, regkey.Type, regkey.Guid, spID);
                     db.ExecuteQueryForUpdateCenter(sqlCmd);
 
                 }
