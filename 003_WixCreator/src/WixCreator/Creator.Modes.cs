@@ -117,9 +117,9 @@ namespace WixCreator
 
             // OEM 1 is always staged next to the selected OEM. For OEMID 1 both copies would name
             // the same folder, so the second copy is skipped.
-            if (OEMID != 1)
+            if (OEMID != Constants.OEM_DEFAULT_ID)
             {
-                CopyDirectory(Path.Combine(sourceTreePath, "CTE\\Modules\\Install\\Source\\Common\\OEM", 1.ToString()), Path.Combine(oemFolder, 1.ToString()), false);
+                CopyDirectory(Path.Combine(sourceTreePath, "CTE\\Modules\\Install\\Source\\Common\\OEM", Constants.OEM_DEFAULT_ID.ToString()), Path.Combine(oemFolder, Constants.OEM_DEFAULT_ID.ToString()), false);
             }
             string sourceOEMFolder = Path.Combine(sourceDVD, "Common", "OEM", OEMID.ToString());
             string installxmlsource = Path.Combine(sourceOEMFolder, "install.xml");
@@ -573,7 +573,7 @@ namespace WixCreator
                 WixClass.Utils.Log("Start CreateOneTouchRegistryFile", true);
 
                 // Only entries of packages 1, 702 and 51 go into the file.
-                List<WixClass.RegistryValue> registryfile = wixRegKeys.Where(x => x.PackageId == "1" || x.PackageId == "702" || x.PackageId == "51").ToList<WixClass.RegistryValue>();
+                List<WixClass.RegistryValue> registryfile = wixRegKeys.Where(x => x.PackageId == "1" || x.PackageId == "702" || x.PackageId == Constants.PackageId_MediaAgent).ToList<WixClass.RegistryValue>();
                 StreamWriter writeRegKeys = new StreamWriter(Path.Combine(libPath, "RegistryForFS.reg"), false);
                 writeRegKeys.WriteLine("Windows Registry Editor Version 5.00" + Environment.NewLine);
                 Dictionary<string, List<string>> RegistryHive = new Dictionary<string, List<string>>();
@@ -651,7 +651,7 @@ namespace WixCreator
             string replacedValue = @inputValue;
             replacedValue = replacedValue.Replace("[CURRENT_OEMID]", "1");
             replacedValue = replacedValue.Replace("[CURRENT_OEMPRODUCT]", "Pelvevel");
-            replacedValue = replacedValue.Replace("[CVD_PORT]", "8400");
+            replacedValue = replacedValue.Replace("[CVD_PORT]", Constants.CVDPORT_Default);
             replacedValue = replacedValue.Replace("[HOST_NAME]", "localhost");
             replacedValue = replacedValue.Replace("[TARGETDIR]", @"X:\CVBMR\OneTouch");
             if(replacedValue.Contains('['))

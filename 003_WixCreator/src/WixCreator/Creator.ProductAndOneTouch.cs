@@ -56,7 +56,7 @@ namespace WixCreator
 
             // Only packages 701 and 23 search for Java. Package 701's console shortcut targets
             // [JAVA_HOME].
-            if (packageId.Equals("701") || packageId.Equals("23"))
+            if (packageId.Equals(Constants.PackageId_CommcellConsole) || packageId.Equals(Constants.PackageId_WorkflowEngine))
             {
                 prop = new Property();
                 prop.Id = "JAVA_VERSION";
@@ -157,7 +157,7 @@ namespace WixCreator
 
                     break;
 
-                case "701":
+                case Constants.PackageId_CommcellConsole:
 
                     shortCut = new Shortcut();
                     shortCut.Id = "AdministrativeConsole";
@@ -174,7 +174,7 @@ namespace WixCreator
                     break;
                 #region OneTouch
 
-                case "554":
+                case Constants.PackageId_OneTouch:
 
                     shortCut = new Shortcut();
                     shortCut.Id = "OneTouch";
@@ -190,7 +190,7 @@ namespace WixCreator
 
                     #endregion
 
-                case "711":
+                case Constants.PackageId_ExDbMiningTool:
 
                     shortCut = new Shortcut();
                     shortCut.Id = "ExchangeDatabaseMiningTool";
@@ -244,7 +244,7 @@ namespace WixCreator
             {
                 msiProperty = new MsiProperty();
                 msiProperty.Name = "CVD_PORT";
-                msiProperty.Value = "8400";
+                msiProperty.Value = Constants.CVDPORT_Default;
                 msiProperties.Add(msiProperty);
                 msiProperty = new MsiProperty();
                 msiProperty.Name = "LAPTOP";

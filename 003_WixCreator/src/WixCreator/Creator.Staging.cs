@@ -732,8 +732,8 @@ namespace WixCreator
 
                 // Stub file IDs start at S25001 and stub directory IDs at D3001. These numbers
                 // also serve as the disk ID.
-                int stubFileIndex = 25000;
-                int stubFileDirIndex = 3000;
+                int stubFileIndex = Constants.StubFileID_OFFSET;
+                int stubFileDirIndex = Constants.StubDirID_OFFSET;
 
                 string sqlCmd = " SELECT * \r\n" +
                                 " FROM PkgMapSpToBinaries\r\n" +
@@ -812,7 +812,7 @@ namespace WixCreator
             {
 
                 // Stub registry IDs start at R10001.
-                int stubIndex = 10000;
+                int stubIndex = Constants.StubRegistryID_OFFSET;
 
 
                 string baseInstallationKey = "SOFTWARE\\PelveVel Systems\\Galaxy\\[INSTANCENAME]\\InstalledPackages\\NotInUse";
