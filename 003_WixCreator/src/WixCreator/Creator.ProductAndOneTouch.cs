@@ -56,7 +56,7 @@ namespace WixCreator
 
             // Only packages 701 and 23 search for Java. Package 701's console shortcut targets
             // [JAVA_HOME].
-            if (packageId.Equals("701") || packageId.Equals("23"))
+            if (packageId.Equals(Constants.PackageId_CommcellConsole) || packageId.Equals(Constants.PackageId_WorkflowEngine))
             {
                 prop = new Property();
                 prop.Id = "JAVA_VERSION";
@@ -157,7 +157,7 @@ namespace WixCreator
 
                     break;
 
-                case "701":
+                case Constants.PackageId_CommcellConsole:
 
                     shortCut = new Shortcut();
                     shortCut.Id = "AdministrativeConsole";
@@ -174,7 +174,7 @@ namespace WixCreator
                     break;
                 #region OneTouch
 
-                case "554":
+                case Constants.PackageId_OneTouch:
 
                     shortCut = new Shortcut();
                     shortCut.Id = "OneTouch";
@@ -190,7 +190,7 @@ namespace WixCreator
 
                     #endregion
 
-                case "711":
+                case Constants.PackageId_ExDbMiningTool:
 
                     shortCut = new Shortcut();
                     shortCut.Id = "ExchangeDatabaseMiningTool";
@@ -244,7 +244,7 @@ namespace WixCreator
             {
                 msiProperty = new MsiProperty();
                 msiProperty.Name = "CVD_PORT";
-                msiProperty.Value = "8400";
+                msiProperty.Value = Constants.CVDPORT_Default;
                 msiProperties.Add(msiProperty);
                 msiProperty = new MsiProperty();
                 msiProperty.Name = "LAPTOP";
@@ -473,8 +473,8 @@ namespace WixCreator
                     _dvdPath = inputDVDPath;
                     outputDVDPath = actualOutputDVDPath;
                 }
-                string commClinetSource = string.Format(@"{0}\vaultcx\Build\{1}\Release\CommClient", sourceTreePath, platformName);
-                string commClinetSourceW2K = string.Format(@"{0}\vaultcx\Build\{1}\Release\CommClient\w2k", sourceTreePath, platformName);
+                string commClientSource = string.Format(@"{0}\vaultcx\Build\{1}\Release\CommClient", sourceTreePath, platformName);
+                string commClientSourceW2K = string.Format(@"{0}\vaultcx\Build\{1}\Release\CommClient\w2k", sourceTreePath, platformName);
                 string filesDirectory = string.Empty;
                 if (platformId == 1)
                 {
@@ -509,13 +509,13 @@ namespace WixCreator
                 {
                     foreach (string file in Constants.vaultcx_CommClient_Files)
                     {
-                        File.Copy(Path.Combine(commClinetSource, file), Path.Combine(oneTouchSEEBinariesFiles, file), true);
-                        File.Copy(Path.Combine(commClinetSource, file), Path.Combine(oneTouchBaseFolder, file), true);
+                        File.Copy(Path.Combine(commClientSource, file), Path.Combine(oneTouchSEEBinariesFiles, file), true);
+                        File.Copy(Path.Combine(commClientSource, file), Path.Combine(oneTouchBaseFolder, file), true);
                     }
 
                     foreach (string file in Constants.vaultcx_CommClient_w2k_Files)
                     {
-                        File.Copy(Path.Combine(commClinetSourceW2K, file), Path.Combine(oneTouchBaseFolder, file), true);
+                        File.Copy(Path.Combine(commClientSourceW2K, file), Path.Combine(oneTouchBaseFolder, file), true);
                     }
 
                     File.Copy(@"C:\CTELibraries\Libraries\Xerces\xerces-c-src2_6_0\bin\amd64\xerces-c_2_6.dll", Path.Combine(oneTouchBaseFolder, "xerces-c_2_6.dll"), true);
@@ -611,12 +611,12 @@ namespace WixCreator
                 if (!File.Exists(checkpointDir + @"\OneTouch_CreateZIPFile"))
                 {
                     DeleteFile(Path.Combine(filesDirectory, @"OneTouch\OneTouch.zip"));
-                    string cmdArgs = "\"C:\\Program Files (x86)\\WinZip\\WZZip.exe\"";
+                    string zipToolPath = "\"C:\\Program Files (x86)\\WinZip\\WZZip.exe\"";
                     string args = string.Format(@"-yb -rP {0}\OneTouch\OneTouch.zip .\", filesDirectory);
                     // WZZip runs with SEE as its working directory, so the paths inside the
                     // archive are relative to SEE. A nonzero exit returns false before the
                     // CreateZIPFile marker is created.
-                    if (Compiler.ExecuteProcess(cmdArgs, args, Path.Combine(filesDirectory, "OneTouch", "SEE"), true, true) != 0)
+                    if (Compiler.ExecuteProcess(zipToolPath, args, Path.Combine(filesDirectory, "OneTouch", "SEE"), true, true) != 0)
                         return false;
 
                     // 32-bit builds go to "Windows" and all others to "Windows x64" under

@@ -423,7 +423,7 @@ namespace WixCreator
 
                         }
 
-                        WixClass.File favorite = new WixClass.File();
+                        WixClass.File folderFile = new WixClass.File();
                         string fileName = f.Substring(f.LastIndexOf('\\') + 1);
 
                         string path_tmp = f.Replace(path, updateTargetPath);
@@ -434,23 +434,23 @@ namespace WixCreator
                         fileIndex_local++;
 
                         // create file id
-                        favorite.Id = id + "." + fileIndex_local.ToString();
-                        favorite.DirId = currentDirID;
-                        favorite.DiskId = diskid;
+                        folderFile.Id = id + "." + fileIndex_local.ToString();
+                        folderFile.DirId = currentDirID;
+                        folderFile.DiskId = diskid;
 
-                        favorite.Feature = featureName;
+                        folderFile.Feature = featureName;
 
                         // Actual filename
-                        favorite.Name = fileName;
+                        folderFile.Name = fileName;
 
-                        favorite.Source = path_tmp;
+                        folderFile.Source = path_tmp;
 
-                        favorite.FilePath = f;
+                        folderFile.FilePath = f;
 
                         // The GUID is keyed on the path relative to the destination root, so the
                         // same file staged again gets the same GUID.
-                        favorite.Guid = GetGuidForPath(relativePath_tmp);
-                        favorite.PackageId = Convert.ToInt32(packageId);
+                        folderFile.Guid = GetGuidForPath(relativePath_tmp);
+                        folderFile.PackageId = Convert.ToInt32(packageId);
                         // copy files
                         if (bCopyFiles)
                         {
@@ -458,13 +458,13 @@ namespace WixCreator
                         }
 
                         //Remove duplicate entries
-                        if (IsComponentExist(files, favorite) == false)
+                        if (IsComponentExist(files, folderFile) == false)
                         {
                             bool duplicateFileInFolder = false;
                             foreach (WixClass.File currFile in filesInFolder)
                             {
-                                if (currFile.Name.Equals(favorite.Name, StringComparison.OrdinalIgnoreCase)
-                                && currFile.Source.Equals(favorite.Source, StringComparison.OrdinalIgnoreCase))
+                                if (currFile.Name.Equals(folderFile.Name, StringComparison.OrdinalIgnoreCase)
+                                && currFile.Source.Equals(folderFile.Source, StringComparison.OrdinalIgnoreCase))
                                 {
                                     duplicateFileInFolder = true;
                                     break;
@@ -472,8 +472,8 @@ namespace WixCreator
                             }
                             if (!duplicateFileInFolder)
                             {
-                                ReuseExistingCabIfExists(wixFiles, favorite);
-                                filesInFolder.Add(favorite);
+                                ReuseExistingCabIfExists(wixFiles, folderFile);
+                                filesInFolder.Add(folderFile);
                             }
                         }
                     }
@@ -649,8 +649,6 @@ namespace WixCreator
             {
                 Utils.Log("Start UpdatePkgMapSpToBinaries");
 
-                string ServicePack = spID;
-
                 // IF NOT EXISTS makes reruns add no duplicate rows for the same build, platform,
                 // package and path.
                 string sqlstring = "IF NOT EXISTS(SELECT * FROM PkgMapSpToBinaries WHERE nBuildID={0} AND nProcessorOSID={1} AND nSimPackageID={2} AND sInstalledFilePath = '{3}') " +
@@ -670,7 +668,7 @@ namespace WixCreator
                     // Doubling apostrophes keeps the path valid inside the SQL string literal.
                     string InstalledFilePath = SourcePath.Replace("\'", "\'\'");
 
-                    string sqlCmd = string.Format(sqlstring, BuildID, platformIdForUpdates, file.PackageId, InstalledFilePath, file.Guid, ServicePack);
+                    string sqlCmd = string.Format(sqlstring, BuildID, platformIdForUpdates, file.PackageId, InstalledFilePath, file.Guid, spID);
                     db.ExecuteQueryForUpdateCenter(sqlCmd);
 
                 }
@@ -697,8 +695,6 @@ namespace WixCreator
             {
                 Utils.Log("Start UpdatePkgMapSpToRegistry");
 
-                string ServicePack = spID;
-
                 string sqlstring = "IF NOT EXISTS(SELECT * FROM PkgMapSpToRegistry WHERE nBuildID={0} AND nSimPackageID={1} AND sRegistryPath = '{2}')  " +
                     "INSERT INTO PkgMapSpToRegistry(nBuildID, nSimPackageID, sRegistryPath, sType, sGUID, nIncludedSPID, nAttributes) " +
                     "VALUES ({0},{1},'{2}','{3}','{4}',{5},0);";
@@ -709,7 +705,7 @@ namespace WixCreator
                     // the one CreateStubRegistry compares against.
                     string path = Path.Combine(regkey.Root, regkey.Key, regkey.Name);
 
-                    string sqlCmd = string.Format(sqlstring, BuildID, regkey.PackageId, path, regkey.Type, regkey.Guid, ServicePack);
+                    string sqlCmd = string.Format(sqlstring, BuildID, regkey.PackageId, path, regkey.Type, regkey.Guid, spID);
                     db.ExecuteQueryForUpdateCenter(sqlCmd);
 
                 }
@@ -736,8 +732,8 @@ namespace WixCreator
 
                 // Stub file IDs start at S25001 and stub directory IDs at D3001. These numbers
                 // also serve as the disk ID.
-                int stubFileIndex = 25000;
-                int stubFileDirIndex = 3000;
+                int stubFileIndex = Constants.StubFileID_OFFSET;
+                int stubFileDirIndex = Constants.StubDirID_OFFSET;
 
                 string sqlCmd = " SELECT * \r\n" +
                                 " FROM PkgMapSpToBinaries\r\n" +
@@ -745,19 +741,19 @@ namespace WixCreator
                 DataTable dt = db.ExecuteQueryForUpdateCenter(sqlCmd);
                 foreach (DataRow row in dt.Rows)
                 {
-                    // found stays true only when no file in the package has this recorded path,
+                    // missing stays true only when no file in the package has this recorded path,
                     // and that is the case that gets a stub.
-                    bool found = true;
+                    bool missing = true;
                     foreach (WixClass.File file in filesInPackage)
                     {
                         string SourcePath = GetRelativePathToTargetDir(file.Source);
                         if (String.Compare(SourcePath, Convert.ToString(row["sInstalledFilePath"]), StringComparison.OrdinalIgnoreCase) == 0)
                         {
-                            found = false;
+                            missing = false;
                             break;
                         }
                     }
-                    if (found)//if file from nDevServerUC is not present in the source code for this build, then create a stub file
+                    if (missing)//if file from nDevServerUC is not present in the source code for this build, then create a stub file
                     {
 
                         stubFileIndex++;
@@ -816,7 +812,7 @@ namespace WixCreator
             {
 
                 // Stub registry IDs start at R10001.
-                int stubIndex = 10000;
+                int stubIndex = Constants.StubRegistryID_OFFSET;
 
 
                 string baseInstallationKey = "SOFTWARE\\PelveVel Systems\\Galaxy\\[INSTANCENAME]\\InstalledPackages\\NotInUse";
@@ -828,17 +824,17 @@ namespace WixCreator
 
                 foreach (DataRow row in dt.Rows)
                 {
-                    bool found = true;
+                    bool missing = true;
                     string regkeyPath = Convert.ToString(row["sRegistryPath"]);
                     foreach (RegistryValue regkey in regKeys)
                     {
                         if (String.Compare(Path.Combine(regkey.Root, regkey.Key, regkey.Name), regkeyPath, StringComparison.OrdinalIgnoreCase) == 0)
                         {
-                            found = false;
+                            missing = false;
                             break;
                         }
                     }
-                    if (found)//if file from nDevServerUC is not present in the source code for this build, then create a stub file
+                    if (missing)//if file from nDevServerUC is not present in the source code for this build, then create a stub file
                     {
                         stubIndex++;
                         string fullpath = Convert.ToString(row["sRegistryPath"]);

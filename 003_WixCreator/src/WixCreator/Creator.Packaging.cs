@@ -26,8 +26,7 @@ namespace WixCreator
 
             Utils.Log("Start WIX creation for " + packageName, true);
 
-            string msiPath = this.wxsDir+ "\\" + packageName + ".wxs";
-            string dllPath = Path.Combine(this.dvdPath, this.BinaryPayloadFolder + "\\" + packageName + ".msi");
+            string wxsPath = this.wxsDir+ "\\" + packageName + ".wxs";
             // The shared cab list is cleared before each package, so cab entries from one package
             // are not carried into the next package's source.
             Compiler.cabs.Clear();
@@ -103,7 +102,7 @@ namespace WixCreator
             product.RegistryValues = regs.ToArray();
 
             // Generate the WXS source from the above XML object.
-            if (compiler.GenerateMSISource(product, msiPath) == false)
+            if (compiler.GenerateMSISource(product, wxsPath) == false)
             {
                 return false;
             }
@@ -125,11 +124,11 @@ namespace WixCreator
 
             Utils.Log("Start MSI building for " + packageName, true);
 
-            string msiPath = this.wxsDir + "\\" + packageName + ".wxs";
-            string dllPath = Path.Combine(this.dvdPath, this.BinaryPayloadFolder + "\\" + packageName + ".msi");
+            string wxsPath = this.wxsDir + "\\" + packageName + ".wxs";
+            string msiPath = Path.Combine(this.dvdPath, this.BinaryPayloadFolder + "\\" + packageName + ".msi");
 
             // Build command to compile the XML source of the MSI.
-            if (compiler.BuildMSI(msiPath, dllPath) == false)
+            if (compiler.BuildMSI(wxsPath, msiPath) == false)
             {
                 return false;
             }
@@ -728,10 +727,10 @@ namespace WixCreator
                 if (sourceTreePath.EndsWith("\\") == false)
                     sourceTreePath += "\\";
 
-                if (symbolsocation.EndsWith("\\") == false)
-                    symbolsocation += "\\";
+                if (symbolsLocation.EndsWith("\\") == false)
+                    symbolsLocation += "\\";
 
-                Directory.CreateDirectory(symbolsocation);
+                Directory.CreateDirectory(symbolsLocation);
 
                 string sourceDirectory = string.Empty;
 
@@ -744,18 +743,18 @@ namespace WixCreator
                     // prevent the checkpoint. Each source folder gets .pdb, .dll and .exe files
                     // recursively, stored under the product version and build.
                     Compiler.ExecuteProcess("symstore.exe",
-                        string.Format("add /r /t Galaxy /v {0} /f \"{1}\\*.pdb\" /s \"{2}", this.versionAndBuild, sourceDirectory, symbolsocation), "", true, true);
+                        string.Format("add /r /t Galaxy /v {0} /f \"{1}\\*.pdb\" /s \"{2}", this.versionAndBuild, sourceDirectory, symbolsLocation), "", true, true);
                     Compiler.ExecuteProcess("symstore.exe",
-                        string.Format("add /r /t Galaxy /v {0} /f \"{1}\\*.dll\" /s \"{2}", this.versionAndBuild, sourceDirectory, symbolsocation), "", true, true);
+                        string.Format("add /r /t Galaxy /v {0} /f \"{1}\\*.dll\" /s \"{2}", this.versionAndBuild, sourceDirectory, symbolsLocation), "", true, true);
                     Compiler.ExecuteProcess("symstore.exe",
-                        string.Format("add /r /t Galaxy /v {0} /f \"{1}\\*.exe\" /s \"{2}", this.versionAndBuild, sourceDirectory, symbolsocation), "", true, true);
+                        string.Format("add /r /t Galaxy /v {0} /f \"{1}\\*.exe\" /s \"{2}", this.versionAndBuild, sourceDirectory, symbolsLocation), "", true, true);
                 }
 
                 sourceDirectory = Path.Combine(sourceTreePath, string.Format("vaultcx\\Build\\{0}\\Release\\Drivers", platformName));
                 Compiler.ExecuteProcess("symstore.exe",
-                    string.Format("add /r /t Galaxy /v {0} /f \"{1}\\*.pdb\" /s \"{2}", this.versionAndBuild, sourceDirectory, symbolsocation), "", true, true);
+                    string.Format("add /r /t Galaxy /v {0} /f \"{1}\\*.pdb\" /s \"{2}", this.versionAndBuild, sourceDirectory, symbolsLocation), "", true, true);
                 Compiler.ExecuteProcess("symstore.exe",
-                    string.Format("add /r /t Galaxy /v {0} /f \"{1}\\*.sys\" /s \"{2}", this.versionAndBuild, sourceDirectory, symbolsocation), "", true, true);
+                    string.Format("add /r /t Galaxy /v {0} /f \"{1}\\*.sys\" /s \"{2}", this.versionAndBuild, sourceDirectory, symbolsLocation), "", true, true);
 
                 // Create a victory checkpoint when no problems.
                 File.Create(Path.Combine(checkpointDir, string.Format("CreateSymbolStore_{0}", platformName)));

@@ -117,9 +117,9 @@ namespace WixCreator
 
             // OEM 1 is always staged next to the selected OEM. For OEMID 1 both copies would name
             // the same folder, so the second copy is skipped.
-            if (OEMID != 1)
+            if (OEMID != Constants.OEM_DEFAULT_ID)
             {
-                CopyDirectory(Path.Combine(sourceTreePath, "CTE\\Modules\\Install\\Source\\Common\\OEM", 1.ToString()), Path.Combine(oemFolder, 1.ToString()), false);
+                CopyDirectory(Path.Combine(sourceTreePath, "CTE\\Modules\\Install\\Source\\Common\\OEM", Constants.OEM_DEFAULT_ID.ToString()), Path.Combine(oemFolder, Constants.OEM_DEFAULT_ID.ToString()), false);
             }
             string sourceOEMFolder = Path.Combine(sourceDVD, "Common", "OEM", OEMID.ToString());
             string installxmlsource = Path.Combine(sourceOEMFolder, "install.xml");
@@ -316,17 +316,17 @@ namespace WixCreator
             foreach (DataRow row in db.ExecuteQueryForUpdateCenter(query).Rows)
             {
                 bool b64 = Convert.ToBoolean(row["b64"]);
-                int bin32 = Convert.ToInt32(row["nProcessorOSID"]);
+                int processorOSID = Convert.ToInt32(row["nProcessorOSID"]);
 
                 if (b64)
                 {
                     int bin64 = Convert.ToInt32(row["n64SimBinarySetID"]);
-                    binaryIDMapping[bin32] = bin64;
+                    binaryIDMapping[processorOSID] = bin64;
                 }
                 else
                 {
                     int bin32sim = Convert.ToInt32(row["n32SimBinarySetID"]);
-                    binaryIDMapping[bin32] = bin32sim;
+                    binaryIDMapping[processorOSID] = bin32sim;
                 }
             }
             return binaryIDMapping;
@@ -402,16 +402,16 @@ namespace WixCreator
         private List<string> GetPkgList(string updatefile)
         {
             string cmdpath = Path.Combine(libPath, Constants.Cmd_7z);
-            string exractedPath = Path.Combine(Path.GetTempPath(), "Hotfix");
-            string args = String.Format(Constants.Args_7z, updatefile, exractedPath) + " " + Path.Combine("Config", "UpdateFileInstallMap.xml");
+            string extractedPath = Path.Combine(Path.GetTempPath(), "Hotfix");
+            string args = String.Format(Constants.Args_7z, updatefile, extractedPath) + " " + Path.Combine("Config", "UpdateFileInstallMap.xml");
             if (WixClass.Compiler.ExecuteProcess(cmdpath, args, string.Empty, false, false) != 0)
             {
-                WixClass.Utils.Log(String.Format("failed to extractfile {0} to {1}", updatefile, exractedPath), true);
+                WixClass.Utils.Log(String.Format("failed to extractfile {0} to {1}", updatefile, extractedPath), true);
                 return null;
             }
 
             List<string> pkgIDs = new List<string>();
-            XElement UpdateFileInstallMap = XElement.Load(Path.Combine(exractedPath, "Config\\UpdateFileInstallMap.xml"));
+            XElement UpdateFileInstallMap = XElement.Load(Path.Combine(extractedPath, "Config\\UpdateFileInstallMap.xml"));
             var pkgs = UpdateFileInstallMap.XPathSelectElements(String.Format("//{0}", "UpdPackage"));
             foreach (var pkg in pkgs)
             {
@@ -573,7 +573,7 @@ namespace WixCreator
                 WixClass.Utils.Log("Start CreateOneTouchRegistryFile", true);
 
                 // Only entries of packages 1, 702 and 51 go into the file.
-                List<WixClass.RegistryValue> registryfile = wixRegKeys.Where(x => x.PackageId == "1" || x.PackageId == "702" || x.PackageId == "51").ToList<WixClass.RegistryValue>();
+                List<WixClass.RegistryValue> registryfile = wixRegKeys.Where(x => x.PackageId == "1" || x.PackageId == "702" || x.PackageId == Constants.PackageId_MediaAgent).ToList<WixClass.RegistryValue>();
                 StreamWriter writeRegKeys = new StreamWriter(Path.Combine(libPath, "RegistryForFS.reg"), false);
                 writeRegKeys.WriteLine("Windows Registry Editor Version 5.00" + Environment.NewLine);
                 Dictionary<string, List<string>> RegistryHive = new Dictionary<string, List<string>>();
@@ -651,7 +651,7 @@ namespace WixCreator
             string replacedValue = @inputValue;
             replacedValue = replacedValue.Replace("[CURRENT_OEMID]", "1");
             replacedValue = replacedValue.Replace("[CURRENT_OEMPRODUCT]", "Pelvevel");
-            replacedValue = replacedValue.Replace("[CVD_PORT]", "8400");
+            replacedValue = replacedValue.Replace("[CVD_PORT]", Constants.CVDPORT_Default);
             replacedValue = replacedValue.Replace("[HOST_NAME]", "localhost");
             replacedValue = replacedValue.Replace("[TARGETDIR]", @"X:\CVBMR\OneTouch");
             if(replacedValue.Contains('['))
