@@ -5,7 +5,7 @@ using XmlManagedMsg;
 namespace CvEntitiesMsg {
     /// <summary>
     /// The field access of GenericEntity, joining the backing fields of GenericEntity.cs with the
-    /// properties of the other pieces; the field table is in ZalviMex/GenericEntity.cs and ids are the
+    /// properties of the other pieces; the field table is in GenericEntity.FieldTable.cs and ids are the
     /// ProtoMember ids.
     /// </summary>
     public partial class GenericEntity {
