@@ -193,12 +193,10 @@ namespace databrowseDataContract{
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName){
                 case XmlManagedMsg.AttributeEnum.DataContract:
-                    XmlManagedMsg.IMWSDataContract attr39 = new XmlManagedMsg.IMWSDataContract();
-                    return attr39;
+                    return new XmlManagedMsg.IMWSDataContract();
                     
                 case XmlManagedMsg.AttributeEnum.Serializable:
-                    System.SerializableAttribute attr34 = new System.SerializableAttribute();
-                    return attr34;
+                    return new System.SerializableAttribute();
                     
                 case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
                     System.Xml.Serialization.XmlRootAttribute xmlattr35 = new System.Xml.Serialization.XmlRootAttribute("databrowse_GetReferenceCopyAssociation");

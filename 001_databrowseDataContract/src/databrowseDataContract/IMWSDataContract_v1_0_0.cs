@@ -659,11 +659,9 @@ namespace databrowseDataContract
 				    if ((fieldId == 16063704)) {
 				        switch (attributeName) {
 				            case AttributeEnum.XML_ATTRIBUTE:
-				                XmlAttributeAttribute fieldAttribute16063704 = new XmlAttributeAttribute();
-				                return fieldAttribute16063704;
+				                return new XmlAttributeAttribute();
 				            case AttributeEnum.DATA_MEMBER:
-				                IMWSDataMember dataMember16063704 = new IMWSDataMember();
-				                return dataMember16063704;
+				                return new IMWSDataMember();
 				        }
 				    }
 				    break;
@@ -671,11 +669,9 @@ namespace databrowseDataContract
 				    if ((fieldId == 2872941)) {
 				        switch (attributeName) {
 				            case AttributeEnum.XML_ATTRIBUTE:
-				                XmlAttributeAttribute fieldAttribute2872941 = new XmlAttributeAttribute();
-				                return fieldAttribute2872941;
+				                return new XmlAttributeAttribute();
 				            case AttributeEnum.DATA_MEMBER:
-				                IMWSDataMember dataMember2872941 = new IMWSDataMember();
-				                return dataMember2872941;
+				                return new IMWSDataMember();
 				        }
 				    }
 				    break;
@@ -683,31 +679,25 @@ namespace databrowseDataContract
 				    if ((fieldId == 835917)) {
 				        switch (attributeName) {
 				            case AttributeEnum.XML_ATTRIBUTE:
-				                XmlAttributeAttribute fieldAttribute835917 = new XmlAttributeAttribute();
-				                return fieldAttribute835917;
+				                return new XmlAttributeAttribute();
 				            case AttributeEnum.DATA_MEMBER:
-				                IMWSDataMember dataMember835917 = new IMWSDataMember();
-				                return dataMember835917;
+				                return new IMWSDataMember();
 				        }
 				    }
 				    if ((fieldId == 10447497)) {
 				        switch (attributeName) {
 				            case AttributeEnum.XML_ATTRIBUTE:
-				                XmlAttributeAttribute fieldAttribute10447497 = new XmlAttributeAttribute();
-				                return fieldAttribute10447497;
+				                return new XmlAttributeAttribute();
 				            case AttributeEnum.DATA_MEMBER:
-				                IMWSDataMember dataMember10447497 = new IMWSDataMember();
-				                return dataMember10447497;
+				                return new IMWSDataMember();
 				        }
 				    }
 				    if ((fieldId == 3373707)) {
 				        switch (attributeName) {
 				            case AttributeEnum.XML_ATTRIBUTE:
-				                XmlAttributeAttribute fieldAttribute3373707 = new XmlAttributeAttribute();
-				                return fieldAttribute3373707;
+				                return new XmlAttributeAttribute();
 				            case AttributeEnum.DATA_MEMBER:
-				                IMWSDataMember dataMember3373707 = new IMWSDataMember();
-				                return dataMember3373707;
+				                return new IMWSDataMember();
 				        }
 				    }
 				    break;
@@ -715,11 +705,9 @@ namespace databrowseDataContract
 				    if ((fieldId == 12920616)) {
 				        switch (attributeName) {
 				            case AttributeEnum.XML_ATTRIBUTE:
-				                XmlAttributeAttribute fieldAttribute12920616 = new XmlAttributeAttribute();
-				                return fieldAttribute12920616;
+				                return new XmlAttributeAttribute();
 				            case AttributeEnum.DATA_MEMBER:
-				                IMWSDataMember dataMember12920616 = new IMWSDataMember();
-				                return dataMember12920616;
+				                return new IMWSDataMember();
 				        }
 				    }
 				    break;
@@ -733,8 +721,7 @@ namespace databrowseDataContract
 				                fieldAttribute3336940.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
 				                return fieldAttribute3336940;
 				            case AttributeEnum.DATA_MEMBER:
-				                IMWSDataMember dataMember3336940 = new IMWSDataMember();
-				                return dataMember3336940;
+				                return new IMWSDataMember();
 				        }
 				    }
 				    break;
@@ -746,8 +733,7 @@ namespace databrowseDataContract
 				                fieldAttribute15034722.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
 				                return fieldAttribute15034722;
 				            case AttributeEnum.DATA_MEMBER:
-				                IMWSDataMember dataMember15034722 = new IMWSDataMember();
-				                return dataMember15034722;
+				                return new IMWSDataMember();
 				        }
 				    }
 				    break;
@@ -759,8 +745,7 @@ namespace databrowseDataContract
 				                fieldAttribute13627015.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
 				                return fieldAttribute13627015;
 				            case AttributeEnum.DATA_MEMBER:
-				                IMWSDataMember dataMember13627015 = new IMWSDataMember();
-				                return dataMember13627015;
+				                return new IMWSDataMember();
 				        }
 				    }
 				    break;
@@ -768,11 +753,9 @@ namespace databrowseDataContract
 				    if ((fieldId == 3433509)) {
 				        switch (attributeName) {
 				            case AttributeEnum.XML_ATTRIBUTE:
-				                XmlAttributeAttribute fieldAttribute3433509 = new XmlAttributeAttribute();
-				                return fieldAttribute3433509;
+				                return new XmlAttributeAttribute();
 				            case AttributeEnum.DATA_MEMBER:
-				                IMWSDataMember dataMember3433509 = new IMWSDataMember();
-				                return dataMember3433509;
+				                return new IMWSDataMember();
 				        }
 				    }
 				    break;
@@ -780,31 +763,25 @@ namespace databrowseDataContract
 				    if ((fieldId == 2932743)) {
 				        switch (attributeName) {
 				            case AttributeEnum.XML_ATTRIBUTE:
-				                XmlAttributeAttribute fieldAttribute2932743 = new XmlAttributeAttribute();
-				                return fieldAttribute2932743;
+				                return new XmlAttributeAttribute();
 				            case AttributeEnum.DATA_MEMBER:
-				                IMWSDataMember dataMember2932743 = new IMWSDataMember();
-				                return dataMember2932743;
+				                return new IMWSDataMember();
 				        }
 				    }
 				    if ((fieldId == 15701823)) {
 				        switch (attributeName) {
 				            case AttributeEnum.XML_ATTRIBUTE:
-				                XmlAttributeAttribute fieldAttribute15701823 = new XmlAttributeAttribute();
-				                return fieldAttribute15701823;
+				                return new XmlAttributeAttribute();
 				            case AttributeEnum.DATA_MEMBER:
-				                IMWSDataMember dataMember15701823 = new IMWSDataMember();
-				                return dataMember15701823;
+				                return new IMWSDataMember();
 				        }
 				    }
 				    if ((fieldId == 3530753)) {
 				        switch (attributeName) {
 				            case AttributeEnum.XML_ATTRIBUTE:
-				                XmlAttributeAttribute fieldAttribute3530753 = new XmlAttributeAttribute();
-				                return fieldAttribute3530753;
+				                return new XmlAttributeAttribute();
 				            case AttributeEnum.DATA_MEMBER:
-				                IMWSDataMember dataMember3530753 = new IMWSDataMember();
-				                return dataMember3530753;
+				                return new IMWSDataMember();
 				        }
 				    }
 				    break;
@@ -819,11 +796,9 @@ namespace databrowseDataContract
 		public override Attribute getClassAttribute(AttributeEnum attributeName) {
 		    switch (attributeName) {
 		        case AttributeEnum.DATA_CONTRACT:
-		            IMWSDataContract classAttribute0 = new IMWSDataContract();
-		            return classAttribute0;
+		            return new IMWSDataContract();
 		        case AttributeEnum.SERIALIZABLE:
-		            SerializableAttribute classAttribute1 = new SerializableAttribute();
-		            return classAttribute1;
+		            return new SerializableAttribute();
 		        case AttributeEnum.XML_ROOT:
 		            XmlRootAttribute classAttribute2 = new XmlRootAttribute("databrowse_BrowseData");
 		            classAttribute2.Namespace = "";
@@ -969,11 +944,9 @@ namespace databrowseDataContract
 		public override Attribute getClassAttribute(AttributeEnum attributeName) {
 		    switch (attributeName) {
 		        case AttributeEnum.DATA_CONTRACT:
-		            IMWSDataContract classAttribute0 = new IMWSDataContract();
-		            return classAttribute0;
+		            return new IMWSDataContract();
 		        case AttributeEnum.SERIALIZABLE:
-		            SerializableAttribute classAttribute1 = new SerializableAttribute();
-		            return classAttribute1;
+		            return new SerializableAttribute();
 		        case AttributeEnum.XML_ROOT:
 		            XmlRootAttribute classAttribute2 = new XmlRootAttribute("databrowse_BrowseDataList");
 		            classAttribute2.Namespace = "";

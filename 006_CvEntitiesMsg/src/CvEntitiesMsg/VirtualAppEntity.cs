@@ -675,11 +675,9 @@ namespace CvEntitiesMsg
                     if ((fieldId == 2385990)) {
                         switch(attributeName) {
                             case AttributeEnum.SuppressAttribute:
-                                SuppressAttribute _SuppressAttribute397 = new SuppressAttribute();
-                                return _SuppressAttribute397;
+                                return new SuppressAttribute();
                             case AttributeEnum.XmlAttributeAttribute:
-                                System.Xml.Serialization.XmlAttributeAttribute _XmlAttributeAttribute396 = new System.Xml.Serialization.XmlAttributeAttribute();
-                                return _XmlAttributeAttribute396;
+                                return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.LocaleMsgAttribute:
                                 LocaleMsgAttribute _LocaleMsgAttribute395 = new LocaleMsgAttribute();
                                 // Copies LocaleMsg(messageId=1761608586) from vAppId. The long
@@ -687,8 +685,7 @@ namespace CvEntitiesMsg
                                 _LocaleMsgAttribute395.messageId = ((long)(1761608586));
                                 return _LocaleMsgAttribute395;
                             case AttributeEnum.ProtoMember:
-                                ProtoMember _ProtoMember394 = new ProtoMember(2385990);
-                                return _ProtoMember394;
+                                return new ProtoMember(2385990);
                         }
                         return null;
                     }
@@ -703,11 +700,9 @@ namespace CvEntitiesMsg
                                 _XmlElementAttribute429.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                 return _XmlElementAttribute429;
                             case AttributeEnum.ListAttribute:
-                                ListAttribute _ListAttribute428 = new ListAttribute("CvEntitiesMsg.Tag");
-                                return _ListAttribute428;
+                                return new ListAttribute("CvEntitiesMsg.Tag");
                             case AttributeEnum.ProtoMember:
-                                ProtoMember _ProtoMember427 = new ProtoMember(3552281);
-                                return _ProtoMember427;
+                                return new ProtoMember(3552281);
                         }
                         return null;
                     }
@@ -716,11 +711,9 @@ namespace CvEntitiesMsg
                     if ((fieldId == 14146502)) {
                         switch(attributeName) {
                             case AttributeEnum.XmlAttributeAttribute:
-                                System.Xml.Serialization.XmlAttributeAttribute _XmlAttributeAttribute434 = new System.Xml.Serialization.XmlAttributeAttribute();
-                                return _XmlAttributeAttribute434;
+                                return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.ProtoMember:
-                                ProtoMember _ProtoMember433 = new ProtoMember(14146502);
-                                return _ProtoMember433;
+                                return new ProtoMember(14146502);
                         }
                         return null;
                     }
@@ -728,15 +721,13 @@ namespace CvEntitiesMsg
                         if ((fieldId == 12041062)) {
                             switch(attributeName) {
                                 case AttributeEnum.SuppressAttribute:
-                                    SuppressAttribute _SuppressAttribute435 = new SuppressAttribute();
-                                    return _SuppressAttribute435;
+                                    return new SuppressAttribute();
                                 case AttributeEnum.CommandParamAttribute:
                                     CommandParamAttribute _CommandParamAttribute436 = new CommandParamAttribute();
                                     _CommandParamAttribute436.useDefault = true;
                                     return _CommandParamAttribute436;
                                 case AttributeEnum.XmlAttributeAttribute:
-                                    System.Xml.Serialization.XmlAttributeAttribute _XmlAttributeAttribute437 = new System.Xml.Serialization.XmlAttributeAttribute();
-                                    return _XmlAttributeAttribute437;
+                                    return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case AttributeEnum.DefaultValueAttribute:
                                     // Mirrors DefaultValue on _type_ and must stay equal to the
                                     // initial value of _type_Field.
@@ -748,8 +739,7 @@ namespace CvEntitiesMsg
                                     _LocaleMsgAttribute439.messageId = ((long)(1761608588));
                                     return _LocaleMsgAttribute439;
                                 case AttributeEnum.ProtoMember:
-                                    ProtoMember _ProtoMember440 = new ProtoMember(12041062);
-                                    return _ProtoMember440;
+                                    return new ProtoMember(12041062);
                             }
                             return null;
                         }
@@ -759,11 +749,9 @@ namespace CvEntitiesMsg
                     if ((fieldId == 16304203)) {
                         switch(attributeName) {
                             case AttributeEnum.XmlAttributeAttribute:
-                                System.Xml.Serialization.XmlAttributeAttribute _XmlAttributeAttribute441 = new System.Xml.Serialization.XmlAttributeAttribute();
-                                return _XmlAttributeAttribute441;
+                                return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.ProtoMember:
-                                ProtoMember _ProtoMember442 = new ProtoMember(16304203);
-                                return _ProtoMember442;
+                                return new ProtoMember(16304203);
                         }
                         return null;
                     }
@@ -775,8 +763,7 @@ namespace CvEntitiesMsg
                                     _XmlElementAttribute443.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                     return _XmlElementAttribute443;
                                 case AttributeEnum.ProtoMember:
-                                    ProtoMember _ProtoMember444 = new ProtoMember(9835313);
-                                    return _ProtoMember444;
+                                    return new ProtoMember(9835313);
                             }
                             return null;
                         }
@@ -790,8 +777,7 @@ namespace CvEntitiesMsg
                                 _XmlElementAttribute445.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                 return _XmlElementAttribute445;
                             case AttributeEnum.ProtoMember:
-                                ProtoMember _ProtoMember446 = new ProtoMember(13627015);
-                                return _ProtoMember446;
+                                return new ProtoMember(13627015);
                         }
                         return null;
                     }
@@ -803,8 +789,7 @@ namespace CvEntitiesMsg
                                     _XmlElementAttribute447.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                     return _XmlElementAttribute447;
                                 case AttributeEnum.ProtoMember:
-                                    ProtoMember _ProtoMember448 = new ProtoMember(12311315);
-                                    return _ProtoMember448;
+                                    return new ProtoMember(12311315);
                             }
                             return null;
                         }
@@ -814,11 +799,9 @@ namespace CvEntitiesMsg
                     if ((fieldId == 4872226)) {
                         switch(attributeName) {
                             case AttributeEnum.XmlAttributeAttribute:
-                                System.Xml.Serialization.XmlAttributeAttribute _XmlAttributeAttribute449 = new System.Xml.Serialization.XmlAttributeAttribute();
-                                return _XmlAttributeAttribute449;
+                                return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.ProtoMember:
-                                ProtoMember _ProtoMember450 = new ProtoMember(4872226);
-                                return _ProtoMember450;
+                                return new ProtoMember(4872226);
                         }
                         return null;
                     }
@@ -826,15 +809,13 @@ namespace CvEntitiesMsg
                         if ((fieldId == 11384566)) {
                             switch(attributeName) {
                                 case AttributeEnum.XmlAttributeAttribute:
-                                    System.Xml.Serialization.XmlAttributeAttribute _XmlAttributeAttribute451 = new System.Xml.Serialization.XmlAttributeAttribute();
-                                    return _XmlAttributeAttribute451;
+                                    return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case AttributeEnum.LocaleMsgAttribute:
                                     LocaleMsgAttribute _LocaleMsgAttribute452 = new LocaleMsgAttribute();
                                     _LocaleMsgAttribute452.messageId = ((long)(1761608587));
                                     return _LocaleMsgAttribute452;
                                 case AttributeEnum.ProtoMember:
-                                    ProtoMember _ProtoMember453 = new ProtoMember(11384566);
-                                    return _ProtoMember453;
+                                    return new ProtoMember(11384566);
                             }
                             return null;
                         }
@@ -844,19 +825,15 @@ namespace CvEntitiesMsg
                     if ((fieldId == 2199177)) {
                         switch(attributeName) {
                             case AttributeEnum.SuppressAttribute:
-                                SuppressAttribute _SuppressAttribute454 = new SuppressAttribute();
-                                return _SuppressAttribute454;
+                                return new SuppressAttribute();
                             // Only GUID carries Sensitive, alongside Suppress, so code that asks
                             // for this attribute sees it for this field alone.
                             case AttributeEnum.SensitiveAttribute:
-                                SensitiveAttribute _SensitiveAttribute455 = new SensitiveAttribute();
-                                return _SensitiveAttribute455;
+                                return new SensitiveAttribute();
                             case AttributeEnum.XmlAttributeAttribute:
-                                System.Xml.Serialization.XmlAttributeAttribute _XmlAttributeAttribute456 = new System.Xml.Serialization.XmlAttributeAttribute();
-                                return _XmlAttributeAttribute456;
+                                return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.ProtoMember:
-                                ProtoMember _ProtoMember457 = new ProtoMember(2199177);
-                                return _ProtoMember457;
+                                return new ProtoMember(2199177);
                         }
                         return null;
                     }
@@ -871,14 +848,11 @@ namespace CvEntitiesMsg
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch(attributeName) {
                 case AttributeEnum.ProtoContract:
-                    ProtoContract _ProtoContract536 = new ProtoContract();
-                    return _ProtoContract536;
+                    return new ProtoContract();
                 case AttributeEnum.ProtoClass:
-                    ProtoClass _ProtoClass537 = new ProtoClass(311848633);
-                    return _ProtoClass537;
+                    return new ProtoClass(311848633);
                 case AttributeEnum.SerializableAttribute:
-                    System.SerializableAttribute _SerializableAttribute538 = new System.SerializableAttribute();
-                    return _SerializableAttribute538;
+                    return new System.SerializableAttribute();
                 case AttributeEnum.XmlRootAttribute:
                     // The root name and empty namespace must match the XmlRoot declaration, or XML
                     // produced through this path will not round-trip with XmlSerializer.
