@@ -181,9 +181,9 @@ namespace databrowseDataContract
                 if ((fieldId) == 15400967) {
                             switch (attributeName) {
                                 case AttributeEnum.XmlElement:
-                                    var at96 = new XmlElementAttribute();
-                                    at96.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return at96;
+                                    var xmlElementAttribute = new XmlElementAttribute();
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                             } // switch

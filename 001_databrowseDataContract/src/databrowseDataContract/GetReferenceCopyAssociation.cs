@@ -199,10 +199,10 @@ namespace databrowseDataContract{
                     return new System.SerializableAttribute();
                     
                 case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
-                    System.Xml.Serialization.XmlRootAttribute xmlattr35 = new System.Xml.Serialization.XmlRootAttribute("databrowse_GetReferenceCopyAssociation");
-                    xmlattr35.Namespace = "";
-                    xmlattr35.IsNullable = false;                    
-                    return xmlattr35;
+                    System.Xml.Serialization.XmlRootAttribute xmlRootAttribute = new System.Xml.Serialization.XmlRootAttribute("databrowse_GetReferenceCopyAssociation");
+                    xmlRootAttribute.Namespace = "";
+                    xmlRootAttribute.IsNullable = false;                    
+                    return xmlRootAttribute;
                     
                 default:
                     return null;

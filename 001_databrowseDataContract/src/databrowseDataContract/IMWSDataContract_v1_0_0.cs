@@ -717,9 +717,9 @@ namespace databrowseDataContract
 				            // Complex members are mapped as unqualified child elements rather than
 				            // XML attributes, matching the attributes on the property.
 				            case AttributeEnum.XML_ELEMENT:
-				                XmlElementAttribute fieldAttribute3336940 = new XmlElementAttribute();
-				                fieldAttribute3336940.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-				                return fieldAttribute3336940;
+				                XmlElementAttribute fieldAttribute = new XmlElementAttribute();
+				                fieldAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+				                return fieldAttribute;
 				            case AttributeEnum.DATA_MEMBER:
 				                return new IMWSDataMember();
 				        }
@@ -729,9 +729,9 @@ namespace databrowseDataContract
 				    if ((fieldId == 15034722)) {
 				        switch (attributeName) {
 				            case AttributeEnum.XML_ELEMENT:
-				                XmlElementAttribute fieldAttribute15034722 = new XmlElementAttribute();
-				                fieldAttribute15034722.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-				                return fieldAttribute15034722;
+				                XmlElementAttribute fieldAttribute = new XmlElementAttribute();
+				                fieldAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+				                return fieldAttribute;
 				            case AttributeEnum.DATA_MEMBER:
 				                return new IMWSDataMember();
 				        }
@@ -741,9 +741,9 @@ namespace databrowseDataContract
 				    if ((fieldId == 13627015)) {
 				        switch (attributeName) {
 				            case AttributeEnum.XML_ELEMENT:
-				                XmlElementAttribute fieldAttribute13627015 = new XmlElementAttribute();
-				                fieldAttribute13627015.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-				                return fieldAttribute13627015;
+				                XmlElementAttribute fieldAttribute = new XmlElementAttribute();
+				                fieldAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+				                return fieldAttribute;
 				            case AttributeEnum.DATA_MEMBER:
 				                return new IMWSDataMember();
 				        }
@@ -800,10 +800,10 @@ namespace databrowseDataContract
 		        case AttributeEnum.SERIALIZABLE:
 		            return new SerializableAttribute();
 		        case AttributeEnum.XML_ROOT:
-		            XmlRootAttribute classAttribute2 = new XmlRootAttribute("databrowse_BrowseData");
-		            classAttribute2.Namespace = "";
-		            classAttribute2.IsNullable = false;
-		            return classAttribute2;
+		            XmlRootAttribute classAttribute = new XmlRootAttribute("databrowse_BrowseData");
+		            classAttribute.Namespace = "";
+		            classAttribute.IsNullable = false;
+		            return classAttribute;
 		    }
 		    return null;
 		}
@@ -948,10 +948,10 @@ namespace databrowseDataContract
 		        case AttributeEnum.SERIALIZABLE:
 		            return new SerializableAttribute();
 		        case AttributeEnum.XML_ROOT:
-		            XmlRootAttribute classAttribute2 = new XmlRootAttribute("databrowse_BrowseDataList");
-		            classAttribute2.Namespace = "";
-		            classAttribute2.IsNullable = false;
-		            return classAttribute2;
+		            XmlRootAttribute classAttribute = new XmlRootAttribute("databrowse_BrowseDataList");
+		            classAttribute.Namespace = "";
+		            classAttribute.IsNullable = false;
+		            return classAttribute;
 		    }
 		    return null;
 		}

@@ -513,9 +513,9 @@ namespace databrowseDataContract
                 if ((fieldId) == 11220900) {
                             switch (attributeName) {
                                 case AttributeEnum.XmlElement:
-                                    var at96 = new XmlElementAttribute();
-                                    at96.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return at96;
+                                    var xmlElementAttribute = new XmlElementAttribute();
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.IMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                             } // switch

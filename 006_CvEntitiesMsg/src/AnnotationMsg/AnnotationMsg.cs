@@ -254,7 +254,7 @@ public partial class Help : ProcessingInfoBase
 					{
 						// A new attribute object is built on each call, so callers may change it
 						// without affecting later calls.
-						case AttributeEnum.DefaultValueAttribute: DefaultValueAttribute dv4957804 = new XmlManagedMsg.DefaultValueAttribute(); dv4957804.defaultValue = "main"; return dv4957804;
+						case AttributeEnum.DefaultValueAttribute: DefaultValueAttribute defaultValueAttribute = new XmlManagedMsg.DefaultValueAttribute(); defaultValueAttribute.defaultValue = "main"; return defaultValueAttribute;
 						case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(4957804);
 						case AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
 						default: break;
@@ -684,7 +684,7 @@ public partial class Password : ProcessingInfoBase
 					{
 						// The default instance holds the enum member UNKNOWN itself, not its
 						// number.
-						case AttributeEnum.DefaultValueAttribute: DefaultValueAttribute dv2461492 = new XmlManagedMsg.DefaultValueAttribute(); dv2461492.defaultValue = PasswordEncryptType.UNKNOWN; return dv2461492;
+						case AttributeEnum.DefaultValueAttribute: DefaultValueAttribute defaultValueAttribute = new XmlManagedMsg.DefaultValueAttribute(); defaultValueAttribute.defaultValue = PasswordEncryptType.UNKNOWN; return defaultValueAttribute;
 						case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(2461492);
 						case AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
 						default: break;
@@ -893,7 +893,7 @@ public partial class Externalise : ProcessingInfoBase
 					{
 						// The default false reported here must stay the same as the DefaultValue
 						// on the property.
-						case AttributeEnum.DefaultValueAttribute: DefaultValueAttribute dv615591 = new XmlManagedMsg.DefaultValueAttribute(); dv615591.defaultValue = false; return dv615591;
+						case AttributeEnum.DefaultValueAttribute: DefaultValueAttribute defaultValueAttribute = new XmlManagedMsg.DefaultValueAttribute(); defaultValueAttribute.defaultValue = false; return defaultValueAttribute;
 						case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(615591);
 						case AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
 						default: break;
@@ -1469,7 +1469,7 @@ public partial class Response : ProcessingInfoBase
 					{
 						// This must match the property's DefaultValue of "" so that both views
 						// report the same default.
-						case AttributeEnum.DefaultValueAttribute: DefaultValueAttribute dv3373707 = new XmlManagedMsg.DefaultValueAttribute(); dv3373707.defaultValue = ""; return dv3373707;
+						case AttributeEnum.DefaultValueAttribute: DefaultValueAttribute defaultValueAttribute = new XmlManagedMsg.DefaultValueAttribute(); defaultValueAttribute.defaultValue = ""; return defaultValueAttribute;
 						case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(3373707);
 						case AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
 						default: break;

@@ -256,9 +256,9 @@ namespace AnnotationMsg{
                 case AttributeEnum.ProtoMember:
                   return new ProtoMember(10572017L);
                 case AttributeEnum.DefaultValueAttribute:
-                  DefaultValueAttribute defaultVal10572017 = new DefaultValueAttribute();
-                  defaultVal10572017.defaultValue = false;
-                  return defaultVal10572017;
+                  DefaultValueAttribute defaultValueAttribute = new DefaultValueAttribute();
+                  defaultValueAttribute.defaultValue = false;
+                  return defaultValueAttribute;
                 case AttributeEnum.XmlAttributeAttribute:
                   return new System.Xml.Serialization.XmlAttributeAttribute();
                 default:
@@ -269,9 +269,9 @@ namespace AnnotationMsg{
                 case AttributeEnum.ProtoMember:
                   return new ProtoMember(16163687L);
                 case AttributeEnum.DefaultValueAttribute:
-                  DefaultValueAttribute defaultVal16163687 = new DefaultValueAttribute();
-                  defaultVal16163687.defaultValue = false;
-                  return defaultVal16163687;
+                  DefaultValueAttribute defaultValueAttribute = new DefaultValueAttribute();
+                  defaultValueAttribute.defaultValue = false;
+                  return defaultValueAttribute;
                 case AttributeEnum.XmlAttributeAttribute:
                   return new System.Xml.Serialization.XmlAttributeAttribute();
                 default:
@@ -286,9 +286,9 @@ namespace AnnotationMsg{
                 case AttributeEnum.ProtoMember:
                   return new ProtoMember(12928600L);
                 case AttributeEnum.DefaultValueAttribute:
-                  DefaultValueAttribute defaultVal12928600 = new DefaultValueAttribute();
-                  defaultVal12928600.defaultValue = false;
-                  return defaultVal12928600;
+                  DefaultValueAttribute defaultValueAttribute = new DefaultValueAttribute();
+                  defaultValueAttribute.defaultValue = false;
+                  return defaultValueAttribute;
                 case AttributeEnum.XmlAttributeAttribute:
                   return new System.Xml.Serialization.XmlAttributeAttribute();
                 default:

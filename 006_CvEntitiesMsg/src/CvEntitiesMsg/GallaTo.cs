@@ -864,15 +864,15 @@ namespace CvEntitiesMsg {
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DefaultValueAttribute:
-                                XmlManagedMsg.DefaultValueAttribute DefaultValueAtt_3575610 = new XmlManagedMsg.DefaultValueAttribute();
+                                XmlManagedMsg.DefaultValueAttribute defaultValueAttribute = new XmlManagedMsg.DefaultValueAttribute();
                                 // This must match the DefaultValue on the type property and the
                                 // start value of typeField.
-                                DefaultValueAtt_3575610.defaultValue = TimeRangeType.IS;
-                                return DefaultValueAtt_3575610;
+                                defaultValueAttribute.defaultValue = TimeRangeType.IS;
+                                return defaultValueAttribute;
                             case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
-                                XmlManagedMsg.LocaleMsgAttribute LocaleMsgAtt_3575610 = new XmlManagedMsg.LocaleMsgAttribute();
-                                LocaleMsgAtt_3575610.messageId = ((long)(1761608005));
-                                return LocaleMsgAtt_3575610;
+                                XmlManagedMsg.LocaleMsgAttribute localeMsgAttribute = new XmlManagedMsg.LocaleMsgAttribute();
+                                localeMsgAttribute.messageId = ((long)(1761608005));
+                                return localeMsgAttribute;
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember(3575610);
                             default:
@@ -900,9 +900,9 @@ namespace CvEntitiesMsg {
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 // The element name "tags" and the Unqualified form must match the
                                 // XmlElement attribute on the tags property.
-                                System.Xml.Serialization.XmlElementAttribute XmlElementAtt_3552281 = new System.Xml.Serialization.XmlElementAttribute("tags");
-                                XmlElementAtt_3552281.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                return XmlElementAtt_3552281;
+                                System.Xml.Serialization.XmlElementAttribute xmlElementAttribute = new System.Xml.Serialization.XmlElementAttribute("tags");
+                                xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                return xmlElementAttribute;
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
                                 return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.Tag");
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
@@ -918,9 +918,9 @@ namespace CvEntitiesMsg {
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
-                                XmlManagedMsg.LocaleMsgAttribute LocaleMsgAtt_14224922 = new XmlManagedMsg.LocaleMsgAttribute();
-                                LocaleMsgAtt_14224922.messageId = ((long)(1761608108));
-                                return LocaleMsgAtt_14224922;
+                                XmlManagedMsg.LocaleMsgAttribute localeMsgAttribute = new XmlManagedMsg.LocaleMsgAttribute();
+                                localeMsgAttribute.messageId = ((long)(1761608108));
+                                return localeMsgAttribute;
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember(14224922);
                             default:
@@ -944,19 +944,19 @@ namespace CvEntitiesMsg {
                                     case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
                                     case XmlManagedMsg.AttributeEnum.DefaultValueAttribute:
-                                        XmlManagedMsg.DefaultValueAttribute DefaultValueAtt_12041062 = new XmlManagedMsg.DefaultValueAttribute();
+                                        XmlManagedMsg.DefaultValueAttribute defaultValueAttribute = new XmlManagedMsg.DefaultValueAttribute();
                                         // This must match the DefaultValue on _type_ and the start
                                         // value of _type_Field.
-                                        DefaultValueAtt_12041062.defaultValue = EntityType.TIME_RANGE;
-                                        return DefaultValueAtt_12041062;
+                                        defaultValueAttribute.defaultValue = EntityType.TIME_RANGE;
+                                        return defaultValueAttribute;
                                     case XmlManagedMsg.AttributeEnum.CommandParamAttribute:
-                                        XmlManagedMsg.CommandParamAttribute CommandParamAtt_12041062 = new XmlManagedMsg.CommandParamAttribute();
-                                        CommandParamAtt_12041062.useDefault = true;
-                                        return CommandParamAtt_12041062;
+                                        XmlManagedMsg.CommandParamAttribute commandParamAttribute = new XmlManagedMsg.CommandParamAttribute();
+                                        commandParamAttribute.useDefault = true;
+                                        return commandParamAttribute;
                                     case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
-                                        XmlManagedMsg.LocaleMsgAttribute LocaleMsgAtt_12041062 = new XmlManagedMsg.LocaleMsgAttribute();
-                                        LocaleMsgAtt_12041062.messageId = ((long)(1761608008));
-                                        return LocaleMsgAtt_12041062;
+                                        XmlManagedMsg.LocaleMsgAttribute localeMsgAttribute = new XmlManagedMsg.LocaleMsgAttribute();
+                                        localeMsgAttribute.messageId = ((long)(1761608008));
+                                        return localeMsgAttribute;
                                     case XmlManagedMsg.AttributeEnum.SuppressAttribute:
                                         return new XmlManagedMsg.SuppressAttribute();
                                     case XmlManagedMsg.AttributeEnum.ProtoMember:
@@ -971,13 +971,13 @@ namespace CvEntitiesMsg {
                                         case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                             return new System.Xml.Serialization.XmlAttributeAttribute();
                                         case XmlManagedMsg.AttributeEnum.TextAttribute:
-                                            XmlManagedMsg.TextAttribute TextAtt_3547112 = new XmlManagedMsg.TextAttribute();
-                                            TextAtt_3547112.text = "To Time";
-                                            return TextAtt_3547112;
+                                            XmlManagedMsg.TextAttribute textAttribute = new XmlManagedMsg.TextAttribute();
+                                            textAttribute.text = "To Time";
+                                            return textAttribute;
                                         case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
-                                            XmlManagedMsg.LocaleMsgAttribute LocaleMsgAtt_3547112 = new XmlManagedMsg.LocaleMsgAttribute();
-                                            LocaleMsgAtt_3547112.messageId = ((long)(1761608007));
-                                            return LocaleMsgAtt_3547112;
+                                            XmlManagedMsg.LocaleMsgAttribute localeMsgAttribute = new XmlManagedMsg.LocaleMsgAttribute();
+                                            localeMsgAttribute.messageId = ((long)(1761608007));
+                                            return localeMsgAttribute;
                                         case XmlManagedMsg.AttributeEnum.XDateAttribute:
                                             return new XmlManagedMsg.XDateAttribute();
                                         case XmlManagedMsg.AttributeEnum.SuppressAttribute:
@@ -996,9 +996,9 @@ namespace CvEntitiesMsg {
                     if (fieldId == 9835313) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
-                                System.Xml.Serialization.XmlElementAttribute XmlElementAtt_9835313 = new System.Xml.Serialization.XmlElementAttribute();
-                                XmlElementAtt_9835313.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                return XmlElementAtt_9835313;
+                                System.Xml.Serialization.XmlElementAttribute xmlElementAttribute = new System.Xml.Serialization.XmlElementAttribute();
+                                xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                return xmlElementAttribute;
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember(9835313);
                             default:
@@ -1024,9 +1024,9 @@ namespace CvEntitiesMsg {
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.CommandParamAttribute:
-                                XmlManagedMsg.CommandParamAttribute CommandParamAtt_12798564 = new XmlManagedMsg.CommandParamAttribute();
-                                CommandParamAtt_12798564.ignoreReplace = true;
-                                return CommandParamAtt_12798564;
+                                XmlManagedMsg.CommandParamAttribute commandParamAttribute = new XmlManagedMsg.CommandParamAttribute();
+                                commandParamAttribute.ignoreReplace = true;
+                                return commandParamAttribute;
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember(12798564);
                             default:
@@ -1038,9 +1038,9 @@ namespace CvEntitiesMsg {
                     if (fieldId == 13627015) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
-                                System.Xml.Serialization.XmlElementAttribute XmlElementAtt_13627015 = new System.Xml.Serialization.XmlElementAttribute();
-                                XmlElementAtt_13627015.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                return XmlElementAtt_13627015;
+                                System.Xml.Serialization.XmlElementAttribute xmlElementAttribute = new System.Xml.Serialization.XmlElementAttribute();
+                                xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                return xmlElementAttribute;
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember(13627015);
                             default:
@@ -1051,9 +1051,9 @@ namespace CvEntitiesMsg {
                         if (fieldId == 12311315) {
                             switch (attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
-                                    System.Xml.Serialization.XmlElementAttribute XmlElementAtt_12311315 = new System.Xml.Serialization.XmlElementAttribute();
-                                    XmlElementAtt_12311315.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return XmlElementAtt_12311315;
+                                    System.Xml.Serialization.XmlElementAttribute xmlElementAttribute = new System.Xml.Serialization.XmlElementAttribute();
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case XmlManagedMsg.AttributeEnum.ProtoMember:
                                     return new XmlManagedMsg.ProtoMember(12311315);
                                 default:
@@ -1098,13 +1098,13 @@ namespace CvEntitiesMsg {
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.TextAttribute:
-                                    XmlManagedMsg.TextAttribute TextAtt_13629847 = new XmlManagedMsg.TextAttribute();
-                                    TextAtt_13629847.text = "From Time";
-                                    return TextAtt_13629847;
+                                    XmlManagedMsg.TextAttribute textAttribute = new XmlManagedMsg.TextAttribute();
+                                    textAttribute.text = "From Time";
+                                    return textAttribute;
                                 case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
-                                    XmlManagedMsg.LocaleMsgAttribute LocaleMsgAtt_13629847 = new XmlManagedMsg.LocaleMsgAttribute();
-                                    LocaleMsgAtt_13629847.messageId = ((long)(1761608006));
-                                    return LocaleMsgAtt_13629847;
+                                    XmlManagedMsg.LocaleMsgAttribute localeMsgAttribute = new XmlManagedMsg.LocaleMsgAttribute();
+                                    localeMsgAttribute.messageId = ((long)(1761608006));
+                                    return localeMsgAttribute;
                                 case XmlManagedMsg.AttributeEnum.XDateAttribute:
                                     return new XmlManagedMsg.XDateAttribute();
                                 case XmlManagedMsg.AttributeEnum.SuppressAttribute:
@@ -1121,9 +1121,9 @@ namespace CvEntitiesMsg {
                                     case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
                                     case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
-                                        XmlManagedMsg.LocaleMsgAttribute LocaleMsgAtt_9646697 = new XmlManagedMsg.LocaleMsgAttribute();
-                                        LocaleMsgAtt_9646697.messageId = ((long)(1761608109));
-                                        return LocaleMsgAtt_9646697;
+                                        XmlManagedMsg.LocaleMsgAttribute localeMsgAttribute = new XmlManagedMsg.LocaleMsgAttribute();
+                                        localeMsgAttribute.messageId = ((long)(1761608109));
+                                        return localeMsgAttribute;
                                     case XmlManagedMsg.AttributeEnum.ProtoMember:
                                         return new XmlManagedMsg.ProtoMember(9646697);
                                     default:

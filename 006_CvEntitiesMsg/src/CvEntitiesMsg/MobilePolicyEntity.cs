@@ -652,11 +652,11 @@ namespace CvEntitiesMsg {
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
-                                XmlManagedMsg.LocaleMsgAttribute localelocaleMsg = new XmlManagedMsg.LocaleMsgAttribute();
+                                XmlManagedMsg.LocaleMsgAttribute localeMsgAttribute = new XmlManagedMsg.LocaleMsgAttribute();
                                 // The message id must match the LocaleMsg attribute on
                                 // mobilePolicyId.
-                                localelocaleMsg.messageId = 1761608648;
-                                return localelocaleMsg;
+                                localeMsgAttribute.messageId = 1761608648;
+                                return localeMsgAttribute;
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember(8150191);
                         }
@@ -778,11 +778,11 @@ namespace CvEntitiesMsg {
                     if (fieldId == 14300447) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
-                                XmlManagedMsg.LocaleMsgAttribute localelocaleMsg2 = new XmlManagedMsg.LocaleMsgAttribute();
+                                XmlManagedMsg.LocaleMsgAttribute localeMsgAttribute = new XmlManagedMsg.LocaleMsgAttribute();
                                 // Must match the LocaleMsg message id declared on
                                 // mobilePolicyName.
-                                localelocaleMsg2.messageId = 1761608649;
-                                return localelocaleMsg2;
+                                localeMsgAttribute.messageId = 1761608649;
+                                return localeMsgAttribute;
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember(14300447);
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:

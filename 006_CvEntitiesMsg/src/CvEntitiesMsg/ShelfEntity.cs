@@ -799,9 +799,9 @@ namespace CvEntitiesMsg
                         // The explicit name "tags" matches the property's XmlElement attribute.
                         // The other class fields use an unnamed XmlElement, which takes the member
                         // name by default.
-                        System.Xml.Serialization.XmlElementAttribute xXmlElementAttribute1 = new System.Xml.Serialization.XmlElementAttribute("tags");
-                        xXmlElementAttribute1.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                        return xXmlElementAttribute1;
+                        System.Xml.Serialization.XmlElementAttribute xmlElementAttribute = new System.Xml.Serialization.XmlElementAttribute("tags");
+                        xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                        return xmlElementAttribute;
                     }
                     return null;
                 }
@@ -866,9 +866,9 @@ namespace CvEntitiesMsg
                     case XmlManagedMsg.AttributeEnum.ProtoMember:
                         return new XmlManagedMsg.ProtoMember(9835313);
                     case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
-                        System.Xml.Serialization.XmlElementAttribute xXmlElementAttribute1 = new System.Xml.Serialization.XmlElementAttribute();
-                        xXmlElementAttribute1.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                        return xXmlElementAttribute1;
+                        System.Xml.Serialization.XmlElementAttribute xmlElementAttribute = new System.Xml.Serialization.XmlElementAttribute();
+                        xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                        return xmlElementAttribute;
                     }
                     return null;
                 }
@@ -882,9 +882,9 @@ namespace CvEntitiesMsg
                     case XmlManagedMsg.AttributeEnum.ProtoMember:
                         return new XmlManagedMsg.ProtoMember(13627015);
                     case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
-                        System.Xml.Serialization.XmlElementAttribute xXmlElementAttribute1 = new System.Xml.Serialization.XmlElementAttribute();
-                        xXmlElementAttribute1.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                        return xXmlElementAttribute1;
+                        System.Xml.Serialization.XmlElementAttribute xmlElementAttribute = new System.Xml.Serialization.XmlElementAttribute();
+                        xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                        return xmlElementAttribute;
                     }
                     return null;
                 case 12311315:
@@ -893,9 +893,9 @@ namespace CvEntitiesMsg
                     case XmlManagedMsg.AttributeEnum.ProtoMember:
                         return new XmlManagedMsg.ProtoMember(12311315);
                     case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
-                        System.Xml.Serialization.XmlElementAttribute xXmlElementAttribute2 = new System.Xml.Serialization.XmlElementAttribute();
-                        xXmlElementAttribute2.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                        return xXmlElementAttribute2;
+                        System.Xml.Serialization.XmlElementAttribute xmlElementAttribute = new System.Xml.Serialization.XmlElementAttribute();
+                        xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                        return xmlElementAttribute;
                     }
                     return null;
                 }

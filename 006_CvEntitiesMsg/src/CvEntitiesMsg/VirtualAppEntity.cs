@@ -679,11 +679,11 @@ namespace CvEntitiesMsg
                             case AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.LocaleMsgAttribute:
-                                LocaleMsgAttribute _LocaleMsgAttribute395 = new LocaleMsgAttribute();
+                                LocaleMsgAttribute localeMsgAttribute = new LocaleMsgAttribute();
                                 // Copies LocaleMsg(messageId=1761608586) from vAppId. The long
                                 // cast matches the messageId type used here.
-                                _LocaleMsgAttribute395.messageId = ((long)(1761608586));
-                                return _LocaleMsgAttribute395;
+                                localeMsgAttribute.messageId = ((long)(1761608586));
+                                return localeMsgAttribute;
                             case AttributeEnum.ProtoMember:
                                 return new ProtoMember(2385990);
                         }
@@ -696,9 +696,9 @@ namespace CvEntitiesMsg
                             case AttributeEnum.XmlElementAttribute:
                                 // The element name "tags" and the Unqualified form repeat the
                                 // XmlElement declaration on the property.
-                                System.Xml.Serialization.XmlElementAttribute _XmlElementAttribute429 = new System.Xml.Serialization.XmlElementAttribute("tags");
-                                _XmlElementAttribute429.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                return _XmlElementAttribute429;
+                                System.Xml.Serialization.XmlElementAttribute xmlElementAttribute = new System.Xml.Serialization.XmlElementAttribute("tags");
+                                xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                return xmlElementAttribute;
                             case AttributeEnum.ListAttribute:
                                 return new ListAttribute("CvEntitiesMsg.Tag");
                             case AttributeEnum.ProtoMember:
@@ -723,21 +723,21 @@ namespace CvEntitiesMsg
                                 case AttributeEnum.SuppressAttribute:
                                     return new SuppressAttribute();
                                 case AttributeEnum.CommandParamAttribute:
-                                    CommandParamAttribute _CommandParamAttribute436 = new CommandParamAttribute();
-                                    _CommandParamAttribute436.useDefault = true;
-                                    return _CommandParamAttribute436;
+                                    CommandParamAttribute commandParamAttribute = new CommandParamAttribute();
+                                    commandParamAttribute.useDefault = true;
+                                    return commandParamAttribute;
                                 case AttributeEnum.XmlAttributeAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case AttributeEnum.DefaultValueAttribute:
                                     // Mirrors DefaultValue on _type_ and must stay equal to the
                                     // initial value of _type_Field.
-                                    DefaultValueAttribute _DefaultValueAttribute438 = new DefaultValueAttribute();
-                                    _DefaultValueAttribute438.defaultValue = EntityType.VIRTUAL_APP_ENTITY;
-                                    return _DefaultValueAttribute438;
+                                    DefaultValueAttribute defaultValueAttribute = new DefaultValueAttribute();
+                                    defaultValueAttribute.defaultValue = EntityType.VIRTUAL_APP_ENTITY;
+                                    return defaultValueAttribute;
                                 case AttributeEnum.LocaleMsgAttribute:
-                                    LocaleMsgAttribute _LocaleMsgAttribute439 = new LocaleMsgAttribute();
-                                    _LocaleMsgAttribute439.messageId = ((long)(1761608588));
-                                    return _LocaleMsgAttribute439;
+                                    LocaleMsgAttribute localeMsgAttribute = new LocaleMsgAttribute();
+                                    localeMsgAttribute.messageId = ((long)(1761608588));
+                                    return localeMsgAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(12041062);
                             }
@@ -759,9 +759,9 @@ namespace CvEntitiesMsg
                         if ((fieldId == 9835313)) {
                             switch(attributeName) {
                                 case AttributeEnum.XmlElementAttribute:
-                                    System.Xml.Serialization.XmlElementAttribute _XmlElementAttribute443 = new System.Xml.Serialization.XmlElementAttribute();
-                                    _XmlElementAttribute443.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _XmlElementAttribute443;
+                                    System.Xml.Serialization.XmlElementAttribute xmlElementAttribute = new System.Xml.Serialization.XmlElementAttribute();
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(9835313);
                             }
@@ -773,9 +773,9 @@ namespace CvEntitiesMsg
                     if ((fieldId == 13627015)) {
                         switch(attributeName) {
                             case AttributeEnum.XmlElementAttribute:
-                                System.Xml.Serialization.XmlElementAttribute _XmlElementAttribute445 = new System.Xml.Serialization.XmlElementAttribute();
-                                _XmlElementAttribute445.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                return _XmlElementAttribute445;
+                                System.Xml.Serialization.XmlElementAttribute xmlElementAttribute = new System.Xml.Serialization.XmlElementAttribute();
+                                xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                return xmlElementAttribute;
                             case AttributeEnum.ProtoMember:
                                 return new ProtoMember(13627015);
                         }
@@ -785,9 +785,9 @@ namespace CvEntitiesMsg
                         if ((fieldId == 12311315)) {
                             switch(attributeName) {
                                 case AttributeEnum.XmlElementAttribute:
-                                    System.Xml.Serialization.XmlElementAttribute _XmlElementAttribute447 = new System.Xml.Serialization.XmlElementAttribute();
-                                    _XmlElementAttribute447.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                                    return _XmlElementAttribute447;
+                                    System.Xml.Serialization.XmlElementAttribute xmlElementAttribute = new System.Xml.Serialization.XmlElementAttribute();
+                                    xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElementAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(12311315);
                             }
@@ -811,9 +811,9 @@ namespace CvEntitiesMsg
                                 case AttributeEnum.XmlAttributeAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case AttributeEnum.LocaleMsgAttribute:
-                                    LocaleMsgAttribute _LocaleMsgAttribute452 = new LocaleMsgAttribute();
-                                    _LocaleMsgAttribute452.messageId = ((long)(1761608587));
-                                    return _LocaleMsgAttribute452;
+                                    LocaleMsgAttribute localeMsgAttribute = new LocaleMsgAttribute();
+                                    localeMsgAttribute.messageId = ((long)(1761608587));
+                                    return localeMsgAttribute;
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(11384566);
                             }
@@ -856,10 +856,10 @@ namespace CvEntitiesMsg
                 case AttributeEnum.XmlRootAttribute:
                     // The root name and empty namespace must match the XmlRoot declaration, or XML
                     // produced through this path will not round-trip with XmlSerializer.
-                    System.Xml.Serialization.XmlRootAttribute _XmlRootAttribute539 = new System.Xml.Serialization.XmlRootAttribute("CvEntities_VirtualAppEntity");
-                    _XmlRootAttribute539.Namespace = "";
-                    _XmlRootAttribute539.IsNullable = false;
-                    return _XmlRootAttribute539;
+                    System.Xml.Serialization.XmlRootAttribute xmlRootAttribute = new System.Xml.Serialization.XmlRootAttribute("CvEntities_VirtualAppEntity");
+                    xmlRootAttribute.Namespace = "";
+                    xmlRootAttribute.IsNullable = false;
+                    return xmlRootAttribute;
             }
             return null;
         }
