@@ -53,7 +53,7 @@ namespace XmlManagedMsg
         public CVBinaryDecoder createBinaryStream()
         {
             uint size;
-            size = readKeyOrSize((BinaryEncodingType)BinaryEncodingType.VARINT);
+            size = readKeyOrSize(BinaryEncodingType.VARINT);
             byte[] data = readRawBytes(size);
             CVBinaryDecoder innerMsg = new CVBinaryDecoder(data, 0, (int)size);
             return innerMsg;
@@ -243,8 +243,8 @@ namespace XmlManagedMsg
 
         public override object readclassInfo(object target)
         {
-            readKeyOrSize((BinaryEncodingType)BinaryEncodingType.FIXED32);
-            uint classId = readKeyOrSize((BinaryEncodingType)BinaryEncodingType.FIXED32);
+            readKeyOrSize(BinaryEncodingType.FIXED32);
+            uint classId = readKeyOrSize(BinaryEncodingType.FIXED32);
             if (target == null)
             {
                 Cdef cdef = Initializer.classHash[(int)classId];
@@ -373,13 +373,13 @@ namespace XmlManagedMsg
                 {
                     String vstring;
                     uint vsize;
-                    vsize = readKeyOrSize((BinaryEncodingType)BinaryEncodingType.VARINT);
+                    vsize = readKeyOrSize(BinaryEncodingType.VARINT);
                     vstring = readString(vsize);
                     li.Add(vstring);
                     while ((li.Count) < size)
                     {
-                        readKeyOrSize((BinaryEncodingType)BinaryEncodingType.FIXED32);
-                        vsize = readKeyOrSize((BinaryEncodingType)BinaryEncodingType.VARINT);
+                        readKeyOrSize(BinaryEncodingType.FIXED32);
+                        vsize = readKeyOrSize(BinaryEncodingType.VARINT);
                         vstring = readString(vsize);
                         li.Add(vstring);
                     }
@@ -442,7 +442,7 @@ namespace XmlManagedMsg
                     }
                     else if (mapKeyType == PrimitiveType.string_)
                     {
-                        first32Bits = readKeyOrSize((BinaryEncodingType)BinaryEncodingType.VARINT);
+                        first32Bits = readKeyOrSize(BinaryEncodingType.VARINT);
                         key = readString(first32Bits);
                     }
                     else
@@ -462,7 +462,7 @@ namespace XmlManagedMsg
                     }
                     else if (mapValueType == PrimitiveType.string_)
                     {
-                        first32Bits = readKeyOrSize((BinaryEncodingType)BinaryEncodingType.VARINT);
+                        first32Bits = readKeyOrSize(BinaryEncodingType.VARINT);
                         value = readString(first32Bits);
                     }
                     else

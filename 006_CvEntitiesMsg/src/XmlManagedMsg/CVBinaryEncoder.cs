@@ -66,7 +66,7 @@ namespace XmlManagedMsg
 
         public void writeStream(CVBinaryEncoder bst)
         {
-            writeKeyOrSize((BinaryEncodingType)BinaryEncodingType.VARINT, (int)bst.serializeBuffer.Position);
+            writeKeyOrSize(BinaryEncodingType.VARINT, (int)bst.serializeBuffer.Position);
             writeRawBytes(bst.serializeBuffer.GetBuffer(), 0, (int)bst.serializeBuffer.Position);
         }
 
@@ -138,7 +138,7 @@ namespace XmlManagedMsg
         {
             byte[] stringBytes;
             stringBytes = Encoding.UTF8.GetBytes(value);
-            writeKeyOrSize((BinaryEncodingType)BinaryEncodingType.VARINT, stringBytes.Length);
+            writeKeyOrSize(BinaryEncodingType.VARINT, stringBytes.Length);
             writeRawBytes(stringBytes);
         }        
 
@@ -188,7 +188,7 @@ namespace XmlManagedMsg
                 case (PrimitiveType.bstring_):
                     string Base64representation = Convert.ToBase64String((byte[])value);
                     byte[] AsciiRepresentation = Encoding.ASCII.GetBytes(Base64representation);
-                    writeKeyOrSize((BinaryEncodingType)BinaryEncodingType.VARINT, AsciiRepresentation.Length);
+                    writeKeyOrSize(BinaryEncodingType.VARINT, AsciiRepresentation.Length);
                     writeRawBytes(AsciiRepresentation);
                     break;
                 case (PrimitiveType.pstring_):
@@ -222,7 +222,7 @@ namespace XmlManagedMsg
         public override void writeClassInfo(Cdef classDef)
         {
             serializeBuffer = new MemoryStream();
-            writeKeyOrSize((BinaryEncodingType)BinaryEncodingType.FIXED32, 2);
+            writeKeyOrSize(BinaryEncodingType.FIXED32, 2);
             writeKeyOrSize(keyEncodingType, classDef.ClassId);
         }
 
@@ -294,8 +294,8 @@ namespace XmlManagedMsg
                 CVBinaryEncoder valuesMsg = new CVBinaryEncoder();
                 PrimitiveType mapKeyType = field.PrimitiveType;
                 PrimitiveType mapValueType = field.MapValueType;
-                keysMsg.writeKeyOrSize((BinaryEncodingType)BinaryEncodingType.VARINT, (int)BinaryEncodingSelector.getEncodingForType(mapKeyType));
-                valuesMsg.writeKeyOrSize((BinaryEncodingType)BinaryEncodingType.VARINT, (int)BinaryEncodingSelector.getEncodingForType(mapValueType));
+                keysMsg.writeKeyOrSize(BinaryEncodingType.VARINT, (int)BinaryEncodingSelector.getEncodingForType(mapKeyType));
+                valuesMsg.writeKeyOrSize(BinaryEncodingType.VARINT, (int)BinaryEncodingSelector.getEncodingForType(mapValueType));
                 switch (mapKeyType)
                 {
                     case (PrimitiveType.longlong_):
@@ -369,7 +369,7 @@ namespace XmlManagedMsg
                         break;
                 }
                 int size = (int)(keysMsg.serializeBuffer.Position + valuesMsg.serializeBuffer.Position);
-                writeKeyOrSize((BinaryEncodingType)BinaryEncodingType.VARINT, size);
+                writeKeyOrSize(BinaryEncodingType.VARINT, size);
                 writeRawBytes(keysMsg.serializeBuffer.GetBuffer(), (int)keysMsg.serializeBuffer.Position);
                 writeRawBytes(valuesMsg.serializeBuffer.GetBuffer(), (int)valuesMsg.serializeBuffer.Position);
                 return;
