@@ -419,9 +419,7 @@ namespace AnnotationMsg {
                     switch (fieldId) {
                         case 4868960:
                             switch (attributeName) {
-                                // The cast keeps the boxed default a bool, matching the property
-                                // type, so comparisons against the current value do not mix types.
-                                case AttributeEnum.DefaultValueAttribute: return new DefaultValueAttribute { defaultValue = (bool)false};
+                                case AttributeEnum.DefaultValueAttribute: return new DefaultValueAttribute { defaultValue = false};
                                 case AttributeEnum.ProtoMember: return new ProtoMember(4868960);
                                 case AttributeEnum.XmlAttributeAttribute: return new XmlAttributeAttribute();
                             }
@@ -480,7 +478,7 @@ namespace AnnotationMsg {
                             return null;
                         case 9742809:
                             switch (attributeName) {
-                                case AttributeEnum.DefaultValueAttribute: return new DefaultValueAttribute { defaultValue = (bool)false};
+                                case AttributeEnum.DefaultValueAttribute: return new DefaultValueAttribute { defaultValue = false};
                                 case AttributeEnum.ProtoMember: return new ProtoMember(9742809);
                                 case AttributeEnum.XmlAttributeAttribute: return new XmlAttributeAttribute();
                             }
