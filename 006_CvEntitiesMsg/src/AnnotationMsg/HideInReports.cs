@@ -120,12 +120,12 @@ namespace AnnotationMsg
         public override System.Attribute getClassAttribute(AttributeEnum attributeName)
         {
             // Creates new attribute objects on every call. Kinds not listed here return null.
-            if (attributeName == (AttributeEnum)XmlManagedMsg.AttributeEnum.ProtoContract) return new ProtoContract();
-            if (attributeName == (AttributeEnum)XmlManagedMsg.AttributeEnum.ProtoClass) return new ProtoClass(465696152);
-            if (attributeName == (AttributeEnum)XmlManagedMsg.AttributeEnum.SerializableAttribute) return new System.SerializableAttribute();
+            if (attributeName == XmlManagedMsg.AttributeEnum.ProtoContract) return new ProtoContract();
+            if (attributeName == XmlManagedMsg.AttributeEnum.ProtoClass) return new ProtoClass(465696152);
+            if (attributeName == XmlManagedMsg.AttributeEnum.SerializableAttribute) return new System.SerializableAttribute();
             // The root element name is given the "Annotation_" prefix, so the XML name differs
             // from the class name.
-            if (attributeName == (AttributeEnum)XmlManagedMsg.AttributeEnum.XmlRootAttribute) { XmlRootAttribute attr = new XmlRootAttribute("Annotation_HideInReports"); attr.Namespace = ""; attr.IsNullable = false; return attr; };
+            if (attributeName == XmlManagedMsg.AttributeEnum.XmlRootAttribute) { XmlRootAttribute attr = new XmlRootAttribute("Annotation_HideInReports"); attr.Namespace = ""; attr.IsNullable = false; return attr; };
             return null;
         }
     }

@@ -293,9 +293,9 @@ namespace AnnotationMsg
                     if (fieldId == 12322693)
                     {
                         {
-                            if (attributeName == (AttributeEnum)XmlManagedMsg.AttributeEnum.DefaultValueAttribute) { DefaultValueAttribute attr = new DefaultValueAttribute(); attr.defaultValue = AnnotationMsg.ReportGroupType.None; return attr; };
-                            if (attributeName == (AttributeEnum)XmlManagedMsg.AttributeEnum.ProtoMember) return new ProtoMember(12322693);
-                            if (attributeName == (AttributeEnum)XmlManagedMsg.AttributeEnum.XmlAttributeAttribute) return new System.Xml.Serialization.XmlAttributeAttribute();
+                            if (attributeName == XmlManagedMsg.AttributeEnum.DefaultValueAttribute) { DefaultValueAttribute attr = new DefaultValueAttribute(); attr.defaultValue = AnnotationMsg.ReportGroupType.None; return attr; };
+                            if (attributeName == XmlManagedMsg.AttributeEnum.ProtoMember) return new ProtoMember(12322693);
+                            if (attributeName == XmlManagedMsg.AttributeEnum.XmlAttributeAttribute) return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
                         return null;
                     }
@@ -304,9 +304,9 @@ namespace AnnotationMsg
                     if (fieldId == 15698664)
                     {
                         {
-                            if (attributeName == (AttributeEnum)XmlManagedMsg.AttributeEnum.DefaultValueAttribute) { DefaultValueAttribute attr = new DefaultValueAttribute(); attr.defaultValue = false; return attr; };
-                            if (attributeName == (AttributeEnum)XmlManagedMsg.AttributeEnum.ProtoMember) return new ProtoMember(15698664);
-                            if (attributeName == (AttributeEnum)XmlManagedMsg.AttributeEnum.XmlAttributeAttribute) return new System.Xml.Serialization.XmlAttributeAttribute();
+                            if (attributeName == XmlManagedMsg.AttributeEnum.DefaultValueAttribute) { DefaultValueAttribute attr = new DefaultValueAttribute(); attr.defaultValue = false; return attr; };
+                            if (attributeName == XmlManagedMsg.AttributeEnum.ProtoMember) return new ProtoMember(15698664);
+                            if (attributeName == XmlManagedMsg.AttributeEnum.XmlAttributeAttribute) return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
                         return null;
                     }
@@ -315,9 +315,9 @@ namespace AnnotationMsg
                     if (fieldId == 11721627)
                     {
                         {
-                            if (attributeName == (AttributeEnum)XmlManagedMsg.AttributeEnum.DefaultValueAttribute) { DefaultValueAttribute attr = new DefaultValueAttribute(); attr.defaultValue = false; return attr; };
-                            if (attributeName == (AttributeEnum)XmlManagedMsg.AttributeEnum.ProtoMember) return new ProtoMember(11721627);
-                            if (attributeName == (AttributeEnum)XmlManagedMsg.AttributeEnum.XmlAttributeAttribute) return new System.Xml.Serialization.XmlAttributeAttribute();
+                            if (attributeName == XmlManagedMsg.AttributeEnum.DefaultValueAttribute) { DefaultValueAttribute attr = new DefaultValueAttribute(); attr.defaultValue = false; return attr; };
+                            if (attributeName == XmlManagedMsg.AttributeEnum.ProtoMember) return new ProtoMember(11721627);
+                            if (attributeName == XmlManagedMsg.AttributeEnum.XmlAttributeAttribute) return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
                         return null;
                     }
@@ -331,10 +331,10 @@ namespace AnnotationMsg
         public override System.Attribute getClassAttribute(AttributeEnum attributeName)
         {
             // Each call returns new attribute instances. Unlisted kinds return null.
-            if (attributeName == (AttributeEnum)XmlManagedMsg.AttributeEnum.ProtoContract) return new ProtoContract();
-            if (attributeName == (AttributeEnum)XmlManagedMsg.AttributeEnum.ProtoClass) return new ProtoClass(467287863);
-            if (attributeName == (AttributeEnum)XmlManagedMsg.AttributeEnum.SerializableAttribute) return new System.SerializableAttribute();
-            if (attributeName == (AttributeEnum)XmlManagedMsg.AttributeEnum.XmlRootAttribute) { XmlRootAttribute attr = new XmlRootAttribute("Annotation_ReportTemplateDef"); attr.Namespace = ""; attr.IsNullable = false; return attr; };
+            if (attributeName == XmlManagedMsg.AttributeEnum.ProtoContract) return new ProtoContract();
+            if (attributeName == XmlManagedMsg.AttributeEnum.ProtoClass) return new ProtoClass(467287863);
+            if (attributeName == XmlManagedMsg.AttributeEnum.SerializableAttribute) return new System.SerializableAttribute();
+            if (attributeName == XmlManagedMsg.AttributeEnum.XmlRootAttribute) { XmlRootAttribute attr = new XmlRootAttribute("Annotation_ReportTemplateDef"); attr.Namespace = ""; attr.IsNullable = false; return attr; };
             return null;
         }
     }

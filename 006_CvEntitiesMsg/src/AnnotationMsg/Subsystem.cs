@@ -305,9 +305,9 @@ namespace AnnotationMsg
                     if (fieldId == 12671641)
                     {
                         {
-                            if (attributeName == (AttributeEnum)XmlManagedMsg.AttributeEnum.DefaultValueAttribute) { DefaultValueAttribute attr = new DefaultValueAttribute(); attr.defaultValue = true; return attr; };
-                            if (attributeName == (AttributeEnum)XmlManagedMsg.AttributeEnum.ProtoMember) return new ProtoMember(12671641);
-                            if (attributeName == (AttributeEnum)XmlManagedMsg.AttributeEnum.XmlAttributeAttribute) return new System.Xml.Serialization.XmlAttributeAttribute();
+                            if (attributeName == XmlManagedMsg.AttributeEnum.DefaultValueAttribute) { DefaultValueAttribute attr = new DefaultValueAttribute(); attr.defaultValue = true; return attr; };
+                            if (attributeName == XmlManagedMsg.AttributeEnum.ProtoMember) return new ProtoMember(12671641);
+                            if (attributeName == XmlManagedMsg.AttributeEnum.XmlAttributeAttribute) return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
                         return null;
                     }
@@ -316,9 +316,9 @@ namespace AnnotationMsg
                     if (fieldId == 14151452)
                     {
                         {
-                            if (attributeName == (AttributeEnum)XmlManagedMsg.AttributeEnum.DefaultValueAttribute) { DefaultValueAttribute attr = new DefaultValueAttribute(); attr.defaultValue = false; return attr; };
-                            if (attributeName == (AttributeEnum)XmlManagedMsg.AttributeEnum.ProtoMember) return new ProtoMember(14151452);
-                            if (attributeName == (AttributeEnum)XmlManagedMsg.AttributeEnum.XmlAttributeAttribute) return new System.Xml.Serialization.XmlAttributeAttribute();
+                            if (attributeName == XmlManagedMsg.AttributeEnum.DefaultValueAttribute) { DefaultValueAttribute attr = new DefaultValueAttribute(); attr.defaultValue = false; return attr; };
+                            if (attributeName == XmlManagedMsg.AttributeEnum.ProtoMember) return new ProtoMember(14151452);
+                            if (attributeName == XmlManagedMsg.AttributeEnum.XmlAttributeAttribute) return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
                         return null;
                     }
@@ -327,9 +327,9 @@ namespace AnnotationMsg
                     if (fieldId == 985754)
                     {
                         {
-                            if (attributeName == (AttributeEnum)XmlManagedMsg.AttributeEnum.DefaultValueAttribute) { DefaultValueAttribute attr = new DefaultValueAttribute(); attr.defaultValue = false; return attr; };
-                            if (attributeName == (AttributeEnum)XmlManagedMsg.AttributeEnum.ProtoMember) return new ProtoMember(985754);
-                            if (attributeName == (AttributeEnum)XmlManagedMsg.AttributeEnum.XmlAttributeAttribute) return new System.Xml.Serialization.XmlAttributeAttribute();
+                            if (attributeName == XmlManagedMsg.AttributeEnum.DefaultValueAttribute) { DefaultValueAttribute attr = new DefaultValueAttribute(); attr.defaultValue = false; return attr; };
+                            if (attributeName == XmlManagedMsg.AttributeEnum.ProtoMember) return new ProtoMember(985754);
+                            if (attributeName == XmlManagedMsg.AttributeEnum.XmlAttributeAttribute) return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
                         return null;
                     }
@@ -344,10 +344,10 @@ namespace AnnotationMsg
         {
             // Rebuilds the class-level attributes as new objects on every call. Attribute kinds
             // not listed here return null.
-            if (attributeName == (AttributeEnum)XmlManagedMsg.AttributeEnum.ProtoContract) return new ProtoContract();
-            if (attributeName == (AttributeEnum)XmlManagedMsg.AttributeEnum.ProtoClass) return new ProtoClass(458793039);
-            if (attributeName == (AttributeEnum)XmlManagedMsg.AttributeEnum.SerializableAttribute) return new System.SerializableAttribute();
-            if (attributeName == (AttributeEnum)XmlManagedMsg.AttributeEnum.XmlRootAttribute) { XmlRootAttribute attr = new XmlRootAttribute("Annotation_Subsystem"); attr.Namespace = ""; attr.IsNullable = false; return attr; };
+            if (attributeName == XmlManagedMsg.AttributeEnum.ProtoContract) return new ProtoContract();
+            if (attributeName == XmlManagedMsg.AttributeEnum.ProtoClass) return new ProtoClass(458793039);
+            if (attributeName == XmlManagedMsg.AttributeEnum.SerializableAttribute) return new System.SerializableAttribute();
+            if (attributeName == XmlManagedMsg.AttributeEnum.XmlRootAttribute) { XmlRootAttribute attr = new XmlRootAttribute("Annotation_Subsystem"); attr.Namespace = ""; attr.IsNullable = false; return attr; };
             return null;
         }
     }

@@ -119,12 +119,12 @@ namespace AnnotationMsg
         public override System.Attribute getClassAttribute(AttributeEnum attributeName)
         {
             // Creates new attribute objects on every call. Kinds not listed here return null.
-            if (attributeName == (AttributeEnum)XmlManagedMsg.AttributeEnum.ProtoContract) return new ProtoContract();
-            if (attributeName == (AttributeEnum)XmlManagedMsg.AttributeEnum.ProtoClass) return new ProtoClass(459821052);
-            if (attributeName == (AttributeEnum)XmlManagedMsg.AttributeEnum.SerializableAttribute) return new System.SerializableAttribute();
+            if (attributeName == XmlManagedMsg.AttributeEnum.ProtoContract) return new ProtoContract();
+            if (attributeName == XmlManagedMsg.AttributeEnum.ProtoClass) return new ProtoClass(459821052);
+            if (attributeName == XmlManagedMsg.AttributeEnum.SerializableAttribute) return new System.SerializableAttribute();
             // The XML root name carries the "Annotation_" prefix, which differs from the class
             // name.
-            if (attributeName == (AttributeEnum)XmlManagedMsg.AttributeEnum.XmlRootAttribute) { XmlRootAttribute attr = new XmlRootAttribute("Annotation_Suppress1"); attr.Namespace = ""; attr.IsNullable = false; return attr; };
+            if (attributeName == XmlManagedMsg.AttributeEnum.XmlRootAttribute) { XmlRootAttribute attr = new XmlRootAttribute("Annotation_Suppress1"); attr.Namespace = ""; attr.IsNullable = false; return attr; };
             return null;
         }
     }
