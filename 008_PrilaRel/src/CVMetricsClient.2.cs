@@ -144,9 +144,9 @@ namespace PrilaRel
 			try
 			{
 				MCLogger(MC_VERBOSE, function, "called ..");
-				// The lock wait is 60000 ms (timeoutLockSec), not seconds; if it fails nothing is
+				// The lock wait is timeoutLockMs (60000 ms); if it fails nothing is
 				// torn down, yet true is still returned.
-				if (Monitor.TryEnter(lockThis, timeoutLockSec))
+				if (Monitor.TryEnter(lockThis, timeoutLockMs))
 				{
 					MCLogger(MC_INFO, function, "get lock");
 					try
@@ -307,7 +307,7 @@ namespace PrilaRel
 			}
 			try
 			{
-				if (Monitor.TryEnter(lockThis, timeoutLockSec))
+				if (Monitor.TryEnter(lockThis, timeoutLockMs))
 				{
 					MCLogger(MC_INFO, function, "get lock");
 					try
@@ -947,6 +947,6 @@ namespace PrilaRel
 		}
 
 		private object lockThis = new object();
-		private int timeoutLockSec = 60000;
+		private int timeoutLockMs = 60000;
 	}
 }

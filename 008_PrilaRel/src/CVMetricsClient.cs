@@ -139,7 +139,7 @@ namespace PrilaRel
         /// <summary>
         /// TryEnter reads this as milliseconds, so 60000 ms is one minute.
         /// </summary>
-        int timeoutLockSec = 60000;
+        int timeoutLockMs = 60000;
 
         public CVMetricsClient(string appName)
         {
@@ -243,7 +243,7 @@ namespace PrilaRel
             try {
                 ManagedLogging.EvEventLogger.Instance.DebugLvl(5, this.GetType().Name + "." + MethodBase.GetCurrentMethod().Name,
                      "called ..");
-                if (Monitor.TryEnter(lockThis, timeoutLockSec)) {
+                if (Monitor.TryEnter(lockThis, timeoutLockMs)) {
                     ManagedLogging.EvEventLogger.Instance.DebugLvl(2, this.GetType().Name + "." + MethodBase.GetCurrentMethod().Name, "get lock");
                     try {
                         resetTimer();
@@ -449,7 +449,7 @@ namespace PrilaRel
             //Connect
             try {
                                 
-                if (Monitor.TryEnter(lockThis, timeoutLockSec)) {
+                if (Monitor.TryEnter(lockThis, timeoutLockMs)) {
 
                     ManagedLogging.EvEventLogger.Instance.DebugLvl(2, this.GetType().Name + "." + MethodBase.GetCurrentMethod().Name, "get lock");
 
