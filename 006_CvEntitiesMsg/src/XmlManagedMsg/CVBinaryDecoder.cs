@@ -353,7 +353,7 @@ namespace XmlManagedMsg
 
                 object list=null;
                 msgObject.getFieldValue((int)field.HashId, ref list);
-                BinaryEncodingType encType = BinaryEncodingSelector.getEncodingForType((PrimitiveType)fieldType);
+                BinaryEncodingType encType = BinaryEncodingSelector.getEncodingForType(fieldType);
                 IList li = (IList)list;
 
                 if (fieldType == PrimitiveType.class_)

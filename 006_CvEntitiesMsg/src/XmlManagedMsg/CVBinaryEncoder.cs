@@ -183,7 +183,7 @@ namespace XmlManagedMsg
                 case (PrimitiveType.double_):
                     Int64 ui;
                     ui = BitConverter.DoubleToInt64Bits((double)value);
-                    writeFixed64((Int64)ui);
+                    writeFixed64(ui);
                     break;
                 case (PrimitiveType.bstring_):
                     string Base64representation = Convert.ToBase64String((byte[])value);
