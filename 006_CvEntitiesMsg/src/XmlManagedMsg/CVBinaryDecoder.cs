@@ -358,15 +358,15 @@ namespace XmlManagedMsg
 
                 if (fieldType == PrimitiveType.class_)
                 {
-                    CVBinaryDecoder bao_c;
-                    bao_c = createBinaryStream();
-                    li.Add(bao_c.UnserializeInternal((CSMessageBase)msgObject.getElementInstance((int)field.HashId)));
+                    CVBinaryDecoder elementDecoder;
+                    elementDecoder = createBinaryStream();
+                    li.Add(elementDecoder.UnserializeInternal((CSMessageBase)msgObject.getElementInstance((int)field.HashId)));
                     while ((li.Count) < size && (serializeBuffer.Position < serializeBuffer.Capacity))
                     {
                         uint skipKey;
                         skipKey = readKeyOrSize(keyEncodingType);
-                        bao_c = createBinaryStream();
-                        li.Add(bao_c.UnserializeInternal((CSMessageBase)msgObject.getElementInstance((int)field.HashId)));
+                        elementDecoder = createBinaryStream();
+                        li.Add(elementDecoder.UnserializeInternal((CSMessageBase)msgObject.getElementInstance((int)field.HashId)));
                     }
                 }
                 else if (encType == BinaryEncodingType.VARSIZE)
@@ -481,12 +481,12 @@ namespace XmlManagedMsg
             }
 
             object fieldObject = null;
-            CVBinaryDecoder bao;
+            CVBinaryDecoder fieldDecoder;
             if (fieldType == PrimitiveType.class_)
             {
                 msgObject.getFieldValue((int)field.HashId, ref fieldObject);
-                bao = createBinaryStream();
-                msgObject.setFieldValue((int)field.HashId, bao.UnserializeInternal(((CSMessageBase)fieldObject)));
+                fieldDecoder = createBinaryStream();
+                msgObject.setFieldValue((int)field.HashId, fieldDecoder.UnserializeInternal(((CSMessageBase)fieldObject)));
                 return;
             }
             else if (fieldType == PrimitiveType.enum_)

@@ -181,9 +181,9 @@ namespace XmlManagedMsg
                     writeFloat((float)value);
                     break;
                 case (PrimitiveType.double_):
-                    Int64 ui;
-                    ui = BitConverter.DoubleToInt64Bits((double)value);
-                    writeFixed64(ui);
+                    Int64 bits;
+                    bits = BitConverter.DoubleToInt64Bits((double)value);
+                    writeFixed64(bits);
                     break;
                 case (PrimitiveType.bstring_):
                     string Base64representation = Convert.ToBase64String((byte[])value);

@@ -65,7 +65,7 @@ namespace XmlManagedMsg
         public void writeValue(CSMessageBase parentObject, Fdef field, Object value, UtilClass.FieldTypeToWrite mapFieldTypeToWrite = UtilClass.FieldTypeToWrite.UNKNOWN)
         {
             String name = "";
-            String value_Renamed = "";
+            String valueText = "";
             PrimitiveType primitiveType = field.PrimitiveType;
             if (field.isList)
             {
@@ -85,24 +85,24 @@ namespace XmlManagedMsg
                 case PrimitiveType.boolean_:
                     // Unformatted output writes "1"/"0". Formatted output writes "true"/"false".
                     if (!formatting)
-                        value_Renamed = ((Boolean)value).Equals(true) ? "1" : "0";
+                        valueText = ((Boolean)value).Equals(true) ? "1" : "0";
                     else
-                        value_Renamed = ((Boolean)value).Equals(true) ? "true" : "false";
+                        valueText = ((Boolean)value).Equals(true) ? "true" : "false";
                     break;
 
                 case PrimitiveType.enum_:
                     // Unformatted output writes the numeric value. Formatted output writes the
                     // enum member name.
                     if (!formatting)
-                        value_Renamed = ((Int32)value).ToString();
+                        valueText = ((Int32)value).ToString();
                     else
-                        value_Renamed = System.Enum.GetName(value.GetType(), value);
+                        valueText = System.Enum.GetName(value.GetType(), value);
                     break;
 
                 case PrimitiveType.bstring_:
                     // Bytes are Base64 encoded first, then passed through the invalid-character
                     // escaping.
-                    value_Renamed = EncodeInvalidXMLChar(Convert.ToBase64String((byte[])value));
+                    valueText = EncodeInvalidXMLChar(Convert.ToBase64String((byte[])value));
                     break;
 
                 case PrimitiveType.pstring_:
@@ -117,7 +117,7 @@ namespace XmlManagedMsg
                     if (type == (int)PasswordEncryptType.NONE && defaultEncryptionType != PasswordEncryptType.NONE)
                         type = (int)defaultEncryptionType;
 
-                    value_Renamed = EncodeInvalidXMLChar(EncryptPString((byte[])value, type));
+                    valueText = EncodeInvalidXMLChar(EncryptPString((byte[])value, type));
                     break;
 
                 // CDATA is always written as its own element, even in attribute mode, because an
@@ -130,33 +130,33 @@ namespace XmlManagedMsg
 
                 case   PrimitiveType.string_:
                 case   PrimitiveType.wstring_:
-                    value_Renamed = EncodeInvalidXMLChar((String)value);
+                    valueText = EncodeInvalidXMLChar((String)value);
                     break;
 
                 // The key is typed by field.PrimitiveType and the value by field.MapValueType.
                 // Only string and longlong are converted here; any other type leaves the value
                 // empty.
                 case PrimitiveType.map_:
-                    PrimitiveType type1 = PrimitiveType.unknown_;
+                    PrimitiveType entryType = PrimitiveType.unknown_;
                     DictionaryEntry entry = (DictionaryEntry)value;
                     if (mapFieldTypeToWrite == UtilClass.FieldTypeToWrite.MAP_KEY)
                     {
-                        type1 = field.PrimitiveType;
+                        entryType = field.PrimitiveType;
                         value = entry.Key;
                     }
                     else
                     {
-                        type1 = field.MapValueType;
+                        entryType = field.MapValueType;
                         value = entry.Value;
                     }
-                    switch (type1)
+                    switch (entryType)
                     {
                         case PrimitiveType.string_:
-                            value_Renamed = EncodeInvalidXMLChar((String)value);
+                            valueText = EncodeInvalidXMLChar((String)value);
                             break;
 
                         case PrimitiveType.longlong_:
-                            value_Renamed = getDefaultValue(parentObject, field, value);
+                            valueText = getDefaultValue(parentObject, field, value);
                             break;
                     }
                     break;
@@ -164,18 +164,18 @@ namespace XmlManagedMsg
                 case PrimitiveType.float_:
                     // Invariant culture keeps the decimal point fixed, so 1.5 is never written as
                     // "1,5".
-                    value_Renamed = ((float)value).ToString(CultureInfo.InvariantCulture);
+                    valueText = ((float)value).ToString(CultureInfo.InvariantCulture);
                     break;
 
                 case PrimitiveType.double_:
-                    value_Renamed = ((double)value).ToString(CultureInfo.InvariantCulture);
+                    valueText = ((double)value).ToString(CultureInfo.InvariantCulture);
                     break;
 
                 default:
-                    value_Renamed = getDefaultValue(parentObject, field, value);
+                    valueText = getDefaultValue(parentObject, field, value);
                     break;                
             }
-            writeFieldValue(name, value_Renamed, field);
+            writeFieldValue(name, valueText, field);
         }
 
         /// <summary>
@@ -192,23 +192,23 @@ namespace XmlManagedMsg
                 return value.ToString();
         }
 
-        private void writeFieldValue(String name, String value_Renamed, Fdef field)
+        private void writeFieldValue(String name, String valueText, Fdef field)
         {
             // Unicode strings are entity-encoded and then written raw, so the writer does not
             // escape the "&" of each entity a second time.
-            if ((field.PrimitiveType == PrimitiveType.string_ || field.PrimitiveType == PrimitiveType.wstring_ || field.PrimitiveType == PrimitiveType.pstring_) && XmlCharEntityHandler.isUnicodeString(value_Renamed))
+            if ((field.PrimitiveType == PrimitiveType.string_ || field.PrimitiveType == PrimitiveType.wstring_ || field.PrimitiveType == PrimitiveType.pstring_) && XmlCharEntityHandler.isUnicodeString(valueText))
             {
-                value_Renamed = XmlCharEntityHandler.EncodeCharEntity(value_Renamed);
+                valueText = XmlCharEntityHandler.EncodeCharEntity(valueText);
                 if (elementBasedFormat)
                 {
                     xmlwriter.WriteStartElement(name);
-                    xmlwriter.WriteRaw(value_Renamed); // added for unicode
+                    xmlwriter.WriteRaw(valueText); // added for unicode
                     xmlwriter.WriteEndElement();
                 }
                 else
                 {
                     xmlwriter.WriteStartAttribute(null, name, null);
-                    xmlwriter.WriteRaw(value_Renamed); // added for unicode
+                    xmlwriter.WriteRaw(valueText); // added for unicode
                     xmlwriter.WriteEndAttribute();
                 }
                 return;
@@ -217,11 +217,11 @@ namespace XmlManagedMsg
             if (elementBasedFormat)
             {
                 xmlwriter.WriteStartElement(name);
-                xmlwriter.WriteString(value_Renamed);
+                xmlwriter.WriteString(valueText);
                 xmlwriter.WriteEndElement();
             }
             else
-                xmlwriter.WriteAttributeString(name, value_Renamed);
+                xmlwriter.WriteAttributeString(name, valueText);
         }
 
         public void SetElementBasedFormatProperty(bool val)

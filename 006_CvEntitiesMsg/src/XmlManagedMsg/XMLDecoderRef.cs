@@ -290,14 +290,14 @@ namespace XmlManagedMsg
             return type;
         }
 
-        private static void setValue(object currentObject, PropertyInfo f, object object_Renamed)
+        private static void setValue(object currentObject, PropertyInfo f, object value)
         {
             if (currentObject is IList)
             {
-                ((IList)currentObject).Add(object_Renamed);
+                ((IList)currentObject).Add(value);
                 return;
             }
-            f.SetValue(currentObject, object_Renamed, null);
+            f.SetValue(currentObject, value, null);
         }
 
         private static void processAttributes(object currentObject, XmlReader r)
@@ -320,14 +320,14 @@ namespace XmlManagedMsg
             }
         }
 
-        private static void setValue(object currentObject, PropertyInfo field, string value_Renamed)
+        private static void setValue(object currentObject, PropertyInfo field, string value)
         {
             if (currentObject is IList)
             {
-                ((IList)currentObject).Add(value_Renamed);
+                ((IList)currentObject).Add(value);
                 return;
             }
-            field.SetValue(currentObject, getValue(field, value_Renamed), null);
+            field.SetValue(currentObject, getValue(field, value), null);
         }
 
         public static string decodeInvalidXMLChars(string value)
@@ -415,45 +415,45 @@ namespace XmlManagedMsg
             return value;
         }
 
-        private static object getValue(PropertyInfo field, string value_Renamed)
+        private static object getValue(PropertyInfo field, string value)
         {
             if (field.IsDefined(typeof(XDateAttribute), false))
             {
-                return getXDateValue(field, value_Renamed);
+                return getXDateValue(field, value);
             }
             else
             {
-                return getValue(field.PropertyType, value_Renamed);
+                return getValue(field.PropertyType, value);
             }
         }
 
-        private static object getXDateValue(PropertyInfo field, string value_Renamed)
+        private static object getXDateValue(PropertyInfo field, string value)
         {
             DateTime time;
-            if (Util.TryParseDateTime(value_Renamed, out time))
+            if (Util.TryParseDateTime(value, out time))
             {
                 return Convert.ChangeType(Util.LocalTimeToUnixTime(time), field.PropertyType);
             }
             else
             {
-                return getValue(field.PropertyType, value_Renamed);
+                return getValue(field.PropertyType, value);
             }
         }
 
-        private static object getValue(Type type, string value_Renamed)
+        private static object getValue(Type type, string value)
         {
             if (typeof(System.Int32).Equals(type) || typeof(int).Equals(type))
             {
                 try
                 {
-                    if (string.IsNullOrEmpty(value_Renamed))
+                    if (string.IsNullOrEmpty(value))
                         return 0;
-                    return int.Parse(value_Renamed);
+                    return int.Parse(value);
                 }
                 catch (Exception e)
                 {
                     bool boolVal = false;
-                    if (bool.TryParse(value_Renamed, out boolVal))
+                    if (bool.TryParse(value, out boolVal))
                     {
                         return boolVal ? 1 : 0;
                     }
@@ -462,72 +462,72 @@ namespace XmlManagedMsg
             }
             else if (typeof(System.UInt32).Equals(type) || typeof(uint).Equals(type))
             {
-                return uint.Parse(value_Renamed);
+                return uint.Parse(value);
             }
             else if (typeof(System.Boolean).Equals(type) || typeof(bool).Equals(type))
             {
                 bool val;
-                if (bool.TryParse(value_Renamed, out val))
+                if (bool.TryParse(value, out val))
                 {
                     return val;
                 }
                 else
                 {
-                    return int.Parse(value_Renamed) > 0;
+                    return int.Parse(value) > 0;
                 }
             }
             else if (typeof(System.Int64).Equals(type) || typeof(long).Equals(type))
             {
-                return long.Parse(value_Renamed);
+                return long.Parse(value);
             }
             else if (typeof(System.UInt64).Equals(type) || typeof(ulong).Equals(type))
             {
-                return ulong.Parse(value_Renamed);
+                return ulong.Parse(value);
             }
             else if (typeof(System.Single).Equals(type) || typeof(float).Equals(type))
             {
                 float val = 0;
-                Util.TryParseSingle(value_Renamed, out val);
+                Util.TryParseSingle(value, out val);
                 return val;
             }
             else if (typeof(System.Byte[]).Equals(type) || typeof(byte[]).Equals(type))
             {
-                if (value_Renamed != null)
+                if (value != null)
                 {
-                    if (value_Renamed.Length > 2 && value_Renamed[0] == '|')
+                    if (value.Length > 2 && value[0] == '|')
                     {
-                        value_Renamed = decodeInvalidXMLChars(value_Renamed);
-                        if (value_Renamed[0] >= 1 || value_Renamed[0] <= 6)
-                            value_Renamed = value_Renamed.Substring(1);
+                        value = decodeInvalidXMLChars(value);
+                        if (value[0] >= 1 || value[0] <= 6)
+                            value = value.Substring(1);
                     }
                     else
                     {
-                        return Encoding.ASCII.GetBytes(value_Renamed);
+                        return Encoding.ASCII.GetBytes(value);
                     }
                 }
-                if (value_Renamed != null && value_Renamed.Length > 0)
-                    return Convert.FromBase64String(value_Renamed);
-                return value_Renamed;
+                if (value != null && value.Length > 0)
+                    return Convert.FromBase64String(value);
+                return value;
             }
             else if (typeof(System.Double).Equals(type) || typeof(double).Equals(type))
             {
                 double val = 0;
-                Util.TryParseDouble(value_Renamed, out val);
+                Util.TryParseDouble(value, out val);
                 return val;
             }
             else if (typeof(System.String).Equals(type) || typeof(string).Equals(type))
             {
-                if (value_Renamed != null && value_Renamed.Length > 2 && value_Renamed[0] == '|')
+                if (value != null && value.Length > 2 && value[0] == '|')
                 {
-                    value_Renamed = decodeInvalidXMLChars(value_Renamed);
+                    value = decodeInvalidXMLChars(value);
                 }
-                return value_Renamed;
+                return value;
             }
             else if (type.IsEnum)
             {
-                return Enum.Parse(type, value_Renamed, true);
+                return Enum.Parse(type, value, true);
             }
-            return value_Renamed;
+            return value;
         }
 
         private static void MoveToNextNode(XmlReader reader)

@@ -101,20 +101,20 @@ namespace XmlManagedMsg
         /// </summary>
         public static void writeFieldValue(String name, Object value_RenamedIn, XmlWriter builder, bool format = false)
         {
-            String value_Renamed = value_RenamedIn.ToString();
-            if ((value_RenamedIn is string) && XmlCharEntityHandler.isUnicodeString(value_Renamed))
+            String valueText = value_RenamedIn.ToString();
+            if ((value_RenamedIn is string) && XmlCharEntityHandler.isUnicodeString(valueText))
             {
-                value_Renamed = XmlCharEntityHandler.EncodeCharEntity(value_Renamed);
+                valueText = XmlCharEntityHandler.EncodeCharEntity(valueText);
                 if (format)
                 {
                     builder.WriteStartElement(name);
-                    builder.WriteRaw(value_Renamed); // added for unicode
+                    builder.WriteRaw(valueText); // added for unicode
                     builder.WriteEndElement();
                 }
                 else
                 {
                     builder.WriteStartAttribute(null, name, null);
-                    builder.WriteRaw(value_Renamed); // added for unicode
+                    builder.WriteRaw(valueText); // added for unicode
                     builder.WriteEndAttribute();
                 }
                 return;
@@ -123,24 +123,24 @@ namespace XmlManagedMsg
             if (format)
             {
                 builder.WriteStartElement(name);
-                builder.WriteString(value_Renamed);
+                builder.WriteString(valueText);
                 builder.WriteEndElement();
             }
             else
-                builder.WriteAttributeString(name, value_Renamed);
+                builder.WriteAttributeString(name, valueText);
         }
 
         /// <summary>
         /// Lists are flattened into repeated elements that share the same name. A null value writes
         /// nothing.
         /// </summary>
-        private static void write(String element, Object value_Renamed, XmlWriter builder, bool format, bool skipPassword)
+        private static void write(String element, Object obj, XmlWriter builder, bool format, bool skipPassword)
         {
-            if (value_Renamed != null)
+            if (obj != null)
             {
-                if (value_Renamed is IList)
+                if (obj is IList)
                 {
-                    IList list = (IList)value_Renamed;
+                    IList list = (IList)obj;
 
                     foreach (var item in list)
                     {
@@ -150,29 +150,29 @@ namespace XmlManagedMsg
                 }
                 builder.WriteStartElement(element);
 
-                if (Util.isPrimitive(value_Renamed.GetType()))
+                if (Util.isPrimitive(obj.GetType()))
                 {
-                    if (value_Renamed is bool)
+                    if (obj is bool)
                     {
                         // At this level booleans always become 1/0 and enums become their integer
                         // values, whatever the format flag.
-                        value_Renamed = ((Boolean)value_Renamed).Equals(true) ? 1 : 0;
+                        obj = ((Boolean)obj).Equals(true) ? 1 : 0;
                     }
-                    else if (value_Renamed.GetType().IsEnum)
+                    else if (obj.GetType().IsEnum)
                     {
-                        value_Renamed = (int)value_Renamed;
+                        obj = (int)obj;
                     }
 
-                    if (value_Renamed is Byte[])
+                    if (obj is Byte[])
                     {
-                        value_Renamed = new UTF8Encoding().GetString((byte[])value_Renamed);
-                        value_Renamed = Convert.ToBase64String((byte[])value_Renamed);
+                        obj = new UTF8Encoding().GetString((byte[])obj);
+                        obj = Convert.ToBase64String((byte[])obj);
                     }
-                    if (value_Renamed is String ||
-                        value_Renamed is Byte[])
-                        writeFieldValue("val", EncodeInvalidXMLChar(value_Renamed.ToString()), builder);
+                    if (obj is String ||
+                        obj is Byte[])
+                        writeFieldValue("val", EncodeInvalidXMLChar(obj.ToString()), builder);
                     else
-                        builder.WriteAttributeString("val", value_Renamed.ToString());
+                        builder.WriteAttributeString("val", obj.ToString());
                     builder.WriteEndElement();
                     return;
                 }
@@ -180,7 +180,7 @@ namespace XmlManagedMsg
                 // Two passes: primitive properties are written first, because attributes must be
                 // written before any child element is opened.
                 Boolean needToWriteObject = false;
-                Type objetType = value_Renamed.GetType();
+                Type objetType = obj.GetType();
                 foreach (PropertyInfo prop in objetType.GetProperties())
                 {
                     if (Attribute.IsDefined(prop, typeof(XmlIgnoreAttribute)))
@@ -188,9 +188,9 @@ namespace XmlManagedMsg
 
                     if (Util.isPrimitive(prop))
                     {
-                        if (Util.isPropertySet(prop, value_Renamed, objetType))
+                        if (Util.isPropertySet(prop, obj, objetType))
                         {
-                            Object propValue = getValue(prop, value_Renamed, format, skipPassword);
+                            Object propValue = getValue(prop, obj, format, skipPassword);
                             // Null properties are left out. Byte arrays are left out whenever
                             // passwords are skipped.
                             if (propValue == null || (propValue is byte[] && skipPassword))
@@ -218,7 +218,7 @@ namespace XmlManagedMsg
                             continue;
                         // Nested values are written under the property name. Null values are
                         // dropped by write itself.
-                        write(prop.Name, getValue(prop, value_Renamed, format, skipPassword), builder, format, skipPassword);
+                        write(prop.Name, getValue(prop, obj, format, skipPassword), builder, format, skipPassword);
                     }
                 }
 
@@ -230,11 +230,11 @@ namespace XmlManagedMsg
         /// Converts a property value into what gets written. Bitwise properties are delegated
         /// before any other conversion.
         /// </summary>
-        private static Object getValue(PropertyInfo field, Object value_Renamed, bool format, bool skipPassword)
+        private static Object getValue(PropertyInfo field, Object obj, bool format, bool skipPassword)
         {
-            if (value_Renamed == null)
+            if (obj == null)
                 return null;
-            Object propValue = field.GetValue(value_Renamed, null);
+            Object propValue = field.GetValue(obj, null);
 
             if (Attribute.IsDefined(field, typeof(BitwiseAttribute)))
             {
