@@ -193,18 +193,16 @@ namespace databrowseDataContract{
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName){
                 case XmlManagedMsg.AttributeEnum.DataContract:
-                    XmlManagedMsg.IMWSDataContract attr39 = new XmlManagedMsg.IMWSDataContract();
-                    return attr39;
+                    return new XmlManagedMsg.IMWSDataContract();
                     
                 case XmlManagedMsg.AttributeEnum.Serializable:
-                    System.SerializableAttribute attr34 = new System.SerializableAttribute();
-                    return attr34;
+                    return new System.SerializableAttribute();
                     
                 case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
-                    System.Xml.Serialization.XmlRootAttribute xmlattr35 = new System.Xml.Serialization.XmlRootAttribute("databrowse_GetReferenceCopyAssociation");
-                    xmlattr35.Namespace = "";
-                    xmlattr35.IsNullable = false;                    
-                    return xmlattr35;
+                    System.Xml.Serialization.XmlRootAttribute xmlRootAttribute = new System.Xml.Serialization.XmlRootAttribute("databrowse_GetReferenceCopyAssociation");
+                    xmlRootAttribute.Namespace = "";
+                    xmlRootAttribute.IsNullable = false;                    
+                    return xmlRootAttribute;
                     
                 default:
                     return null;

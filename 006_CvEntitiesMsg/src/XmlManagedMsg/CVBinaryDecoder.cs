@@ -53,7 +53,7 @@ namespace XmlManagedMsg
         public CVBinaryDecoder createBinaryStream()
         {
             uint size;
-            size = readKeyOrSize((BinaryEncodingType)BinaryEncodingType.VARINT);
+            size = readKeyOrSize(BinaryEncodingType.VARINT);
             byte[] data = readRawBytes(size);
             CVBinaryDecoder innerMsg = new CVBinaryDecoder(data, 0, (int)size);
             return innerMsg;
@@ -243,8 +243,8 @@ namespace XmlManagedMsg
 
         public override object readclassInfo(object target)
         {
-            readKeyOrSize((BinaryEncodingType)BinaryEncodingType.FIXED32);
-            uint classId = readKeyOrSize((BinaryEncodingType)BinaryEncodingType.FIXED32);
+            readKeyOrSize(BinaryEncodingType.FIXED32);
+            uint classId = readKeyOrSize(BinaryEncodingType.FIXED32);
             if (target == null)
             {
                 Cdef cdef = Initializer.classHash[(int)classId];
@@ -353,33 +353,33 @@ namespace XmlManagedMsg
 
                 object list=null;
                 msgObject.getFieldValue((int)field.HashId, ref list);
-                BinaryEncodingType encType = BinaryEncodingSelector.getEncodingForType((PrimitiveType)fieldType);
+                BinaryEncodingType encType = BinaryEncodingSelector.getEncodingForType(fieldType);
                 IList li = (IList)list;
 
                 if (fieldType == PrimitiveType.class_)
                 {
-                    CVBinaryDecoder bao_c;
-                    bao_c = createBinaryStream();
-                    li.Add(bao_c.UnserializeInternal((CSMessageBase)msgObject.getElementInstance((int)field.HashId)));
+                    CVBinaryDecoder elementDecoder;
+                    elementDecoder = createBinaryStream();
+                    li.Add(elementDecoder.UnserializeInternal((CSMessageBase)msgObject.getElementInstance((int)field.HashId)));
                     while ((li.Count) < size && (serializeBuffer.Position < serializeBuffer.Capacity))
                     {
                         uint skipKey;
                         skipKey = readKeyOrSize(keyEncodingType);
-                        bao_c = createBinaryStream();
-                        li.Add(bao_c.UnserializeInternal((CSMessageBase)msgObject.getElementInstance((int)field.HashId)));
+                        elementDecoder = createBinaryStream();
+                        li.Add(elementDecoder.UnserializeInternal((CSMessageBase)msgObject.getElementInstance((int)field.HashId)));
                     }
                 }
                 else if (encType == BinaryEncodingType.VARSIZE)
                 {
                     String vstring;
                     uint vsize;
-                    vsize = readKeyOrSize((BinaryEncodingType)BinaryEncodingType.VARINT);
+                    vsize = readKeyOrSize(BinaryEncodingType.VARINT);
                     vstring = readString(vsize);
                     li.Add(vstring);
                     while ((li.Count) < size)
                     {
-                        readKeyOrSize((BinaryEncodingType)BinaryEncodingType.FIXED32);
-                        vsize = readKeyOrSize((BinaryEncodingType)BinaryEncodingType.VARINT);
+                        readKeyOrSize(BinaryEncodingType.FIXED32);
+                        vsize = readKeyOrSize(BinaryEncodingType.VARINT);
                         vstring = readString(vsize);
                         li.Add(vstring);
                     }
@@ -442,7 +442,7 @@ namespace XmlManagedMsg
                     }
                     else if (mapKeyType == PrimitiveType.string_)
                     {
-                        first32Bits = readKeyOrSize((BinaryEncodingType)BinaryEncodingType.VARINT);
+                        first32Bits = readKeyOrSize(BinaryEncodingType.VARINT);
                         key = readString(first32Bits);
                     }
                     else
@@ -462,7 +462,7 @@ namespace XmlManagedMsg
                     }
                     else if (mapValueType == PrimitiveType.string_)
                     {
-                        first32Bits = readKeyOrSize((BinaryEncodingType)BinaryEncodingType.VARINT);
+                        first32Bits = readKeyOrSize(BinaryEncodingType.VARINT);
                         value = readString(first32Bits);
                     }
                     else
@@ -481,12 +481,12 @@ namespace XmlManagedMsg
             }
 
             object fieldObject = null;
-            CVBinaryDecoder bao;
+            CVBinaryDecoder fieldDecoder;
             if (fieldType == PrimitiveType.class_)
             {
                 msgObject.getFieldValue((int)field.HashId, ref fieldObject);
-                bao = createBinaryStream();
-                msgObject.setFieldValue((int)field.HashId, bao.UnserializeInternal(((CSMessageBase)fieldObject)));
+                fieldDecoder = createBinaryStream();
+                msgObject.setFieldValue((int)field.HashId, fieldDecoder.UnserializeInternal(((CSMessageBase)fieldObject)));
                 return;
             }
             else if (fieldType == PrimitiveType.enum_)
