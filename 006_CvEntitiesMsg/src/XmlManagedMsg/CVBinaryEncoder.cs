@@ -270,7 +270,7 @@ namespace XmlManagedMsg
                 {
                     foreach (String sonlist in ((IList)fieldObject))
                     {
-                        writeKeyOrSize((BinaryEncodingType)BinaryEncodingType.FIXED32, tagValue);
+                        writeKeyOrSize(BinaryEncodingType.FIXED32, tagValue);
                         writeString(sonlist);
                     }
                     return;
