@@ -922,18 +922,16 @@ namespace databrowseDataContract
 				    if ((fieldId == 856082)) {
 				        switch (attributeName) {
 				            case AttributeEnum.XML_ELEMENT:
-				                XmlElementAttribute fieldAttribute856082 = new XmlElementAttribute("browseDataList");
-				                fieldAttribute856082.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-				                return fieldAttribute856082;
+				                XmlElementAttribute fieldAttribute = new XmlElementAttribute("browseDataList");
+				                fieldAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+				                return fieldAttribute;
 				            case AttributeEnum.LIST:
 				                // The type name given here matches the one in the
 				                // ListAttribute on the property; both reach the serializer through
 				                // different routes.
-				                XmlManagedMsg.ListAttribute listAttribute856082 = new XmlManagedMsg.ListAttribute("databrowseDataContract.BrowseData");
-				                return listAttribute856082;
+				                return new XmlManagedMsg.ListAttribute("databrowseDataContract.BrowseData");
 				            case AttributeEnum.DATA_MEMBER:
-				                IMWSDataMember dataMember856082 = new IMWSDataMember();
-				                return dataMember856082;
+				                return new IMWSDataMember();
 				        }
 				    }
 				    break;

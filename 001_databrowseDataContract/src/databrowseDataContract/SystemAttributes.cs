@@ -1061,8 +1061,7 @@ namespace databrowseDataContract {
                             case XmlManagedMsg.AttributeEnum.XMA_LISTATTRIBUTE:
                                 // The type name given here matches the one in the
                                 // ListAttribute on the entityList property.
-                                XmlManagedMsg.ListAttribute fElmimWSList = new XmlManagedMsg.ListAttribute("databrowseDataContract.EntityWithFilters");
-                                return fElmimWSList;
+                                return new XmlManagedMsg.ListAttribute("databrowseDataContract.EntityWithFilters");
                             case XmlManagedMsg.AttributeEnum.XMA_IMWSDATAMEMBER:
                                 XmlManagedMsg.IMWSDataMember fEimWSDataMember = new XmlManagedMsg.IMWSDataMember();
                                 return fEimWSDataMember;
