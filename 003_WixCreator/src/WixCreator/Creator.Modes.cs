@@ -214,10 +214,10 @@ namespace WixCreator
             string OutputFragment = outfilename + ".exe";
             // outfilename may carry a directory, e.g. "out\Boot" gives out\Boot.exe, and that
             // folder is created when missing.
-            string OuputFolder = Path.GetDirectoryName(OutputFragment);
-            if (!string.IsNullOrEmpty(OuputFolder) && !Directory.Exists(OuputFolder))
+            string OutputFolder = Path.GetDirectoryName(OutputFragment);
+            if (!string.IsNullOrEmpty(OutputFolder) && !Directory.Exists(OutputFolder))
             {
-                Directory.CreateDirectory(OuputFolder);
+                Directory.CreateDirectory(OutputFolder);
             }
             string makeNsisPath = Path.Combine(rootfolder, "ThirdParty", "NSISUnicode", "makensis.exe");
             string oemname = oeminfo.CompanyName;
