@@ -185,7 +185,7 @@ namespace OfficeCustomConifgHelper
 
             psScript = psScript.Replace("##O365AAPPLICATIONTYPE##", ((int)serv).ToString());
 
-            psScript = psScript.Replace("##USERSETREPLYURL##", replyUrl);
+            psScript = psScript.Replace("##USERSETREPLYURL##", SingleQuotedContent(replyUrl));
             psScript = psScript.Replace("##APPREPLYURL##", Resources._5defaultRedirct);
 
             var psCVLogo = ApplicationSettings.bisMetallic ? Resources._9MettalicLogo : Resources._4cvlogo64bit;
@@ -245,9 +245,9 @@ namespace OfficeCustomConifgHelper
 
             psScript = psScript.Replace("##O365AAPPLICATIONTYPE##", ((int)serv).ToString());
 
-            psScript = psScript.Replace("##inUsername##", inUserName);
+            psScript = psScript.Replace("##inUsername##", SingleQuotedContent(inUserName));
             var psScriptForLog = psScript;
-            psScript = psScript.Replace("##inPassword##", inPassword);
+            psScript = psScript.Replace("##inPassword##", SingleQuotedContent(inPassword));
 
             var psCVLogo = ApplicationSettings.bisMetallic ? Resources._9MettalicLogo : Resources._4cvlogo64bit;
 
@@ -351,6 +351,13 @@ namespace OfficeCustomConifgHelper
 
         }
 
+
+        // The scripts put user text inside '...'. PowerShell ends such a string at ' or any of the
+        // typographic single quotes, and reads each of them doubled as the one character.
+        private static string SingleQuotedContent(string value)
+        {
+            return System.Text.RegularExpressions.Regex.Replace(value ?? "", "['\u2018\u2019\u201A\u201B]", "$0$0");
+        }
 
         private T GetPSVariable<T>(string varName, T defaultValue)
         {

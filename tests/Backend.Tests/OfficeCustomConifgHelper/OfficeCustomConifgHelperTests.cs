@@ -74,6 +74,21 @@ namespace Backend.Tests.OfficeCustomConifgHelper
         }
 
         [Fact]
+        public void QuotesInUserTextStayInsideTheScriptStrings()
+        {
+            var ps = new PowershellHelper();
+            string a = "", b = "", c = "", err = "";
+
+            ps.runServiceAccountCreationScript(Office365Service.Exchange, "O'Brien", "it's-42", ref a, ref b, ref err);
+            var account = LastScript(ps);
+            Assert.Contains("$name = 'O''Brien'", account);
+            Assert.Contains("$passwordProfile.Password = 'it''s-42'", account);
+
+            ps.runAppCreationScript(Office365Service.Exchange, "https://reply.example/o'brien", ref a, ref b, ref c, ref err);
+            Assert.Contains("$replyUrls += 'https://reply.example/o''brien'", LastScript(ps));
+        }
+
+        [Fact]
         public void JobsReportTheirOwnErrorWhenTheScriptFails()
         {
             var entry = new OfficeCustomConifgHelperEntry();
