@@ -143,8 +143,10 @@ namespace WixCreator
         /// <summary>
         /// Copies the miscellaneous files to the DVD tree once per checkpointCommonDir. When the
         /// actual output path differs from the output path, the same copy is repeated for the
-        /// mirror location. The checkpoint is written only if every copy succeeds.
+        /// mirror location. The checkpoint is written only if every copy succeeds. A call made
+        /// while the CopyMisc thread is still copying waits for it, then finds its checkpoint.
         /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         public bool CopyMiscFilesToDVD()
         {
             if (this.skipMiscFileCopy == true)
