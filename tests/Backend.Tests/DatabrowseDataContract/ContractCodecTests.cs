@@ -62,6 +62,13 @@ namespace Backend.Tests.DatabrowseDataContract
         }
 
         [Fact]
+        public void WorkflowsResponseFolderName_RoundTripsAsString()
+        {
+            foreach (GetWorkflowsResponse r in RoundTrips(new GetWorkflowsResponse { folderName = "Workflows/Admin" }))
+                Assert.Equal("Workflows/Admin", r.folderName);
+        }
+
+        [Fact]
         public void ElementFormStringList_DecodesItsItems()
         {
             string xml = XMLEncoder.encode(new Configuration { name = "cfg", values = new List<string> { "a", "b" } }, true);
