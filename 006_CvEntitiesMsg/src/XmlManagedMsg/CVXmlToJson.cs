@@ -79,7 +79,7 @@ namespace XmlManagedMsg
                 Fdef fieldDef = objectVal.getFieldDef( objectVal.getNameToFieldId(xmlReader.Name));
                 if (fieldDef != null)
                 {
-                    if (!skipPassword || fieldDef.PrimitiveType != PrimitiveType.bstring_)
+                    if (!skipPassword || fieldDef.PrimitiveType != PrimitiveType.pstring_)
                     {
                         jsonWriter.WriteName(fieldDef.Name);
                         WritePrimitiveField(fieldDef.PrimitiveType, xmlReader.Value);
@@ -111,7 +111,7 @@ namespace XmlManagedMsg
 
 
                 Fdef fieldDef = objectVal.getFieldDef( objectVal.getNameToFieldId(xmlReader.Name));
-                if (fieldDef == null || (skipPassword && fieldDef.PrimitiveType == PrimitiveType.bstring_))
+                if (fieldDef == null || (skipPassword && fieldDef.PrimitiveType == PrimitiveType.pstring_))
                 {
                     MoveToNextNode(xmlReader);
                     continue;

@@ -160,6 +160,14 @@ namespace Backend.Tests.CvEntitiesMsg
         }
 
         [Fact]
+        public void XmlToJson_SkipPasswordDropsThePasswordField()
+        {
+            var cred = new Credentials { domainName = "corp", password = Encoding.UTF8.GetBytes("pw") };
+            Assert.Equal("{\"domainName\":\"corp\"}", XMLToJson.Convert(XMLEncoder.encode(cred), true));
+            Assert.Equal("{\"domainName\":\"corp\"}", XMLToJson.Convert(XMLEncoder.encode(cred, true), true));
+        }
+
+        [Fact]
         public void Passwords_AndInvalidXmlChars_RoundTrip()
         {
             byte[] pw = Encoding.UTF8.GetBytes("1secret");
