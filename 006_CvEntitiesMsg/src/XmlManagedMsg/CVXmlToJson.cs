@@ -142,7 +142,7 @@ namespace XmlManagedMsg
                             String strVal;
                             if (xmlReader.AttributeCount == 0)
                             {
-                                strVal = xmlReader.ReadElementContentAsString();
+                                strVal = xmlReader.ReadString();
                             }
                             else
                             {
@@ -187,7 +187,7 @@ namespace XmlManagedMsg
                         String strVal;
                         if (xmlReader.AttributeCount == 0)
                         {
-                            strVal = xmlReader.ReadElementContentAsString();
+                            strVal = xmlReader.ReadString();
                         }
                         else
                         {

@@ -168,6 +168,16 @@ namespace Backend.Tests.CvEntitiesMsg
         }
 
         [Fact]
+        public void XmlToJson_UnindentedElementsKeepEveryField()
+        {
+            var encoder = new XMLEncoder();
+            encoder.SetNoIndent();
+            encoder.SetElementBasedFormatProperty(true);
+            string xml = encoder.write(new UserEntity { userName = "ann", userId = 12, userEmail = "e" }, false, false);
+            Assert.Equal("{\"userName\":\"ann\",\"userId\":12,\"userEmail\":\"e\"}", XMLToJson.Convert(xml));
+        }
+
+        [Fact]
         public void Passwords_AndInvalidXmlChars_RoundTrip()
         {
             byte[] pw = Encoding.UTF8.GetBytes("1secret");
