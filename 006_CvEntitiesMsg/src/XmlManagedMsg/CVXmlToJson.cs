@@ -113,7 +113,7 @@ namespace XmlManagedMsg
                 Fdef fieldDef = objectVal.getFieldDef( objectVal.getNameToFieldId(xmlReader.Name));
                 if (fieldDef == null || (skipPassword && fieldDef.PrimitiveType == PrimitiveType.pstring_))
                 {
-                    MoveToNextNode(xmlReader);
+                    xmlReader.Skip();
                     continue;
                 }
                 jsonWriter.WriteName(fieldDef.Name);

@@ -178,6 +178,13 @@ namespace Backend.Tests.CvEntitiesMsg
         }
 
         [Fact]
+        public void XmlToJson_UnknownLastElementOfAClassKeepsTheFieldsAfterIt()
+        {
+            string xml = "<CvEntities_UserEntity>\n <entityInfo>\n  <companyName>A</companyName>\n  <extra>1</extra>\n </entityInfo>\n <userName>ann</userName>\n</CvEntities_UserEntity>";
+            Assert.Equal("{\"entityInfo\":{\"companyName\":\"A\"},\"userName\":\"ann\"}", XMLToJson.Convert(xml));
+        }
+
+        [Fact]
         public void Passwords_AndInvalidXmlChars_RoundTrip()
         {
             byte[] pw = Encoding.UTF8.GetBytes("1secret");
