@@ -255,13 +255,13 @@ namespace XmlManagedMsg
                 case PrimitiveType.float_:
 
                     float floatValue = 0;
-                    float.TryParse(value, out floatValue);
+                    Util.TryParseSingle(value, out floatValue);
                     jsonWriter.WriteValue(floatValue);
                     break;
 
                 case PrimitiveType.double_:
                     double doubleVal = 0;
-                    double.TryParse(value, out doubleVal);
+                    Util.TryParseDouble(value, out doubleVal);
                     jsonWriter.WriteValue(doubleVal);
                     break;
                 case PrimitiveType.string_:

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Text;
 using System.Xml;
@@ -179,8 +180,8 @@ namespace XmlManagedMsg
 
         /// <summary>
         /// Typing is guessed from the text. "true"/"false" become booleans, anything
-        /// Double.TryParse accepts becomes a number, and empty text becomes null. Because TryParse
-        /// uses the current culture, "1,5" may parse as a number on some machines.
+        /// Double.TryParse accepts becomes a number, and empty text becomes null. Numbers are read
+        /// with the invariant culture, so "1.5" is 1.5 whatever the machine's culture.
         /// </summary>
         private void WritePrimitiveField(string val)
         {
@@ -194,7 +195,7 @@ namespace XmlManagedMsg
                 {
                     writer.WriteValue(booleanValue);
                 }
-                else if (Double.TryParse(val, out numberValue))
+                else if (Double.TryParse(val, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out numberValue))
                 {
                     writer.WriteValue(numberValue);
                 }

@@ -185,6 +185,22 @@ namespace Backend.Tests.CvEntitiesMsg
         }
 
         [Fact]
+        public void XmlToJson_ReadsFractionsUnderACommaDecimalCulture()
+        {
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            try
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+                Assert.Equal("{\"max\":1.5}", CVXMLToJson.Convert(new databrowseDataContract.Stats(), "<databrowse_Stats max=\"1.5\" />"));
+                Assert.Equal("{\"b\":1.5}", XMLToJson.Convert("<a><b>1.5</b></a>"));
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
+        [Fact]
         public void Passwords_AndInvalidXmlChars_RoundTrip()
         {
             byte[] pw = Encoding.UTF8.GetBytes("1secret");
