@@ -34,10 +34,11 @@ namespace XmlManagedMsg
                 if (Initializer.namespaceAssemblyMap.ContainsKey(key))
                 {
                     var assemblyKey = Initializer.namespaceAssemblyMap[key];
-                    // Every underscore becomes "Msg.", so "Oper_Log" resolves to type
-                    // "OperMsg.Log" in the mapped assembly. When the type cannot be found, GetType
-                    // returns null and the generic path is used.
-                    Type msgType = Type.GetType(xmlDoc.DocumentElement.Name.Replace("_", "Msg.") + "," + assemblyKey);
+                    // The first underscore becomes "Msg.", so "Oper_Log" resolves to type
+                    // "OperMsg.Log" and "Oper_A_Log" to "OperMsg.A_Log" in the mapped assembly.
+                    // When the type cannot be found, GetType returns null and the generic path is
+                    // used.
+                    Type msgType = Type.GetType(key + "." + command.Substring(command.IndexOf('_') + 1) + "," + assemblyKey);
                     if (msgType != null)
                     {
                         // The type needs a public parameterless constructor, otherwise

@@ -201,6 +201,12 @@ namespace Backend.Tests.CvEntitiesMsg
         }
 
         [Fact]
+        public void XmlToJson_ClassWithAnUnderscoreInItsNameUsesItsFields()
+        {
+            Assert.Equal("{\"scaleTargetName\":\"s\"}", XMLToJson.Convert(XMLEncoder.encode(new CVAS_ScaleTargetEntity { scaleTargetName = "s" })));
+        }
+
+        [Fact]
         public void Passwords_AndInvalidXmlChars_RoundTrip()
         {
             byte[] pw = Encoding.UTF8.GetBytes("1secret");
